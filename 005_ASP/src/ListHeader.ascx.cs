@@ -1,0 +1,14 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+public partial class listheader : System.Web.UI.UserControl
+{
+    /// <summary>
+    /// This public field can be set by the hosting page.
+    /// </summary>
+    public int ListId;
+}
