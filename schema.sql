@@ -99,19 +99,19 @@ CREATE TABLE TComputer (
     COMPUTER_CONTAINER_C_ID int,
     COMPUTER_DATE datetime,
     COMPUTER_DOMAIN_ID int,
-    COMPUTER_IP nvarchar(255),
-    COMPUTER_ITEM1 nvarchar(255),
-    COMPUTER_ITEM2 nvarchar(255),
-    COMPUTER_ITEM3 nvarchar(255),
-    COMPUTER_ITEM4 nvarchar(255),
-    COMPUTER_ITEM5 nvarchar(255),
-    COMPUTER_MODEL nvarchar(255),
-    COMPUTER_NAME nvarchar(255),
-    COMPUTER_NOTE nvarchar(max),
-    COMPUTER_NUMBER nvarchar(255),
-    COMPUTER_PLATFORM_GROUP nvarchar(255),
-    COMPUTER_PRODUCTNUMBER nvarchar(255),
-    COMPUTER_UID nvarchar(255)
+    COMPUTER_IP varchar(255),
+    COMPUTER_ITEM1 varchar(255),
+    COMPUTER_ITEM2 varchar(255),
+    COMPUTER_ITEM3 varchar(255),
+    COMPUTER_ITEM4 varchar(255),
+    COMPUTER_ITEM5 varchar(255),
+    COMPUTER_MODEL varchar(255),
+    COMPUTER_NAME varchar(255),
+    COMPUTER_NOTE varchar(max),
+    COMPUTER_NUMBER varchar(255),
+    COMPUTER_PLATFORM_GROUP varchar(255),
+    COMPUTER_PRODUCTNUMBER varchar(255),
+    COMPUTER_UID varchar(255)
 )
 GO
 
