@@ -19,8 +19,8 @@ fi
 dotnet build "$ROOT/stubs/SqlServer/SqlServerStandIn.csproj" -nologo -v q -o "$DATA_DIR/sqlserver-bin" >"$DATA_DIR/build-sqlserver.log" 2>&1 || { grep error "$DATA_DIR/build-sqlserver.log" | sort -u; exit 1; }
 "$ROOT/stop.sh" >/dev/null 2>&1 || true
 
-# The connection strings point at the stand-in's port.
-sed -i -E "s/127\.0\.0\.1,[0-9]+/127.0.0.1,$DB_PORT/g" "$SITE_DIR/web.config"
+# The connection strings point at the stand-in's port; the portal's log goes to DATA_DIR.
+sed -i -E "s/127\.0\.0\.1,[0-9]+/127.0.0.1,$DB_PORT/g; s|<add key=\"LogPath\" value=\"[^\"]*\"|<add key=\"LogPath\" value=\"$DATA_DIR/\"|" "$SITE_DIR/web.config"
 
 nohup dotnet "$DATA_DIR/sqlserver-bin/SqlServerStandIn.dll" --port "$DB_PORT" --db "$DATA_DIR/webportal.db" --schema "$ROOT/schema.sql" >"$DATA_DIR/sqlserver.log" 2>&1 &
 echo $! >"$DATA_DIR/sqlserver.pid"
@@ -49,6 +49,7 @@ http {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
       fastcgi_param PATH_INFO "";
+      fastcgi_read_timeout 300s;
       fastcgi_pass 127.0.0.1:$FCGI_PORT;
     }
   }

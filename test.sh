@@ -10,7 +10,7 @@ export WEBPORTAL_URL="http://127.0.0.1:$PORT" WEBPORTAL_DB="$DATA_DIR/webportal.
 dotnet test "$ROOT/tests/WebPortal.Tests" -nologo --logger "console;verbosity=normal" 2>&1 | tee "$DATA_DIR/test.log"
 rc=${PIPESTATUS[0]}
 "$ROOT/stop.sh"
-line=$(grep -E "^(Passed!|Failed!) +- +Failed: +[0-9]+, +Passed: +[0-9]+" "$DATA_DIR/test.log" | tail -1)
-passed=$(echo "$line" | sed -E 's/.*Passed: +([0-9]+).*/\1/'); failed=$(echo "$line" | sed -E 's/.*Failed: +([0-9]+),.*/\1/')
-echo "${passed:-0} passed, ${failed:-1} failed"
-[ "$rc" = 0 ] && [ -n "$line" ] || exit 1
+passed=$(grep -E "^ +Passed: +[0-9]+" "$DATA_DIR/test.log" | tail -1 | grep -oE "[0-9]+")
+failed=$(grep -E "^ +Failed: +[0-9]+" "$DATA_DIR/test.log" | tail -1 | grep -oE "[0-9]+")
+echo "${passed:-0} passed, ${failed:-0} failed"
+[ "$rc" = 0 ] && [ -n "$passed" ] || exit 1

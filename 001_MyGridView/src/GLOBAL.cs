@@ -18,6 +18,8 @@ using System.DirectoryServices;
 using System.Runtime.InteropServices;
 using System.Globalization;
 
+public enum U_ROLE { collaborator = 0, admin = 1, user = 2, manager = 3 }
+
 public class GLOBAL
 {
 	public const string WEBPPORTAL_VERSION = "8.9.02";
@@ -30,6 +32,12 @@ public class GLOBAL
     public const int CUSTOMER_TCOM = 3;
     public const int CUSTOMER_CDT = 12;
     public const int CUSTOMER_ELNOVO = 13;
+
+    public enum Role { none = 0, user = 1 }
+    public enum Message { NoPermission = 1 }
+    public enum Filter { none = 0 }
+    public enum Type { Invoice = 1 }
+    public enum UserRole { User = 0, Admin = 1, SuperUser = 2, Manager = 3 }
 
 	public const int ASSET_STATUS_USE = 1;
 	public const int ASSET_STATUS_STOCK = 2;
@@ -1181,6 +1189,9 @@ public class GLOBAL
     public static string GetUser()
     {
         string sUser = System.Web.HttpContext.Current.Request.ServerVariables["LOGON_USER"];
+        // With no LOGON_USER, the same fallback as AuthenticateUser: the process's user.
+        if (String.IsNullOrEmpty(sUser))
+            sUser = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
 
         sUser = sUser.Substring(sUser.IndexOf("\\") + 1);
 
@@ -1671,7 +1682,7 @@ public class GLOBAL
             sqlCom.CommandType = CommandType.StoredProcedure;
             sqlCom.CommandTimeout = 120;
 
-            OleDbParameter returnParameter = new OleDbParameter("@return", SqlDbType.Int);
+            OleDbParameter returnParameter = new OleDbParameter("@return", OleDbType.Integer);
             returnParameter.Direction = ParameterDirection.ReturnValue;
             sqlCom.Parameters.Add(returnParameter);
 

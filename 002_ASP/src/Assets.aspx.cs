@@ -480,6 +480,9 @@ public class Assets : BasePage, IRequiresSessionState
     protected void btShow_Click(object sender, EventArgs e)
     {
         pGridviews.Controls.Clear();
+        // The grids are rebuilt on every load and their number follows the filter, so their view
+        // state would be loaded into other controls on the next postback: none is kept.
+        pGridviews.EnableViewState = false;
 
         int settingAA = Convert.ToInt32(ConfigurationManager.AppSettings["AssetApproving"]);
         int customer = GLOBAL.SqlGetNumber("Select SETTINGS_NUMBER from TSettings where SETTINGS_NAME like 'Customer'");
@@ -516,7 +519,9 @@ public class Assets : BasePage, IRequiresSessionState
 
         try
         {
-            ddlObject.SelectedValue = objectt == "" ? "0" : objectt;
+            // Under Mono a value missing from the list is kept and makes the next DataBind throw.
+            if (ddlObject.Items.FindByValue(objectt == "" ? "0" : objectt) != null)
+                ddlObject.SelectedValue = objectt == "" ? "0" : objectt;
         }
         catch (Exception ex)
         {
@@ -668,7 +673,7 @@ public class Assets : BasePage, IRequiresSessionState
                     case 0:
                         break;
                     case 128:
-                        int iLinkage = Convert.ToInt32(ddlLinkage.SelectedValue);
+                        int iLinkage = ddlLinkage.SelectedValue == "" ? 0 : Convert.ToInt32(ddlLinkage.SelectedValue);
                         if (iLinkage == 1)
                         {
                             sqlCommand = sqlCommand + " and ASSET_STATUS = " + Math.Pow(2, 16).ToString() + " ";

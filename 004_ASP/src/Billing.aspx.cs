@@ -103,9 +103,9 @@ public partial class Billing : BasePage
             }
             // The field order (name; HW; SW; Tax; TaxHW; mode text) is the order setBillingData
             // reads by index. Field 0 is the display name, which setBillingData uses to find the
-            // company asset. The mode goes in as the item text, which
+            // company asset. The mode goes in as the stored mode text, which
             // ddlCompany_SelectedIndexChanged maps back to "0" or "1".
-            sBillingData = sCompany + ";" + ddlInvoicingHW.SelectedValue + ";" + ddlInvoicingSW.SelectedValue + ";" + ddlInvoicingTax.SelectedValue + ";" + ddlInvoicingTaxHW.SelectedValue + ";" + ddlType.SelectedItem;
+            sBillingData = sCompany + ";" + ddlInvoicingHW.SelectedValue + ";" + ddlInvoicingSW.SelectedValue + ";" + ddlInvoicingTax.SelectedValue + ";" + ddlInvoicingTaxHW.SelectedValue + ";" + (ddlType.SelectedValue == "0" ? "Testovací režim" : "Produkční režim");
 
             // The shortcut stays empty when the selected name matches none of the cases above, and
             // the procedure is then not called.
@@ -122,7 +122,7 @@ public partial class Billing : BasePage
                 else if (iResult < -1)
                 {
                     lResult.ForeColor = Color.Red;
-                    lResult.Text = Resources.Resource.Error + ": Za danou společnost je již připravena k zaúčtování do OW jiná dávka (číslo 0-@return_value). Nejdříve je nutné tuto dávku zpracovat do OW.";
+                    lResult.Text = Resources.Resource.Error + ": Za danou společnost je již připravena k zaúčtování do OW jiná dávka (číslo " + (0 - iResult) + "). Nejdříve je nutné tuto dávku zpracovat do OW.";
                 }
                 else if (iResult == 1)
                 {
@@ -163,9 +163,9 @@ public partial class Billing : BasePage
         // This yields the YYMM after the newest recorded month for this company's task. For
         // example, a UVZDUP in month 5 of a year ending 23 gives "2306". login[0] here is the
         // company shortcut from getBillingData, not the display name.
-        tbDate.Text = GLOBAL.SqlGetString("select top 1 convert(varchar,RIGHT(YEAR(UVZDUP), 2)) + convert(varchar,RIGHT('0' + RTRIM(MONTH(UVZDUP) + 1), 2))  from SelriRo_Integration.dbo.OW_F559909 " +
+        tbDate.Text = GLOBAL.SqlGetString("select top 1 convert(varchar,RIGHT(YEAR(DATEADD(month,1,UVZDUP)), 2)) + convert(varchar,RIGHT('0' + RTRIM(MONTH(DATEADD(month,1,UVZDUP))), 2))  from SelriRo_Integration.dbo.OW_F559909 " +
                                       " where UVPID in (1,2) and UVZULOHA = 'AUDIPRO " + login[0].Replace("'", "''") + "' " +
-                                        " order by MONTH(UVZDUP) desc");
+                                        " order by UVZDUP desc");
         // With no history, this falls back to the current year and month, so month 3 of a year
         // ending 24 gives "2403".
         if (tbDate.Text.Length == 0)

@@ -297,7 +297,7 @@ public partial class Computer : BasePage
                 dvUser1.CssClass = "detailsView";
 
                 TemplateField tfUsername = new TemplateField();
-                tfUsername.HeaderText = Resources.Resource.Username;
+                tfUsername.HeaderText = Resources.Resource.UserName;
                 tfUsername.ItemTemplate = new CreateItemTemplateLabel("lUsername" + iUserID.ToString(), "USER_USERNAME", iUserID);
                 tfUsername.HeaderStyle.Width = 200;
                 tfUsername.ItemStyle.Width = 300;
@@ -505,10 +505,10 @@ public partial class Computer : BasePage
             string sVisibleButton = System.Configuration.ConfigurationManager.AppSettings["VisibleRequestButtons"].ToString();
             string[] sIsVisible = sVisibleButton.Split(Convert.ToChar(";"));
 
-            // The header cell at index 7 is hidden when both request buttons are switched off in
-            // VisibleRequestButtons. The data rows below use the same test, so header and cells
-            // stay aligned.
-            e.Row.Cells[7].Visible = (Convert.ToInt32(sIsVisible[0]) == 0 && Convert.ToInt32(sIsVisible[1]) == 0 ? false : true);
+            // The header cell of the checkbox/reason column (the last, index 12) is hidden when
+            // both request buttons are switched off in VisibleRequestButtons. The data rows below
+            // use the same test, so header and cells stay aligned.
+            e.Row.Cells[12].Visible = (Convert.ToInt32(sIsVisible[0]) == 0 && Convert.ToInt32(sIsVisible[1]) == 0 ? false : true);
         }
 
         if (e.Row.RowType == DataControlRowType.DataRow)
@@ -516,7 +516,7 @@ public partial class Computer : BasePage
             string sVisibleButton = System.Configuration.ConfigurationManager.AppSettings["VisibleRequestButtons"].ToString();
             string[] sIsVisible = sVisibleButton.Split(Convert.ToChar(";"));
 
-            e.Row.Cells[7].Visible = (Convert.ToInt32(sIsVisible[0]) == 0 && Convert.ToInt32(sIsVisible[1]) == 0 ? false : true);
+            e.Row.Cells[12].Visible = (Convert.ToInt32(sIsVisible[0]) == 0 && Convert.ToInt32(sIsVisible[1]) == 0 ? false : true);
 
             int iCustomerID = GLOBAL.SqlGetNumber("Select SETTINGS_NUMBER from TSettings Where SETTINGS_NAME = 'Customer'");
             int iUserID = Convert.ToInt32(Session["UserID"]);
@@ -773,7 +773,8 @@ public partial class Computer : BasePage
             foreach (TableCell cell in row.Cells)
             {
                 DataControlFieldCell field = cell as DataControlFieldCell;
-                if (field != null)
+                // Set only on a change: Mono raises a field change (and a rebind) on every set.
+                if (field != null && field.ContainingField.HeaderText != field.ContainingField.HeaderText.ToUpper())
                 {
                     field.ContainingField.HeaderText = field.ContainingField.HeaderText.ToUpper();
                 }

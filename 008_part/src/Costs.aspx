@@ -1,5 +1,5 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="Costs.aspx.cs" Inherits="Costs" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
-<%@ Register Src="~/ListHeader.ascx" TagName="ListHeader" TagPrefix="uc1" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="Costs" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Register TagPrefix="uc1" Namespace="ASP" Assembly="WebPortal" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="Server">
     
@@ -20,7 +20,7 @@
         }
     </script>
 
-    <uc1:ListHeader ID="ListHeader1" runat="server" /><br />
+    <uc1:listheader_ascx ID="ListHeader1" runat="server" /><br />
     
     <br />
    <asp:Panel ID="pTableFilter" runat="server" DefaultButton="btShow">

@@ -142,7 +142,7 @@ public partial class Costs : BasePage
             string[] sText = new string[2];
             sText = item.Value.Split(Convert.ToChar(";"));
 
-            var sLanguage = Session["UserLanguage"].ToString();
+            var sLanguage = Convert.ToString(Session["UserLanguage"]);
             // Only the display text is rebuilt. The value keeps the "month;year" form (e.g.
             // "3;2024") that MakeFilter splits again on ';'. Index 0 is the month and index 1 is
             // the year, matching the FULLDATE column of sqlDate.
@@ -879,7 +879,8 @@ public partial class Costs : BasePage
                 DataControlFieldCell dataControlFieldCell = cell as DataControlFieldCell;
                 if (dataControlFieldCell != null)
                 {
-                    dataControlFieldCell.ContainingField.HeaderText = dataControlFieldCell.ContainingField.HeaderText.ToUpper();
+                    if (dataControlFieldCell.ContainingField.HeaderText != dataControlFieldCell.ContainingField.HeaderText.ToUpper())
+                        dataControlFieldCell.ContainingField.HeaderText = dataControlFieldCell.ContainingField.HeaderText.ToUpper();
                 }
             }
         }
@@ -1057,7 +1058,7 @@ public partial class Costs : BasePage
             // The query text passes through editByUserViewsRights before it runs, so the user's
             // view rights also limit which children are found.
             string sSQL = GLOBAL.editByUserViewsRights("select ASSET_ID from TAsset where ASSET_PARENT_ID = " + nID.ToString() +
-                                " and ASSET_ASSETTYPE_ID in (select ASSETTYPE_ID from TAssetType where (ASSETTYPE_FLAGS & 1) = 1))");
+                                " and ASSET_ASSETTYPE_ID in (select ASSETTYPE_ID from TAssetType where (ASSETTYPE_FLAGS & 1) = 1)");
 
 
             OleDbConnection pConn = new OleDbConnection(ConfigurationManager.ConnectionStrings["WebPortal"].ConnectionString);

@@ -1,10 +1,10 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="cpu.aspx.cs" Inherits="cpu" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" Debug="true" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="cpu" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" Debug="true" %>
 
-<%@ Register Src="~/ListHeader.ascx" TagName="ListHeader" TagPrefix="uc1" %>
+<%@ Register TagPrefix="uc1" Namespace="ASP" Assembly="WebPortal" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="Server">
     
-    <uc1:ListHeader ID="ListHeader1" runat="server" /><br />
+    <uc1:listheader_ascx ID="ListHeader1" runat="server" /><br />
     
     <br />
 

@@ -1,6 +1,6 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="Downgrade.aspx.cs" Inherits="Downgrade" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="Downgrade" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
 
-<%@ Register Src="~/ListHeader.ascx" TagName="ListHeader" TagPrefix="uc1" %>
+<%@ Register TagPrefix="uc1" Namespace="ASP" Assembly="WebPortal" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
@@ -22,7 +22,7 @@
         }
     </script>
 
-    <uc1:ListHeader ID="ListHeader1" runat="server" /><br />
+    <uc1:listheader_ascx ID="ListHeader1" runat="server" /><br />
     
     <br />
 
@@ -54,7 +54,7 @@
                 <asp:Table ID="tblFilterDate" runat="server">
                     <asp:TableRow VerticalAlign="Middle" Height="25px">
                         <asp:TableCell VerticalAlign="Top" HorizontalAlign="Left">
-                            <asp:Label ID="lFilterDate" runat="server" SkinID="filterTitle" Text="<%$ Resources:Resource, AvailabilityDate %>">></asp:Label>
+                            <asp:Label ID="lFilterDate" runat="server" SkinID="filterTitle" Text="<%$ Resources:Resource, AvailabilityDate %>"></asp:Label>
                         </asp:TableCell>
                     </asp:TableRow>
                     <asp:TableRow VerticalAlign="Top" Height="30px">
@@ -143,7 +143,7 @@
         </Columns>
     </asp:GridView> 
 
-    <asp:SqlDataSource ID="sqlDataSourceDowngradeOverview" runat="server"></asp:SqlDataSource>
+    <asp:SqlDataSource ID="sqlDataSourceDowngradeOverview" runat="server" CancelSelectOnNullParameter="False"><SelectParameters></SelectParameters></asp:SqlDataSource>
 
  </asp:Panel>
 

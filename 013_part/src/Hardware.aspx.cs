@@ -116,7 +116,7 @@ public partial class Hardware : BasePage
                         tbDomain.Text.Trim() == Resources.Resource.Other)
                        ? "0,"
                        : "") +
-                      domainIds +
+                      (domainIds.Length > 0 ? domainIds : "0") +
                       ")";
             }
         }
@@ -250,6 +250,7 @@ public partial class Hardware : BasePage
                                     FROM TComputer 
                                     left join TDomain on COMPUTER_DOMAIN_ID = DOMAIN_ID 
                                     left join TDevice on DEVICE_COMPUTER_ID = COMPUTER_ID 
+                                    left join TScan on SCAN_COMPUTER_ID = COMPUTER_ID 
                                     WHERE DEVICE_TYPE = "+Convert.ToInt32(ddlView.SelectedValue)+" " + 
                                           (whr.Length==0 ? "" : " and "+whr)                                          +
                                           @"
@@ -416,7 +417,8 @@ public partial class Hardware : BasePage
                 if (dcf != null)
                 {
                     // Header captions are shown in upper case.
-                    dcf.ContainingField.HeaderText = dcf.ContainingField.HeaderText.ToUpper();
+                    if (dcf.ContainingField.HeaderText != dcf.ContainingField.HeaderText.ToUpper())
+                        dcf.ContainingField.HeaderText = dcf.ContainingField.HeaderText.ToUpper();
                 }
             }
             // The error label is hidden only when the grid has rows.

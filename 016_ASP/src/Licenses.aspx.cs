@@ -494,7 +494,8 @@ public partial class Licenses : BasePage
             foreach (TableCell cell in header.Cells)
             {
                 DataControlFieldCell fieldCell = cell as DataControlFieldCell;
-                if (fieldCell != null)
+                // Setting HeaderText rebinds the grid under Mono; on that bind it is already upper.
+                if (fieldCell != null && fieldCell.ContainingField.HeaderText != fieldCell.ContainingField.HeaderText.ToUpper())
                 {
                     fieldCell.ContainingField.HeaderText = fieldCell.ContainingField.HeaderText.ToUpper();
                 }
@@ -511,7 +512,8 @@ public partial class Licenses : BasePage
             foreach (TableCell cell in header.Cells)
             {
                 DataControlFieldCell fieldCell = cell as DataControlFieldCell;
-                if (fieldCell != null)
+                // Setting HeaderText rebinds the grid under Mono; on that bind it is already upper.
+                if (fieldCell != null && fieldCell.ContainingField.HeaderText != fieldCell.ContainingField.HeaderText.ToUpper())
                 {
                     fieldCell.ContainingField.HeaderText = fieldCell.ContainingField.HeaderText.ToUpper();
                 }

@@ -253,7 +253,8 @@ public class Maintenance : BasePage
                 // Check if the cell is null
                 if (cell != null)
                 {
-                    cell.ContainingField.HeaderText = cell.ContainingField.HeaderText.ToUpper();
+                    if (cell.ContainingField.HeaderText != cell.ContainingField.HeaderText.ToUpper())
+                        cell.ContainingField.HeaderText = cell.ContainingField.HeaderText.ToUpper();
                 }
             }
 
@@ -317,7 +318,7 @@ public class Maintenance : BasePage
             string sDateFrom = dtDateFrom.ToString("MM.dd.yyyy HH:mm:ss");
             string sDateTo = dtDateTo.ToString("MM.dd.yyyy HH:mm:ss");
 
-            sFilterDate = " LICENSE_DATE > '" + sDateFrom + "' AND LICENSE_DATE < '" + sDateTo + "' ";
+            sFilterDate = " lm.LICENSE_DATE > '" + sDateFrom + "' AND lm.LICENSE_DATE < '" + sDateTo + "' ";
         }
 
         if (tblFilterSelection.Visible)
@@ -407,31 +408,31 @@ public class Maintenance : BasePage
                 case 1:
                     if (sMakeFilter.Length > 0)
                     {
-                        sMakeFilter = sMakeFilter + " AND LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " AND lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     else
                     {
-                        sMakeFilter = sMakeFilter + " LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     break;
                 case 2:
                     if (sMakeFilter.Length > 0)
                     {
-                        sMakeFilter = sMakeFilter + " AND LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " AND lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     else
                     {
-                        sMakeFilter = sMakeFilter + " LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     break;
                 case 3:
                     if (sMakeFilter.Length > 0)
                     {
-                        sMakeFilter = sMakeFilter + " AND LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " AND lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     else
                     {
-                        sMakeFilter = sMakeFilter + " LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
+                        sMakeFilter = sMakeFilter + " lm.LICENSE_ID in (select l.LICENSE_ID from TLicense l where l.LICENSE_INVOICE_ID = " + iEntityID.ToString() + ")";
                     }
                     break;
             }

@@ -1,5 +1,5 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" CodeFile="Maintenance.aspx.cs" Inherits="Maintenance" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
-<%@ Register Src="~/ListHeader.ascx" TagName="ListHeader" TagPrefix="uc1" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true" Inherits="Maintenance" EnableEventValidation="false" Theme="Basic" ViewStateEncryptionMode="Never" %>
+<%@ Register TagPrefix="uc1" Namespace="ASP" Assembly="WebPortal" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" Runat="Server">
@@ -21,7 +21,7 @@
         }
     </script>
 
-    <uc1:ListHeader ID="ListHeader1" runat="server" /><br />
+    <uc1:listheader_ascx ID="ListHeader1" runat="server" /><br />
     
     <br />
 

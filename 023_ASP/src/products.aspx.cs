@@ -987,8 +987,9 @@ iGVPK.ToString() + " ))" +
     protected void lbProductCount_Click(Object sender, EventArgs e)
     {
         string sWhere = MakeFilter();
-        // CommandArgument must be an integer here, even for views whose link passes a name.
-        int linkID = Convert.ToInt32(((LinkButton)sender).CommandArgument);
+        // CommandArgument is a product id, or a name for the registry, hotfix, MSI and shortcut views (taken as 0).
+        int linkID;
+        int.TryParse(((LinkButton)sender).CommandArgument, out linkID);
         if (!sWhere.Contains(Resources.Resource.Error))
         {
             string sLink = "";
@@ -1077,8 +1078,8 @@ iGVPK.ToString() + " ))" +
 			" and SWPROFILESHARE_SWPROFILE_ID = " + iSWProfileID.ToString() +
 			"  and USER_USERNAME is not null "; // check for unregistered shares
 
-	GLOBAL.editByUserViewsRights(sqlQueryCount);
-	GLOBAL.editByUserViewsRights(sqlQueryCountUser);
+	sqlSWProfilesPC.SelectCommand = GLOBAL.editByUserViewsRights(sqlQueryCount);
+	sqlSWProfilesUser.SelectCommand = GLOBAL.editByUserViewsRights(sqlQueryCountUser);
 
 	gvSWProfilesPC.DataBind();
         if(gvSWProfilesPC.Rows.Count == 0)
@@ -1136,7 +1137,7 @@ iGVPK.ToString() + " ))" +
         "     left join TManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID" +
         "     where SWPROFILECONTENT_SWPROFILE_ID = " + iSWProfileID.ToString() +
         ")    order by PRODUCT,MANUFACTURER_NAME";
-        GLOBAL.editByUserViewsRights(sqlQueryProducts);
+        sqlSWProfilesTogether.SelectCommand = GLOBAL.editByUserViewsRights(sqlQueryProducts);
         gvSWProfilesTogether.DataBind();
         pSWProfilesTogether.Visible = gvSWProfilesTogether.Rows.Count == 0 ? false : true;
         //SOFTWARE PROFILE CONTENT
@@ -1154,7 +1155,7 @@ iGVPK.ToString() + " ))" +
         "   where PRODUCTINST_ADDITION > 1" +
         "   and PRODUCTINST_COMPUTER_ID = " + iComputerID.ToString() +
         ")  order by PRODUCT,MANUFACTURER_NAME";
-        GLOBAL.editByUserViewsRights(sqlQueryProfileContent);
+        sqlSWProfilesProfileContent.SelectCommand = GLOBAL.editByUserViewsRights(sqlQueryProfileContent);
         gvSWProfilesProfileContent.DataBind();
         pSWProfilesProfileContent.Visible = gvSWProfilesProfileContent.Rows.Count == 0 ? false : true;
     }

@@ -18,8 +18,8 @@ using System.Web.UI.WebControls.WebParts;
             if (Convert.ToInt32(Session["UserRole"]) == 0) Response.Redirect("~/default.aspx?Status=1");
             (ListHeader1.FindControl("Title") as Label).Text = Resources.Resource.UserRequests;
 
-            if (Panel1.Visible && gvRequest.Rows.Count > 0) ShowData();
-            else
+            ShowData();
+            if (gvRequest.Rows.Count == 0)
             {
                 gvRequest.Visible = false;
                 ErrLabel.Visible = true;
@@ -29,10 +29,6 @@ using System.Web.UI.WebControls.WebParts;
             SqlDataSource3.ConnectionString = GLOBAL.getConnStringWeb();
             SqlDataSource4.ConnectionString = GLOBAL.getConnStringWeb();
 
-        // ShowData always runs last, whatever the branch above did, so every load ends with the
-        // grid rebound and shown and ErrLabel hidden.
-        ShowData();
-        
         }
 
         protected void ShowData()
@@ -241,10 +237,10 @@ using System.Web.UI.WebControls.WebParts;
                 foreach (TableCell cell in row.Cells)
                 {
                     DataControlFieldCell c = cell as DataControlFieldCell;
-                    if (c != null)
+                    // This changes the field's HeaderText itself, which under Mono rebinds the
+                    // grid; on that bind it is already upper-cased and is left alone.
+                    if (c != null && c.ContainingField.HeaderText != c.ContainingField.HeaderText.ToUpper())
                     {
-                        // This changes the field's HeaderText itself; upper-casing again on later
-                        // binds gives the same result.
                         c.ContainingField.HeaderText = c.ContainingField.HeaderText.ToUpper();
                     }
                 }

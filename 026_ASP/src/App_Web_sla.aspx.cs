@@ -314,7 +314,7 @@ public class SLA : BasePage, System.Web.SessionState.IRequiresSessionState
         }
         if (sStartDateFilter.Length > 0)
         {
-            if (tbFilterDateStartFrom.Text != "dd.MM.yyyy" || tbFilterDateEndTo.Text != "dd.MM.yyyy")
+            if (tbFilterDateStartFrom.Text != "dd.MM.yyyy" || tbFilterDateStartTo.Text != "dd.MM.yyyy")
             {
                 if (sWhere.Length > 0)
                     sWhere = sWhere + " AND " + sStartDateFilter;

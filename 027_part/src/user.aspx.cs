@@ -396,7 +396,7 @@ public partial class User : BasePage
 
             int iCustomer = GLOBAL.SqlGetNumber("Select SETTINGS_NUMBER from TSettings Where SETTINGS_NAME = 'Customer'");
             int iSession_UserID = Convert.ToInt32(Session["UserID"]);
-            int iComputerID = Convert.ToInt32(Request.QueryString["ComputerID"]);
+            int iUserID = Convert.ToInt32(Request.QueryString["UserID"]);
             int iProductID = Convert.ToInt32(((Label)(e.Row.FindControl("lID"))).Text);
             int iFreeSoftwareLicMode = GLOBAL.SqlGetNumber("select PRODUCTLICENSING_ID from TProductLicensing where PRODUCTLICENSING_FLAGS = 2");
             if (iCustomer == 23)
@@ -404,7 +404,7 @@ public partial class User : BasePage
             int iLicensesCountByUser = GLOBAL.SqlGetNumber("select count(*) from TLicenseShare "
                                             + " left join TLicense on LICENSESHARE_LICENSE_ID = LICENSE_ID "
                                             + " where LICENSE_PRODUCT_ID = " + iProductID
-                                            + " and (LICENSESHARE_COMPUTER_ID = " + iComputerID
+                                            + " and (LICENSESHARE_COMPUTER_ID in (select COMPUTERSHARE_COMPUTER_ID from TComputerShare where COMPUTERSHARE_USER_ID = " + iUserID + ")"
                                             + " or LICENSESHARE_USER_ID = " + iSession_UserID + ")");
             int iLicensingProductValue = GLOBAL.SqlGetNumber("select PRODUCT_LICENSING from TProduct where PRODUCT_ID = " + iProductID);
 
@@ -481,7 +481,8 @@ public partial class User : BasePage
                 DataControlFieldCell dcfc = tc as DataControlFieldCell;
                 if (dcfc != null)
                 {
-                    dcfc.ContainingField.HeaderText = dcfc.ContainingField.HeaderText.ToUpper();
+                    if (dcfc.ContainingField.HeaderText != dcfc.ContainingField.HeaderText.ToUpper())
+                        dcfc.ContainingField.HeaderText = dcfc.ContainingField.HeaderText.ToUpper();
                 }
             }
         }

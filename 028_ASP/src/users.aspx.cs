@@ -23,7 +23,7 @@ public partial class Users : BasePage
     GLOBAL.SqlGetNumber(sSQL);
 
     Label Title = (Label)ListHeader1.FindControl("Title");
-    if (Request.QueryString["License"] == null)
+    if (Request.QueryString["Licence"] == null)
       Title.Text = Resources.Resource.UserOverview;
     else
       Title.Text = Resources.Resource.Assigned_To;
@@ -287,20 +287,20 @@ public partial class Users : BasePage
     string sSQL;
     sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 1";
     sITEM = GLOBAL.SqlGetString(sSQL);
-    // Grid columns 7 to 10 hold USER_ITEM1 to USER_ITEM4. Their headers are the labels configured
+    // Grid columns 8 to 11 hold USER_ITEM1 to USER_ITEM4. Their headers are the labels configured
     // in TItem, so the column order in the markup must match.
-    GridView1.Columns[7].HeaderText = sITEM;
-    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 2";
-    sITEM = GLOBAL.SqlGetString(sSQL);
     GridView1.Columns[8].HeaderText = sITEM;
-
-    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 3";
+    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 2";
     sITEM = GLOBAL.SqlGetString(sSQL);
     GridView1.Columns[9].HeaderText = sITEM;
 
-    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 4";
+    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 3";
     sITEM = GLOBAL.SqlGetString(sSQL);
     GridView1.Columns[10].HeaderText = sITEM;
+
+    sSQL = @"Select ITEM_LABEL from TItem where ITEM_TABLE like 'TUser' and ITEM_NUMBER = 4";
+    sITEM = GLOBAL.SqlGetString(sSQL);
+    GridView1.Columns[11].HeaderText = sITEM;
   }
 
   //Group

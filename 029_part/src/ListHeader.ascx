@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="listheader.ascx.cs" Inherits="ListHeader" %>
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="ListHeader" %>
     <table border="0" cellspacing="0" cellpadding="0">
       <tr>
         <td>

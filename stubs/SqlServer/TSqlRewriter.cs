@@ -57,6 +57,11 @@ public sealed class TSqlRewriter
         ["UPPER"] = "tsql_upper", ["LOWER"] = "tsql_lower", ["ROUND"] = "tsql_round", ["LEN"] = "tsql_len",
         ["STR"] = "tsql_str", ["CHAR"] = "tsql_char", ["SUSER_SNAME"] = "tsql_session_user", ["USER_NAME"] = "tsql_session_user" };
 
+    /// <summary>Table-valued functions the schema's queries call, which SQLite can't hold: name → body, a
+    /// SELECT over the schema's tables with @1, @2 .. for the arguments. name(args) after FROM or JOIN → (body).</summary>
+    public static readonly Dictionary<string, string> TableFunctions = new(StringComparer.OrdinalIgnoreCase) {
+        ["fnGetPackageMembers"] = "SELECT PACKAGEMEMBER_PRODUCT_ID AS PRODUCT_ID FROM TPackageMember WHERE PACKAGEMEMBER_PACKAGE_ID = @1" };
+
     static readonly HashSet<string> DatePartFunctions = new(StringComparer.OrdinalIgnoreCase) { "DATEADD", "DATEDIFF", "DATEPART", "DATENAME" };
 
     static readonly HashSet<string> Unsupported = new(StringComparer.OrdinalIgnoreCase) {
@@ -264,6 +269,7 @@ public sealed class TSqlRewriter
         CheckUnsupported(seq);
         Names(seq);
         RemoveTableHints(seq);
+        TableFunctionCalls(seq);
         ForXmlPath(seq);
         for (int i = 0; i < seq.Count; i++)
             if (seq[i].Kind == TK.Group) seq[i] = new Tok(TK.Group, seq[i].Text, Process(seq[i].Items));
@@ -315,6 +321,21 @@ public sealed class TSqlRewriter
             i += repl.Count - 1;
         }
     }
+
+    /// <summary>FROM / JOIN fn(a, b) → FROM / JOIN (body of fn with @1 = a, @2 = b), for TableFunctions.</summary>
+    static void TableFunctionCalls(List<Tok> seq)
+    {
+        for (int i = 1; i + 1 < seq.Count; i++)
+        {
+            if (!(seq[i].IsName && seq[i + 1].IsParen && (seq[i - 1].Is("FROM") || seq[i - 1].Is("JOIN")) && TableFunctions.TryGetValue(seq[i].Text, out var body))) continue;
+            seq[i] = Tok.Paren(Bind(BuildTree(Tokenize(body)), SplitArgs(seq[i + 1].Items)));
+            seq.RemoveAt(i + 1);
+        }
+    }
+
+    static List<Tok> Bind(List<Tok> body, List<List<Tok>> args) =>
+        body.SelectMany(t => t.Kind == TK.Var && int.TryParse(t.Text.Substring(1), out int k) && k >= 1 && k <= args.Count ? args[k - 1]
+            : t.Kind == TK.Group ? new List<Tok> { new Tok(TK.Group, t.Text, Bind(t.Items, args)) } : new List<Tok> { t }).ToList();
 
     /// <summary>WITH (NOLOCK) and (NOLOCK) after a table name: dropped.</summary>
     static void RemoveTableHints(List<Tok> seq)

@@ -21,6 +21,8 @@ CREATE TABLE [dbo].[TUser] (
 GO
 CREATE TABLE OW_F559909 (UVPID int, UVZULOHA nvarchar(255), UVZDUP datetime, UVZCASTKAMD money)
 GO
+CREATE TABLE TPackageMember (PACKAGEMEMBER_PACKAGE_ID int, PACKAGEMEMBER_PRODUCT_ID int)
+GO
 -- a view
 CREATE VIEW vUser AS SELECT USER_ID, USER_USERNAME + ' (' + ISNULL(USER_NAME, '') + ')' AS LABEL FROM dbo.TUser
 GO";
@@ -134,6 +136,13 @@ GO";
             Assert.Equal("vUser", One("select * from sys.views where name like 'v%'"));
             Assert.Equal("int", One("SELECT DATA_TYPE FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = N'TUser' AND COLUMN_NAME = 'USER_ROLE'"));
             Assert.Equal("root", One("SELECT USER_USERNAME AS 'U' FROM TUser ORDER BY 'U' DESC"));
+        }
+
+        [Fact]
+        public void Table_Valued_Function_In_From_Reads_Its_Table()
+        {
+            Run("INSERT INTO TPackageMember VALUES (5, 1) INSERT INTO TPackageMember VALUES (6, 2)");
+            Assert.Equal("root", One("SELECT USER_USERNAME FROM TUser WHERE USER_ID in (select PRODUCT_ID from [dbo].[fnGetPackageMembers]( 5 ))"));
         }
 
         [Fact]

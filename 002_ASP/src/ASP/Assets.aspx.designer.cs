@@ -1633,7 +1633,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control2();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            global::listheader_ascx __ctrl2;
+            listheader_ascx __ctrl2;
             __ctrl2 = this.__BuildControlListHeader1();
             __parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;

@@ -24,11 +24,11 @@ namespace ASP {
             // Children are added in the order they render, so the literals around the checkbox and
             // text box decide the cell's spacing.
             __parser.AddParsedSubObject(__ctrl1);
-            __ctrl2 = this.__BuildControl__control174();
+            __ctrl2 = this.CreateSelectCheckBox();
             __parser.AddParsedSubObject(__ctrl2);
             __ctrl3 = this.__BuildControl__control175();
             __parser.AddParsedSubObject(__ctrl3);
-            __ctrl4 = this.__BuildControl__control176();
+            __ctrl4 = this.CreateReasonTextBox();
             __parser.AddParsedSubObject(__ctrl4);
             __ctrl5 = this.__BuildControl__control177();
             __parser.AddParsedSubObject(__ctrl5);
@@ -60,29 +60,29 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __ctrl11;
             System.Web.UI.WebControls.TemplateField __ctrl12;
             System.Web.UI.WebControls.TemplateField __ctrl13;
-            __ctrl1 = this.__BuildControl__control111();
+            __ctrl1 = this.BuildProductIdField();
             __ctrl.Add(__ctrl1);
-            __ctrl2 = this.__BuildControl__control116();
+            __ctrl2 = this.BuildProductAdditionField();
             __ctrl.Add(__ctrl2);
-            __ctrl3 = this.__BuildControl__control121();
+            __ctrl3 = this.BuildProductNameField();
             __ctrl.Add(__ctrl3);
-            __ctrl4 = this.__BuildControl__control126();
+            __ctrl4 = this.BuildManufacturerField();
             __ctrl.Add(__ctrl4);
-            __ctrl5 = this.__BuildControl__control131();
+            __ctrl5 = this.CreateLicensingField();
             __ctrl.Add(__ctrl5);
-            __ctrl6 = this.__BuildControl__control136();
+            __ctrl6 = this.CreateLicensedField();
             __ctrl.Add(__ctrl6);
-            __ctrl7 = this.__BuildControl__control141();
+            __ctrl7 = this.CreateInstallationCountField();
             __ctrl.Add(__ctrl7);
-            __ctrl8 = this.__BuildControl__control146();
+            __ctrl8 = this.CreateSoftwareProfileField();
             __ctrl.Add(__ctrl8);
-            __ctrl9 = this.__BuildControl__control151();
+            __ctrl9 = this.CreateFilePathField();
             __ctrl.Add(__ctrl9);
-            __ctrl10 = this.__BuildControl__control156();
+            __ctrl10 = this.CreateFileNameField();
             __ctrl.Add(__ctrl10);
-            __ctrl11 = this.__BuildControl__control161();
+            __ctrl11 = this.CreateFileCreatedField();
             __ctrl.Add(__ctrl11);
-            __ctrl12 = this.__BuildControl__control166();
+            __ctrl12 = this.CreateLastRunDateField();
             __ctrl.Add(__ctrl12);
             __ctrl13 = this.__BuildControl__control171();
             __ctrl.Add(__ctrl13);
@@ -115,7 +115,7 @@ namespace ASP {
             __ctrl.CssClass = "myGridView";
             // Pager layout is applied before the columns are added; the two are independent, so
             // this order is not significant.
-            this.__BuildControl__control109(__ctrl.PagerSettings);
+            this.SetUpProductPager(__ctrl.PagerSettings);
             // Columns are added in a fixed order, and that order is the left-to-right order of the
             // grid; per-row code that indexes cells by position depends on it.
             this.__BuildControl__control110(__ctrl.Columns);

@@ -14,7 +14,7 @@ namespace ASP
         private TemplateField CreateLicensingField()
         {
             var field = new TemplateField();
-            field.ItemTemplate = new CompiledBindableTemplateBuilder(__BuildControl__control132, __ExtractValues__control132);
+            field.ItemTemplate = new CompiledBindableTemplateBuilder(BuildLicensingTemplate, ExtractLicensingValues);
             // This column's sort key is given on its own because its template comes from a
             // separate builder, not the shared label helper.
             field.SortExpression = "PRODUCTLICENSING_NAME";
@@ -129,20 +129,6 @@ namespace ASP
                 }
             };
             ((IParserAccessor)container).AddParsedSubObject(label);
-        }
-
-        private IOrderedDictionary ExtractLabelValue(Control container, string labelId, string dataField)
-        {
-            var values = new OrderedDictionary();
-            var label = container.FindControl(labelId) as Label;
-            if (label != null)
-            {
-                // The dictionary is keyed by the data field, not the label ID, so two-way binding
-                // maps the extracted text back onto that column; a missing label yields an empty
-                // dictionary rather than a null entry.
-                values[dataField] = label.Text;
-            }
-            return values;
         }
 
         private string GetResourceText(string key)

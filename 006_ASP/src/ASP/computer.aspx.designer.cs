@@ -441,19 +441,19 @@ namespace ASP {
             
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.@__BuildControl__control106();
+            @__ctrl1 = this.BuildProductTableStart();
             @__parser.AddParsedSubObject(@__ctrl1);
             System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.@__BuildControllProduct();
+            @__ctrl2 = this.BuildProductLabel();
             @__parser.AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3;
-            @__ctrl3 = this.@__BuildControl__control107();
+            @__ctrl3 = this.BuildProductTitleEnd();
             @__parser.AddParsedSubObject(@__ctrl3);
             System.Web.UI.WebControls.Label @__ctrl4;
-            @__ctrl4 = this.@__BuildControllNoProduct();
+            @__ctrl4 = this.BuildNoProductLabel();
             @__parser.AddParsedSubObject(@__ctrl4);
             System.Web.UI.LiteralControl @__ctrl5;
-            @__ctrl5 = this.@__BuildControl__control108();
+            @__ctrl5 = this.BuildProductGridRowStart();
             @__parser.AddParsedSubObject(@__ctrl5);
             System.Web.UI.WebControls.GridView @__ctrl6;
             @__ctrl6 = this.@__BuildControlGridView1();

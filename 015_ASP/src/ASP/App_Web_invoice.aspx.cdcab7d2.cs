@@ -13,7 +13,7 @@ namespace ASP
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public class invoice_aspx : global::Invoice, global::System.Web.IHttpHandler
     {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public invoice_aspx()
         {
             // The virtual path and the dependency list below must name this page's own files.
@@ -41,7 +41,7 @@ namespace ASP
             this.Server.ScriptTimeout = 30000000;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control2()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -82,7 +82,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private listheader_ascx @__BuildControlListHeader1()
         {
             listheader_ascx @__ctrl;
@@ -96,7 +96,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control3()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -106,7 +106,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control4()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -115,7 +115,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllNumber()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -133,7 +133,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control12()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -149,7 +149,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control11(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -157,7 +157,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control10()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -170,7 +170,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbNumber()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -186,7 +186,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control15()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -202,7 +202,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control14(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -210,7 +210,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control13()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -223,7 +223,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Button @__BuildControlbtShow()
         {
             global::System.Web.UI.WebControls.Button @__ctrl;
@@ -239,7 +239,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control18()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -255,7 +255,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control17(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -263,7 +263,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control16()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -276,7 +276,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control9(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -291,7 +291,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterViewType()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -306,7 +306,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control8()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -322,7 +322,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control24()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -331,7 +331,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDate()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -349,7 +349,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control23()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -365,7 +365,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control22(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -373,7 +373,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control21()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -386,7 +386,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control29()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -398,7 +398,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control30()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -408,7 +408,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control31()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -418,7 +418,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control32()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -428,7 +428,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control33()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -438,7 +438,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control34()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -448,7 +448,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control35()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -459,7 +459,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control28(global::System.Web.UI.WebControls.ListItemCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
@@ -485,7 +485,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl7);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddlFilterDate()
         {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
@@ -503,7 +503,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control27()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -519,7 +519,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control26(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -527,7 +527,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control25()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -540,7 +540,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDateFrom()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -557,7 +557,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control42()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -573,7 +573,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterDateFrom()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -590,7 +590,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlibFilterDateFrom()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -605,7 +605,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterDateFrom()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -627,7 +627,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control43()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -651,7 +651,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control41(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -662,7 +662,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control40()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -674,7 +674,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDateTo()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -690,7 +690,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control46()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -706,7 +706,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterDateTo()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -721,7 +721,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlImageButton1()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -736,7 +736,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterDateTo()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -755,7 +755,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control47()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -777,7 +777,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control45(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -788,7 +788,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control44()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -800,7 +800,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control39(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -811,7 +811,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterDateFromTill()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -824,7 +824,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control38()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -840,7 +840,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control37(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -848,7 +848,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control36()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -861,7 +861,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control20(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -875,7 +875,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterDate()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -888,7 +888,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control19()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -904,7 +904,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control53()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -913,7 +913,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDueDate()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -931,7 +931,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control52()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -947,7 +947,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control51(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -955,7 +955,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control50()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -968,7 +968,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control58()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -978,7 +978,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control59()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -988,7 +988,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control60()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -998,7 +998,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control61()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1008,7 +1008,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control62()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1018,7 +1018,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control63()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1028,7 +1028,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control64()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1038,7 +1038,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control57(global::System.Web.UI.WebControls.ListItemCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
@@ -1064,7 +1064,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl7);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddlFilterDueDate()
         {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
@@ -1081,7 +1081,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control56()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1097,7 +1097,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control55(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1105,7 +1105,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control54()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1118,7 +1118,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDueDateFrom()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -1134,7 +1134,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control71()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1150,7 +1150,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterDueDateFrom()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -1166,7 +1166,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlibFilterDueDateFrom()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -1181,7 +1181,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterDueDateFrom()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -1198,7 +1198,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control72()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1220,7 +1220,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control70(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1231,7 +1231,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control69()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1243,7 +1243,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterDueDateTo()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -1259,7 +1259,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control75()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1275,7 +1275,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterDueDateTo()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -1290,7 +1290,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlibFilterDueDateTo()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -1305,7 +1305,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterDueDateTo()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -1322,7 +1322,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control76()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1344,7 +1344,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control74(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1355,7 +1355,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control73()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1367,7 +1367,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control68(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -1378,7 +1378,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterDueDateFromTill()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -1391,7 +1391,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control67()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1407,7 +1407,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control66(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1415,7 +1415,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control65()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1428,7 +1428,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control49(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -1442,7 +1442,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterDueDate()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -1455,7 +1455,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control48()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1471,7 +1471,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control82()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -1480,7 +1480,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterOrderDate()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -1498,7 +1498,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control81()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1514,7 +1514,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control80(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1522,7 +1522,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control79()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1535,7 +1535,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control87()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1545,7 +1545,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control88()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1555,7 +1555,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control89()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1565,7 +1565,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control90()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1575,7 +1575,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control91()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1585,7 +1585,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control92()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1595,7 +1595,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ListItem @__BuildControl__control93()
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
@@ -1605,7 +1605,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control86(global::System.Web.UI.WebControls.ListItemCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.ListItem @__ctrl1;
@@ -1631,7 +1631,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl7);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.DropDownList @__BuildControlddlFilterOrderDate()
         {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
@@ -1647,7 +1647,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control85()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1663,7 +1663,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control84(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1671,7 +1671,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control83()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1684,7 +1684,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterOrderDateFrom()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -1700,7 +1700,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control100()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1716,7 +1716,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterOrderDateFrom()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -1726,14 +1726,12 @@ namespace ASP
             @__ctrl.ID = "tbFilterOrderDateFrom";
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(120, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.AutoPostBack = true;
-            // The order-date from box is wired to tbFilterDateFrom_TextChanged, the same handler
-            // as the issue-date from box.
-            @__ctrl.TextChanged += new global::System.EventHandler(this.tbFilterDateFrom_TextChanged);
+            @__ctrl.TextChanged += new global::System.EventHandler(this.tbFilterOrderDateFrom_TextChanged);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, ((int)(12988)), ((int)(149)), false});
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlibFilterOrderDateFrom()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -1748,7 +1746,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterOrderDateFrom()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -1765,7 +1763,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control101()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1787,7 +1785,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control99(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1798,7 +1796,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control98()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1810,7 +1808,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllFilterOrderDateTo()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -1826,7 +1824,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control104()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1842,7 +1840,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TextBox @__BuildControltbFilterOrderDateTo()
         {
             global::System.Web.UI.WebControls.TextBox @__ctrl;
@@ -1858,7 +1856,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.ImageButton @__BuildControlibFilterOrderDateTo()
         {
             global::System.Web.UI.WebControls.ImageButton @__ctrl;
@@ -1873,7 +1871,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::AjaxControlToolkit.CalendarExtender @__BuildControlaceFilterOrderDateTo()
         {
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
@@ -1890,7 +1888,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control105()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1912,7 +1910,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control103(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1923,7 +1921,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control102()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1935,7 +1933,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control97(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -1946,7 +1944,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl2);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterOrderDateFromTill()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -1959,7 +1957,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control96()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -1975,7 +1973,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control95(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -1983,7 +1981,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control94()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -1996,7 +1994,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control78(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -2010,7 +2008,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilterOrderDate()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -2023,7 +2021,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableCell @__BuildControl__control77()
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl;
@@ -2039,7 +2037,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control7(global::System.Web.UI.WebControls.TableCellCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableCell @__ctrl1;
@@ -2058,7 +2056,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl4);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TableRow @__BuildControl__control6()
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl;
@@ -2070,7 +2068,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control5(global::System.Web.UI.WebControls.TableRowCollection @__ctrl)
         {
             global::System.Web.UI.WebControls.TableRow @__ctrl1;
@@ -2078,7 +2076,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl1);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Table @__BuildControltblFilter()
         {
             global::System.Web.UI.WebControls.Table @__ctrl;
@@ -2091,7 +2089,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control106()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2100,7 +2098,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control110()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2110,7 +2108,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control111()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2140,7 +2138,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control112()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2150,7 +2148,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control109(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2165,7 +2163,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control109(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lDateOfIssue;
@@ -2179,7 +2177,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control108()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2194,7 +2192,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control115()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2204,7 +2202,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control116()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2227,7 +2225,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control117()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2237,7 +2235,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control114(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2252,7 +2250,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control114(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lDueDate;
@@ -2266,7 +2264,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control113()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2279,7 +2277,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control120()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2289,7 +2287,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control121()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2312,7 +2310,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control122()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2322,7 +2320,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control119(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2337,7 +2335,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control119(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lDateOfOrder;
@@ -2351,7 +2349,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control118()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2362,7 +2360,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control125()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2372,7 +2370,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control126()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2398,7 +2396,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control127()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2408,7 +2406,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control124(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2423,7 +2421,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control124(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lNumber;
@@ -2437,7 +2435,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control123()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2448,7 +2446,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control130()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2458,7 +2456,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control131()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2481,7 +2479,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control132()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2491,7 +2489,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control129(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2506,7 +2504,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control129(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lLocation;
@@ -2520,7 +2518,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control128()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2531,7 +2529,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control135()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2541,7 +2539,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control136()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2564,7 +2562,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control137()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2574,7 +2572,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control134(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2589,7 +2587,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control134(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lOrderNumber;
@@ -2603,7 +2601,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control133()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2614,7 +2612,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control140()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2624,7 +2622,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control141()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2647,7 +2645,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control142()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2657,7 +2655,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control139(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2672,7 +2670,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control139(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lPrice;
@@ -2686,7 +2684,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control138()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2697,7 +2695,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control145()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2707,7 +2705,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control146()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2730,7 +2728,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control147()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2740,7 +2738,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control144(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2755,7 +2753,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control144(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lCurrency;
@@ -2769,7 +2767,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control143()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2780,7 +2778,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control150()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2790,7 +2788,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control151()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -2815,7 +2813,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control152()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2825,7 +2823,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control149(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2840,7 +2838,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control149(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lSupplier;
@@ -2854,7 +2852,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control148()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2865,7 +2863,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control155()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2875,7 +2873,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton @__BuildControl__control156()
         {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
@@ -2907,7 +2905,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control157()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2917,7 +2915,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control154(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -2932,7 +2930,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control154(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.LinkButton lbInvoice;
@@ -2950,7 +2948,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control153()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -2961,7 +2959,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control160()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -2971,7 +2969,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.LinkButton @__BuildControl__control161()
         {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
@@ -3005,7 +3003,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control162()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3015,7 +3013,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control159(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3030,7 +3028,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control159(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.LinkButton lbAssignedLicenses;
@@ -3054,7 +3052,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control158()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3065,7 +3063,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control165()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3075,7 +3073,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control166()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3098,7 +3096,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control167()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3108,7 +3106,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control164(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3123,7 +3121,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control164(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lItem1;
@@ -3137,7 +3135,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control163()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3148,7 +3146,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control170()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3158,7 +3156,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control171()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3181,7 +3179,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control172()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3191,7 +3189,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control169(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3206,7 +3204,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control169(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lItem2;
@@ -3220,7 +3218,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control168()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3231,7 +3229,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control175()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3241,7 +3239,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control176()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3264,7 +3262,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control177()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3274,7 +3272,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control174(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3289,7 +3287,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control174(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lItem3;
@@ -3303,7 +3301,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control173()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3314,7 +3312,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control180()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3324,7 +3322,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control181()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3347,7 +3345,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control182()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3357,7 +3355,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control179(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3372,7 +3370,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control179(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lItem4;
@@ -3386,7 +3384,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control178()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3397,7 +3395,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control185()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3407,7 +3405,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControl__control186()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3430,7 +3428,7 @@ namespace ASP
             }
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control187()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3440,7 +3438,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control184(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3455,7 +3453,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl3);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Collections.Specialized.IOrderedDictionary @__ExtractValues__control184(global::System.Web.UI.Control @__container)
         {
             global::System.Web.UI.WebControls.Label lNote;
@@ -3469,7 +3467,7 @@ namespace ASP
             return orderedDictionary;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.TemplateField @__BuildControl__control183()
         {
             global::System.Web.UI.WebControls.TemplateField @__ctrl;
@@ -3480,7 +3478,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control107(global::System.Web.UI.WebControls.DataControlFieldCollection @__ctrl)
         {
             // The column order here is the display order of the grid.
@@ -3534,7 +3532,7 @@ namespace ASP
             @__ctrl.Add(@__ctrl16);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.GridView @__BuildControlgvInvoiceOverview()
         {
             global::System.Web.UI.WebControls.GridView @__ctrl;
@@ -3565,7 +3563,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control188()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3574,7 +3572,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.SqlDataSource @__BuildControlsqlDataSourceInoviceOverview()
         {
             global::System.Web.UI.WebControls.SqlDataSource @__ctrl;
@@ -3582,11 +3580,16 @@ namespace ASP
             this.sqlDataSourceInoviceOverview = @__ctrl;
             // No query or connection is set here, so they must be supplied before the grid binds.
             @__ctrl.ID = "sqlDataSourceInoviceOverview";
+            // ShowData always adds @InvoiceNumber; an empty number box must not cancel the select.
+            @__ctrl.CancelSelectOnNullParameter = false;
+            // Mono's SqlDataSourceView.LoadViewState reads the parameter collection before anything
+            // has created it, so it is created here, as a <SelectParameters> element would.
+            global::System.Web.UI.WebControls.ParameterCollection @__parameters = @__ctrl.SelectParameters;
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, ((int)(20584)), ((int)(94)), false});
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control189()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3595,7 +3598,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Panel @__BuildControlpInvoiceOverview()
         {
             global::System.Web.UI.WebControls.Panel @__ctrl;
@@ -3632,7 +3635,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control190()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3642,7 +3645,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControllError()
         {
             global::System.Web.UI.WebControls.Label @__ctrl;
@@ -3660,7 +3663,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl @__BuildControl__control191()
         {
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -3670,7 +3673,7 @@ namespace ASP
             return @__ctrl;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(global::System.Web.UI.Control @__ctrl)
         {
             global::System.Web.UI.LiteralControl @__ctrl1;
@@ -3699,7 +3702,7 @@ namespace ASP
             @__parser.AddParsedSubObject(@__ctrl7);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.invoice_aspx @__ctrl)
         {
             // The title is empty here. The master page or the code can set it.
@@ -3723,7 +3726,7 @@ namespace ASP
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\r\n"));
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize()
         {
             // Base initialization runs first, then the tree is built, then file dependencies are
@@ -3733,7 +3736,7 @@ namespace ASP
             this.AddWrappedFileDependencies(global::ASP.invoice_aspx.@__fileDependencies);
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override int GetTypeHashCode()
         {
             // This number is checked against view state on postback. It has to stay fixed for a
@@ -3741,7 +3744,7 @@ namespace ASP
             return 690395416;
         }
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute(false)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override void ProcessRequest(global::System.Web.HttpContext context)
         {
             base.ProcessRequest(context);

@@ -433,7 +433,7 @@ namespace ASP
             rows.Add(BuildFilterRow());
         }
 
-        private Table BuildFilterTable()
+        private Table __BuildControltblFilter()
         {
             Table table = new Table();
             tblFilter = table;
@@ -447,7 +447,7 @@ namespace ASP
 
         // PAGE LITERALS ===================================================================
 
-        private LiteralControl BuildBreakLiteral()
+        private LiteralControl __BuildControl__control94()
         {
             // This break separates the filter table from the content that follows.
             LiteralControl literal = new LiteralControl("\r\n    \r\n    <br />\r\n\r\n");
@@ -455,12 +455,12 @@ namespace ASP
             return literal;
         }
 
-        private LiteralControl BuildSpacingLiteral()
+        private LiteralControl __BuildControl__control14()
         {
             return new LiteralControl("\r\n\r\n    ");
         }
 
-        private LiteralControl BuildIndentLiteral()
+        private LiteralControl __BuildControl__control270()
         {
             LiteralControl literal = new LiteralControl("\r\n                ");
             literal.TemplateControl = this;

@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data.SqlClient;
-using System.Profile;
 using System.Xml.XPath;
 using System.Resources;
 using System.ComponentModel;

@@ -153,7 +153,7 @@ namespace ASP
             AddTemplateContent(container, "\r\n                                       ", BuildVisitCountButton(), "\r\n                                    ");
         }
 
-        public IOrderedDictionary ExtractVisitCountValues(Control container)
+        public IOrderedDictionary ExtractUrlVisitCountValues(Control container)
         {
             OrderedDictionary values = new OrderedDictionary();
             LinkButton button = (LinkButton)container.FindControl("lbVisitCount");
@@ -167,7 +167,7 @@ namespace ASP
 
         private TemplateField BuildVisitCountField()
         {
-            return BuildValueField(BuildVisitCountTemplate, ExtractVisitCountValues, "VisitCount");
+            return BuildValueField(BuildVisitCountTemplate, ExtractUrlVisitCountValues, "VisitCount");
         }
 
         // Subdetails: average visits per day column

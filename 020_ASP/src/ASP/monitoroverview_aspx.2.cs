@@ -3,12 +3,10 @@ namespace ASP {
     using System.Collections.Generic;
     using System.Collections.Specialized;
     using System.Drawing;
-    using System.Ext.Web.UI.WebControls;
     using System.Web;
     using System.Web.Caching;
     using System.Web.Compilation;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -17,7 +15,6 @@ namespace ASP {
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using AuditWebForms;
     
     
     public partial class monitoroverview_aspx : global::MonitorOverview, global::System.Web.IHttpHandler {

@@ -9,7 +9,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class monitoroverview_aspx : MonitorOverview, System.Web.IHttpHandler {
         
         #region Control Tree Building

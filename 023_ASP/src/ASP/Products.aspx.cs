@@ -28,7 +28,7 @@ namespace ASP
         private TemplateField BuildProductCountField()
         {
             TemplateField field = new TemplateField();
-            field.ItemTemplate = new CompiledBindableTemplateBuilder(__BuildControl__control224, ExtractProductCountValues);
+            field.ItemTemplate = new CompiledBindableTemplateBuilder(__BuildControl__control275, ExtractProductCountValues);
             field.SortExpression = "PRODUCT_COUNT";
             field.HeaderText = GetResourceText("ProductCount");
             return field;
@@ -171,7 +171,7 @@ namespace ASP
             columns.Add(BuildExpandedField());
         }
 
-        private GridView BuildPackagesGrid()
+        private GridView __BuildControlgvPackages()
         {
             GridView grid = new GridView();
             // The field is assigned before configuration so handlers see the same instance the

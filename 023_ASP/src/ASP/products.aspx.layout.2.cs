@@ -87,8 +87,8 @@ namespace ASP
         private void BuildProductsProductItem(Control container)
         {
             IParserAccessor parser = container;
-            parser.AddParsedSubObject(__BuildControl__control443());
-            parser.AddParsedSubObject(__BuildControl__control444());
+            parser.AddParsedSubObject(CreateTemplateLiteral("\r\n                                    "));
+            parser.AddParsedSubObject(CreateHiddenProductLabel());
             parser.AddParsedSubObject(CreateTemplateLiteral("\r\n                                    "));
             parser.AddParsedSubObject(CreateProductLink());
             parser.AddParsedSubObject(CreateTemplateLiteral("\r\n                                "));
@@ -180,7 +180,7 @@ namespace ASP
             style.BorderStyle = BorderStyle.None;
         }
 
-        private GridView BuildProductsGrid()
+        private GridView BuildSWProfilesPCProductsGrid()
         {
             GridView grid = new GridView();
             gvSWProfilesPCProducts = grid;
@@ -219,7 +219,7 @@ namespace ASP
             parser.AddParsedSubObject(__BuildControl__control435());
             parser.AddParsedSubObject(__BuildControllExcessProducts());
             parser.AddParsedSubObject(__BuildControl__control436());
-            parser.AddParsedSubObject(BuildProductsGrid());
+            parser.AddParsedSubObject(BuildSWProfilesPCProductsGrid());
             parser.AddParsedSubObject(new LiteralControl(" \r\n\r\n                  "));
             return panel;
         }
@@ -229,12 +229,12 @@ namespace ASP
             return new LiteralControl("     \r\n\r\n                </td>\r\n                <td valign=\"top\">\r\n                  \r\n                  ");
         }
 
-        private LiteralControl CreateOkIconSpacing()
+        private LiteralControl __BuildControl__control457()
         {
             return new LiteralControl("\r\n\r\n                    ");
         }
 
-        private Image BuildImage1()
+        private Image __BuildControlImage1()
         {
             Image image = new Image();
             Image1 = image;
@@ -247,12 +247,12 @@ namespace ASP
             return image;
         }
 
-        private LiteralControl CreateOkBoldOpening()
+        private LiteralControl __BuildControl__control458()
         {
             return new LiteralControl("\r\n                    <b>");
         }
 
-        private Label BuildOkLabel()
+        private Label __BuildControllOK()
         {
             Label label = new Label();
             lOK = label;
@@ -266,25 +266,25 @@ namespace ASP
             return label;
         }
 
-        private LiteralControl CreateOkBoldClosing()
+        private LiteralControl __BuildControl__control459()
         {
             return new LiteralControl("</b>\r\n                \r\n                    <br />\r\n                \r\n                    ");
         }
 
-        private void BuildAlternateEmptyTemplate(Control container)
+        private void __BuildControl__control460(Control container)
         {
             IParserAccessor parser = container;
             parser.AddParsedSubObject(CreateTemplateLiteral("\r\n                        "));
         }
 
-        private void ApplyAlternatePagerSettings(PagerSettings settings)
+        private void __BuildControl__control462(PagerSettings settings)
         {
             settings.Mode = PagerButtons.NumericFirstLast;
             settings.PageButtonCount = 20;
             settings.Position = PagerPosition.Bottom;
         }
 
-        private void BuildAlternateColumns(DataControlFieldCollection columns)
+        private void __BuildControl__control463(DataControlFieldCollection columns)
         {
             columns.Add(CreateProductField(BuildAlternateProductItem));
             columns.Add(CreateManufacturerField());

@@ -118,21 +118,6 @@ namespace ASP
 			parser.AddParsedSubObject(new LiteralControl("\r\n                    "));
 		}
 
-		/// <summary>
-		/// The value is keyed by the column name, for two-way binding. If the label is missing, an
-		/// empty dictionary is returned.
-		/// </summary>
-		private IOrderedDictionary ExtractLabelValue(Control container, string labelId, string column)
-		{
-			OrderedDictionary values = new OrderedDictionary();
-			Label label = (Label)container.FindControl(labelId);
-			if (label != null)
-			{
-				values[column] = label.Text;
-			}
-			return values;
-		}
-
 		#endregion
 
 		private LiteralControl __BuildControl__control138()

@@ -13,7 +13,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class requests_aspx : Requests, IHttpHandler {
+    public class requests_aspx : Requests, IHttpHandler, IRequiresSessionState {
         
         private static bool @__initialized;
         
@@ -422,7 +422,7 @@ private System.Web.UI.WebControls.TemplateField @__BuildControl__control19() {
     System.Web.UI.WebControls.TemplateField @__ctrl;
     @__ctrl = new System.Web.UI.WebControls.TemplateField();
     @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control20), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control20))));
-    @__ctrl.SortExpression = "USER_USERNAME";
+    @__ctrl.SortExpression = "USER";
     @__ctrl.HeaderText = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "User"), System.Globalization.CultureInfo.CurrentCulture);
     return @__ctrl;
 }
@@ -498,7 +498,7 @@ private System.Web.UI.WebControls.TemplateField @__BuildControl__control24() {
     System.Web.UI.WebControls.TemplateField @__ctrl;
     @__ctrl = new System.Web.UI.WebControls.TemplateField();
     @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control25), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control25))));
-    @__ctrl.SortExpression = "USERREQUEST_TYPE";
+    @__ctrl.SortExpression = "Typ";
     @__ctrl.HeaderText = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "Type"), System.Globalization.CultureInfo.CurrentCulture);
     return @__ctrl;
 }
@@ -574,13 +574,7 @@ private System.Web.UI.WebControls.TemplateField @__BuildControl__control29() {
     System.Web.UI.WebControls.TemplateField @__ctrl;
     @__ctrl = new System.Web.UI.WebControls.TemplateField();
     @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control30), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control30))));
-    // The grid sorts this column on a SQL expression, not a plain column name. The expression is
-    // product name plus version, and when that is NULL it falls back to the device type name.
-    // Under SQL Server's default NULL concatenation, a NULL name or version makes the whole sum
-    // NULL. So a hardware row with DEVICETYPE_NAME "Printer" sorts as "Printer", and a software
-    // row sorts as, say, "Editor 2.1". The expression must stay valid in the data source's ORDER
-    // BY.
-    @__ctrl.SortExpression = "ISNULL(PRODUCT_NAME + \' \' + PRODUCT_VERSION,DEVICETYPE_NAME)";
+    @__ctrl.SortExpression = "SoftwareHardware";
     @__ctrl.HeaderText = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "ProductHardware"), System.Globalization.CultureInfo.CurrentCulture);
     return @__ctrl;
 }
@@ -732,7 +726,7 @@ private System.Web.UI.WebControls.TemplateField @__BuildControl__control39() {
     System.Web.UI.WebControls.TemplateField @__ctrl;
     @__ctrl = new System.Web.UI.WebControls.TemplateField();
     @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control40), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control40))));
-    @__ctrl.SortExpression = "USERREQUEST_STATUS";
+    @__ctrl.SortExpression = "Stav";
     @__ctrl.HeaderText = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "Status"), System.Globalization.CultureInfo.CurrentCulture);
     return @__ctrl;
 }

@@ -107,9 +107,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::listheader_ascx @__BuildControlListHeader1() {
-            global::listheader_ascx @__ctrl;
-            @__ctrl = new global::listheader_ascx();
+        private listheader_ascx @__BuildControlListHeader1() {
+            listheader_ascx @__ctrl;
+            @__ctrl = new listheader_ascx();
             this.ListHeader1 = @__ctrl;
             // The user control is bound to this page before its ID is set, so it joins the page's
             // lifecycle and theme.
@@ -2698,7 +2698,7 @@ namespace ASP {
             @__ctrl1 = this.@__BuildControl__control2();
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            global::listheader_ascx @__ctrl2;
+            listheader_ascx @__ctrl2;
             @__ctrl2 = this.@__BuildControlListHeader1();
             @__parser.AddParsedSubObject(@__ctrl2);
             global::System.Web.UI.LiteralControl @__ctrl3;
