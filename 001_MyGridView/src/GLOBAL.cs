@@ -1473,6 +1473,8 @@ public class GLOBAL
                     TreeNode ParentNode = SearchTree(rootnodes, iParentId.ToString());
                     if (ParentNode != null)
                     {
+                        // Mono's Add does not take the node out of the root list itself.
+                        rootnodes.Remove(mytn);
                         ParentNode.ChildNodes.Add(mytn);
 
                         i--;

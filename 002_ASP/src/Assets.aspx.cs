@@ -519,9 +519,10 @@ public class Assets : BasePage, IRequiresSessionState
 
         try
         {
-            // Under Mono a value missing from the list is kept and makes the next DataBind throw.
-            if (ddlObject.Items.FindByValue(objectt == "" ? "0" : objectt) != null)
-                ddlObject.SelectedValue = objectt == "" ? "0" : objectt;
+            // Under Mono SelectedValue is kept for every later DataBind, which then throws when
+            // the list has changed: the item is selected instead.
+            ddlObject.ClearSelection();
+            ddlObject.Items.FindByValue(objectt == "" ? "0" : objectt).Selected = true;
         }
         catch (Exception ex)
         {

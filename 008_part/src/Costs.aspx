@@ -159,7 +159,7 @@
                     <td colspan="100%" bgcolor="#DDDDDD">
 
                     <asp:GridView Width="800px" ShowHeader="true" ID="gvCostsByUserDetails" runat="server"
-                        style="position: relative;left: 20px;" DataSourceID="sqlDataSourceCostsByUserDetails"
+                        style="position: relative;left: 20px;"
                         DataKeyNames="ASSET_ID" AutoGenerateColumns="false" AllowSorting="false">
                         <Columns>
                             <asp:TemplateField ItemStyle-Wrap="true" SortExpression="AP_TypMajetku" HeaderText="<%$ Resources:Resource, ObjectType %>">
@@ -245,7 +245,7 @@
                     <td colspan="100%" bgcolor="#DDDDDD">
 
                     <asp:GridView Width="800px" ShowHeader="true" ID="gvCostsByCenterDetails" runat="server"
-                        style="position: relative;left: 20px;" DataSourceID="sqlDataSourceCostsByCenterDetails"
+                        style="position: relative;left: 20px;"
                         DataKeyNames="UVZORPMD" AutoGenerateColumns="false" AllowSorting="false">
                         <Columns>
                             <asp:TemplateField ItemStyle-Wrap="true" SortExpression="AP_TypMajetku" HeaderText="<%$ Resources:Resource, ObjectType %>">

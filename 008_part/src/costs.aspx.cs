@@ -472,6 +472,7 @@ public partial class Costs : BasePage
                                     "                   else 5 end";
 
                 sds.SelectCommand = GLOBAL.editByUserViewsRights(sds.SelectCommand);
+                gv.DataSourceID = sds.ID;
                 gv.DataBind();
 
                 if (gv.Rows.Count == 0)
@@ -548,6 +549,7 @@ public partial class Costs : BasePage
                                     "                   else 5 end";
 
                 sds.SelectCommand = (editByUserGroups == true ? GLOBAL.editByUserViewsRights(strSQL) : strSQL);
+                gv.DataSourceID = sds.ID;
                 gv.DataBind();
 
                 if (gv.Rows.Count == 0)
@@ -744,6 +746,7 @@ public partial class Costs : BasePage
                             "                   else 5 end";
 
         sds_local.SelectCommand = GLOBAL.editByUserViewsRights(sds_local.SelectCommand);
+        gv_local.DataSourceID = sds;
         gv_local.DataBind();
 
         if (gv_local.Rows.Count == 0)

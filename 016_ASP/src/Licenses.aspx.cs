@@ -283,8 +283,8 @@ public partial class Licenses : BasePage
                 lTitle.Text = Resources.Resource.WithoutLicense;
                 sqlDataSourceWithoutLicense.ConnectionString = GLOBAL.getConnStringWeb();
                 // This view lists installed products that have no licence with LICENSE_STATUS > 0,
-                // leaving out PRODUCT_LICENSING 2. The licence filter is appended as-is, so it
-                // must only use columns reachable from these joins.
+                // leaving out PRODUCT_LICENSING 2. Its rows have no licence, so the licence filter
+                // (LICENSE_DATE, LICENSE_ID) is not appended.
                 sqlDataSourceWithoutLicense.SelectCommand = GLOBAL.editByUserViewsRights(
                       "select PRODUCT_ID ,PRODUCT_NAME + ' ' + PRODUCT_VERSION as 'PRODUCT' ,MANUFACTURER_NAME"
                     + " ,isnull(PRODUCTLICENSING_NAME,'Nespecifikováno') as PRODUCTLICENSING_NAME ,PRODUCTCATEGORY_NAME"
@@ -296,7 +296,6 @@ public partial class Licenses : BasePage
                     + " left join vProductCategory on PRODUCT_CATEGORY = PRODUCTCATEGORY_ID"
                     + " where PRODUCTINST_ADDITION > 1 and PRODUCT_NAME is not null and PRODUCT_LICENSING <> 2"
                     + " and PRODUCT_ID not in ( select LICENSE_PRODUCT_ID from TLicense where LICENSE_STATUS > 0 and LICENSE_PRODUCT_ID <> 0 ) "
-                    + sAnd
                     + " group by PRODUCT_NAME, PRODUCT_VERSION, MANUFACTURER_NAME, PRODUCTLICENSING_NAME, PRODUCT_ID,PRODUCTCATEGORY_NAME"
                     + " order by PRODUCT_COUNT desc,PRODUCT_NAME, PRODUCT_VERSION, MANUFACTURER_NAME");
                 GLOBAL.LOGMSG(sqlDataSourceWithoutLicense.SelectCommand);

@@ -285,7 +285,7 @@ public class Maintenance : BasePage
         ddlFilterDate.SelectedValue = astrParameter[1];
         tbFilterDateFrom.Text = astrParameter[2];
         tbFilterDateTo.Text = astrParameter[3];
-        tbDomain.Text = astrParameter[4];
+        hfDomain.Value = astrParameter[4];
         ddlFilterSelection.SelectedValue = astrParameter[5];
     }
 

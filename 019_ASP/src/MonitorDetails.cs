@@ -1509,6 +1509,8 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
     protected String GetUser()
     {
         String User = Request.ServerVariables["LOGON_USER"];
+        // Filters.xml keeps the user under GLOBAL.GetUser's name, which falls back to the process's user.
+        if (String.IsNullOrEmpty(User)) return GLOBAL.GetUser();
         // Strips the Windows domain prefix. Example: "DOMAIN\name" becomes "name". Without a
         // backslash, IndexOf gives -1, so the whole string is kept.
         User = User.Substring(User.IndexOf(@"\") + 1);
@@ -1734,14 +1736,13 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
     protected void tbFilterDateFrom_TextChanged(object sender, EventArgs e)
     {
         // "6" selects the custom-range option whenever a start date is typed, and "0" clears it.
-        // Both handlers test the From box.
         ddlFilterDate.SelectedValue = (tbFilterDateFrom.Text.Length == 0) ? "0" : "6";
     }
     /// <summary>Podle nastaveni filtru dle 'Popis' takto nastavi hodnotu vybraneho data.</summary> 
     /// <returns>None.</returns>
     protected void tbFilterDateTo_TextChanged(object sender, EventArgs e)
     {
-        ddlFilterDate.SelectedValue = (tbFilterDateFrom.Text.Length == 0) ? "0" : "6";
+        ddlFilterDate.SelectedValue = (tbFilterDateTo.Text.Length == 0) ? "0" : "6";
     }
     /// <summary>Projde datovy list jeden po jednom a zobrazi daný počet záznamů na stránce.</summary> 
     /// <returns>None.</returns>
@@ -1862,6 +1863,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
         {
             foreach (DataControlFieldHeaderCell cell in e.Row.Cells)
             {
+                if (cell.ContainingField.HeaderText != cell.ContainingField.HeaderText.ToUpper())
                 cell.ContainingField.HeaderText = cell.ContainingField.HeaderText.ToUpper();
             }
         }
@@ -1919,8 +1921,10 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
                         + " and COMPUTER_ID = @ComputerID "
                         + " ORDER BY USAGE_DATE desc";
         SqlCommand sqlCmd = new SqlCommand(GLOBAL.editByUserViewsRights(SQLCommand), sqlConn);
-        // With no month chosen, an empty string is passed and the query returns no rows.
-        sqlCmd.Parameters.AddWithValue("@MonthSelection", ddlHardwareMonthSelection.SelectedValue ?? "");
+        // With no month chosen, an empty string is passed and the query returns no rows. A chosen
+        // month goes as a date: its text is in the page's culture, which style 104 misreads.
+        DateTime monthSelection;
+        sqlCmd.Parameters.AddWithValue("@MonthSelection", DateTime.TryParse(ddlHardwareMonthSelection.SelectedValue, out monthSelection) ? (object)monthSelection : "");
         sqlCmd.Parameters.AddWithValue("@ComputerID", ddlComputer.SelectedValue ?? "");
         sqlConn.Open();
         SqlDataReader sqlReader = sqlCmd.ExecuteReader(CommandBehavior.CloseConnection);
@@ -2021,7 +2025,8 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
             foreach (TableCell tc in headerRow.Cells)
             {
                 DataControlFieldCell dcfc = tc as DataControlFieldCell;
-                if (dcfc != null)
+                // Setting HeaderText rebinds the grid under Mono; on that bind it is upper-cased already.
+                if (dcfc != null && dcfc.ContainingField.HeaderText != dcfc.ContainingField.HeaderText.ToUpper())
                 {
                     dcfc.ContainingField.HeaderText = dcfc.ContainingField.HeaderText.ToUpper();
                 }

@@ -2029,7 +2029,8 @@ USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' as USER_USERNAME,sum
     /// </summary>
     protected void ShowDataHW()
     {
-        string filter = " datepart(month,USAGE_BEGINDATE) = datepart(month,convert(datetime,@MonthSelection,104)) and " +
+        string filter = MakeFilter();
+        filter = (filter.Length == 0 ? "" : filter + " and ") + " datepart(month,USAGE_BEGINDATE) = datepart(month,convert(datetime,@MonthSelection,104)) and " +
                         " datepart(year,USAGE_BEGINDATE) = datepart(year,convert(datetime,@MonthSelection,104)) ";
 
         sqlDataSourceHardware.ConnectionString = GLOBAL.getConnStringWeb();
@@ -2161,7 +2162,7 @@ USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' as USER_USERNAME,sum
             foreach (TableCell cell in headerRow.Cells)
             {
                 DataControlFieldCell dcfc = cell as DataControlFieldCell;
-                if (dcfc != null)
+                if (dcfc != null && dcfc.ContainingField.HeaderText != dcfc.ContainingField.HeaderText.ToUpper())
                 {
                     dcfc.ContainingField.HeaderText = dcfc.ContainingField.HeaderText.ToUpper();
                 }

@@ -1275,7 +1275,7 @@ iGVPK.ToString() + " ))" +
             {
                 //Main work point - Set The Customized HeaderTexts
                 DataControlFieldCell cell = c as DataControlFieldCell;
-                if (cell != null)
+                if (cell != null && cell.ContainingField.HeaderText != cell.ContainingField.HeaderText.ToUpper()) // a set re-binds the grid under Mono
                 {
                     cell.ContainingField.HeaderText = cell.ContainingField.HeaderText.ToUpper();
                 }

@@ -460,7 +460,8 @@ public partial class Users : BasePage
       foreach (TableCell tc in gvr.Cells)
       {
         DataControlFieldCell cell = tc as DataControlFieldCell;
-        if (cell != null)
+        // Setting HeaderText rebinds the grid under Mono; on that bind it is upper-cased already.
+        if (cell != null && cell.ContainingField.HeaderText != cell.ContainingField.HeaderText.ToUpper())
           cell.ContainingField.HeaderText = cell.ContainingField.HeaderText.ToUpper();   // uppercase
       }
     }

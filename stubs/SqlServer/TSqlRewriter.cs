@@ -443,9 +443,21 @@ public sealed class TSqlRewriter
                 if (args[0].Count == 1 && args[0][0].Kind == TK.Ident) args[0][0] = new Tok(TK.Str, args[0][0].Text.ToLowerInvariant());
                 seq[i + 1] = Tok.Paren(JoinArgs(args));
                 seq[i] = Tok.Id(t.Text.ToLowerInvariant());
+                if (t.Is("DATEPART") || t.Is("DATEDIFF")) AsInteger(seq, i);
             }
+            else if (t.Is("YEAR") || t.Is("MONTH") || t.Is("DAY")) AsInteger(seq, i);
             else if (Renames.TryGetValue(t.Text, out var nn)) seq[i] = Tok.Id(nn);
         }
+    }
+
+    /// <summary>
+    /// f(..) → CAST(f(..) AS INTEGER): a date part compares with a string such as '3' as SQL Server
+    /// converts it, since the cast gives the result SQLite's integer affinity.
+    /// </summary>
+    static void AsInteger(List<Tok> seq, int i)
+    {
+        seq[i + 1] = Tok.Paren(new List<Tok> { Tok.Id(seq[i].Text.ToLowerInvariant()), seq[i + 1], Tok.Id("AS"), Tok.Id("INTEGER") });
+        seq[i] = Tok.Id("CAST");
     }
 
     /// <summary>ORDER BY 'alias' (a column alias written as a string) → ORDER BY "alias".</summary>
@@ -614,7 +626,7 @@ public sealed class TSqlRewriter
         ["tsql_rowcount"] = "int", ["tsql_left"] = "nvarchar", ["tsql_right"] = "nvarchar", ["tsql_substring"] = "nvarchar",
         ["tsql_replace"] = "nvarchar", ["tsql_upper"] = "nvarchar", ["tsql_lower"] = "nvarchar", ["ltrim"] = "nvarchar", ["rtrim"] = "nvarchar",
         ["reverse"] = "nvarchar", ["group_concat"] = "nvarchar_max", ["stuff"] = "nvarchar_max", ["tsql_session_user"] = "nvarchar",
-        ["power"] = "float" };
+        ["power"] = "float", ["cast"] = "int" };
 
     List<string> TypeHints(List<Tok> s)
     {

@@ -175,6 +175,7 @@ sealed class TdsConnection
         int off = SkipAllHeaders(d);
         string sql = Encoding.Unicode.GetString(d, off, d.Length - off);
         var (results, error) = engine.ExecuteBatch(session, sql);
+        if (error != null) Console.Error.WriteLine("sql error " + error.Number + ": " + error.Message + " | " + sql);
         var w = new TokenWriter();
         WriteResults(w, results, error, false);
         Send(w);
@@ -206,6 +207,7 @@ sealed class TdsConnection
                 var pars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                 for (int i = 2; i < values.Count; i++) pars[names[i].StartsWith("@") ? names[i] : "@" + names[i]] = values[i];
                 var (results, error) = engine.ExecuteBatch(session, (string)values[0], pars);
+                if (error != null) Console.Error.WriteLine("sql error " + error.Number + ": " + error.Message + " | " + values[0]);
                 WriteResults(w, results, error, true);
                 if (error == null) w.ReturnStatus(0);
                 w.Done(0xFE, (ushort)(more ? 0x01 : 0) | (error != null ? 0x02 : 0), 0xE0, 0);

@@ -77,6 +77,8 @@ GO";
                          "DATENAME(month, USER_DATE), YEAR(USER_DATE), MONTH(USER_DATE), DAY(USER_DATE), GETDATE() FROM TUser WHERE USER_ID = 1");
             Assert.Equal(new object[] { "2024-02-29 00:00:00", 4L, 2024L, "March", 2024L, 3L, 5L }, r.Rows[0].Take(7).ToArray());
             Assert.Equal(SqlKind.DateTime, r.Columns[7].Type.Kind);
+            // A date part equals a string holding its number, as SQL Server converts it.
+            Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE datepart(month, USER_DATE) = '3' AND YEAR(USER_DATE) = '2024' AND USER_ID = 1"));
         }
 
         [Fact]

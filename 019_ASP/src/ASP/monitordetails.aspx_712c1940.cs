@@ -4,7 +4,7 @@ namespace ASP {
     using System.Net.Mail;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;

@@ -726,7 +726,7 @@ namespace ASP {
         /// </summary>
         public void __DataBinding__control572(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.LinkButton target = ((System.Web.UI.WebControls.LinkButton)(sender));
-            System.Web.UI.ITextControl __txtControl = ((System.Web.UI.ITextControl)(target));
+            System.Web.UI.WebControls.LinkButton __txtControl = target;
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             if ((this.Page.GetDataItem() != null)) {
                 __txtControl.Text = System.Convert.ToString(this.Eval("COMPUTER_NAME"), System.Globalization.CultureInfo.CurrentCulture);

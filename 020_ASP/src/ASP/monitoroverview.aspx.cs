@@ -13,7 +13,7 @@ namespace ASP
         /// Three columns use the same "AveragePerDay" resource for their header, so they can only
         /// be told apart by position, not by header text.
         /// </summary>
-        private TemplateField BuildAveragePerDayColumn()
+        private TemplateField __BuildControl__control186()
         {
             TemplateField field = new TemplateField();
             // The item template comes from __BuildControl__control187 and has no extractor, so
@@ -24,12 +24,12 @@ namespace ASP
             return field;
         }
 
-        private LiteralControl BuildTabLiteral()
+        private LiteralControl __BuildControl__control193()
         {
             return new LiteralControl("\r\n\t\t\t\t");
         }
 
-        private LiteralControl BuildProfileDetailRowLiteral()
+        private LiteralControl __BuildControl__control195()
         {
             // The colspan of "100%" and the opening row and cell tags are emitted raw. Whatever
             // follows has to close them, or the table markup is left unbalanced.
@@ -393,7 +393,7 @@ namespace ASP
 
         /// <summary>
         /// Builds the URL category label without a container. The caller has to add it next to
-        /// BuildUrlCategoryLeadLiteral. Its text comes from __DataBinding__control249.
+        /// BuildUrlCategoryLeadLiteral. Its text comes from BindSubdetailsCategoryLabel.
         /// </summary>
         private Label BuildUrlCategoryLabel()
         {
@@ -401,7 +401,7 @@ namespace ASP
             labelCategory.ApplyStyleSheetSkin(this);
             labelCategory.ID = "lCategory";
             labelCategory.Width = new Unit(200d, UnitType.Pixel);
-            labelCategory.DataBinding += __DataBinding__control249;
+            labelCategory.DataBinding += BindSubdetailsCategoryLabel;
             return labelCategory;
         }
     }

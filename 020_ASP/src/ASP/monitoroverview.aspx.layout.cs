@@ -100,14 +100,14 @@ namespace ASP
         private void BuildSubdetailsCategoryTemplate(Control container)
         {
             IParserAccessor parser = container;
-            parser.AddParsedSubObject(BuildSubdetailsCategoryLeadingText());
-            parser.AddParsedSubObject(BuildSubdetailsCategoryLabel());
+            parser.AddParsedSubObject(BuildUrlCategoryLeadLiteral());
+            parser.AddParsedSubObject(BuildUrlCategoryLabel());
             parser.AddParsedSubObject(BuildText("\r\n                                    "));
         }
 
         public IOrderedDictionary ExtractSubdetailsCategoryValues(Control container)
         {
-            // The "lCategory" ID must match the label built by BuildUrlListCategoryLabel, and
+            // The "lCategory" ID must match the label built by BuildUrlCategoryLabel, and
             // RowDataBound looks up that same ID to shorten long text.
             return ExtractLabelValue(container, "lCategory", "USAGEURL_URL");
         }
@@ -226,7 +226,7 @@ namespace ASP
 
         private void AddSubdetailsColumns(DataControlFieldCollection columns)
         {
-            columns.Add(BuildSubdetailsIdField());
+            columns.Add(BuildUrlIdColumn());
             columns.Add(BuildSubdetailsCategoryField());
             columns.Add(BuildVisitCountField());
             columns.Add(BuildAverageDayCountField());
@@ -262,7 +262,7 @@ namespace ASP
             // Hidden until the "_detail" row command sets Visible from the expandSubdetails flag.
             placeHolder.Visible = false;
             IParserAccessor parser = placeHolder;
-            parser.AddParsedSubObject(BuildExpandedDetailsLeadingText());
+            parser.AddParsedSubObject(BuildUrlDetailRowLiteral());
             parser.AddParsedSubObject(BuildSubdetailsGrid());
             return placeHolder;
         }
@@ -270,7 +270,7 @@ namespace ASP
         private void BuildExpandedDetailsTemplate(Control container)
         {
             IParserAccessor parser = container;
-            parser.AddParsedSubObject(BuildExpandedDetailsColumnLeadingText());
+            parser.AddParsedSubObject(BuildUrlGridLeadLiteral());
             parser.AddParsedSubObject(BuildExpandedDetails());
             parser.AddParsedSubObject(BuildText("\r\n\t\t                  "));
         }
@@ -288,19 +288,19 @@ namespace ASP
 
         private void AddDetailsColumns(DataControlFieldCollection columns)
         {
-            columns.Add(BuildDetailsColumn1());
-            columns.Add(BuildDetailsColumn2());
-            columns.Add(BuildDetailsColumn3());
-            columns.Add(BuildDetailsColumn4());
-            columns.Add(BuildDetailsColumn5());
-            columns.Add(BuildDetailsColumn6());
-            columns.Add(BuildDetailsColumn7());
+            columns.Add(BuildExpandColumn());
+            columns.Add(BuildProfileIdColumn());
+            columns.Add(BuildProfileCategoryColumn());
+            columns.Add(BuildVisitCountColumn());
+            columns.Add(BuildAverageDayCountColumn());
+            columns.Add(BuildTotalTimeColumn());
+            columns.Add(BuildAverageDayTimeColumn());
             // The expanded-details column must stay last so the nested subdetails grid renders
             // after the detail values.
             columns.Add(BuildExpandedDetailsField());
         }
 
-        private GridView BuildDetailsGrid()
+        private GridView __BuildControl__control196()
         {
             GridView grid = new GridView();
             grid.ApplyStyleSheetSkin(this);
@@ -332,7 +332,7 @@ namespace ASP
             return ExtractLabelValue(container, "lID", "USAGEURL_ID");
         }
 
-        private TemplateField BuildUrlListIdField()
+        private TemplateField __BuildControl__control274()
         {
             TemplateField field = new TemplateField();
             field.ItemTemplate = new CompiledBindableTemplateBuilder(BuildUrlListIdTemplate, ExtractUrlListIdValues);
@@ -346,12 +346,12 @@ namespace ASP
 
         // Address list: category column
 
-        private LiteralControl BuildUrlListCategoryLeadingText()
+        private LiteralControl __BuildControl__control281()
         {
             return BuildText("\r\n                            ");
         }
 
-        private Label BuildUrlListCategoryLabel()
+        private Label __BuildControl__control282()
         {
             return BuildBoundLabel("lCategory", Unit.Pixel(216), "USAGEURL_URL");
         }

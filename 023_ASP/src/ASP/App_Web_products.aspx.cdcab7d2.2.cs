@@ -590,6 +590,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
             this.sqlSWProfilesContent = @__ctrl;
             @__ctrl.ID = "sqlSWProfilesContent";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__nested);
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 53274, 80, false } );
             return @__ctrl;
         }

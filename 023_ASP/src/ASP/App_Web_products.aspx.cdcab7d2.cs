@@ -51,6 +51,7 @@ namespace ASP {
             // as sqlPackages, and no connection or query is set here.
             this.sqlPackagesContent = sqlPackagesContent;
             sqlPackagesContent.ID = "sqlPackagesContent";
+            sqlPackagesContent.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__nested);
             __PageInspector_SetTraceData(new object[] {
                         sqlPackagesContent, null, 0x6c31, 89, false});
             return sqlPackagesContent;

@@ -41,7 +41,6 @@ namespace ASP {
             @__ctrl.SkinID = "errorLabel";
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lVersion";
-            @__ctrl.Visible = false;
             @__ctrl.Text = "v8.9.01 27.02.2019";
             object[] __traceData = new object[5];
             __traceData[0] = @__ctrl;
