@@ -396,7 +396,7 @@ public class GLOBAL
         return match.Success;
     }
 
-    public static string editByUserRoleRights(int iUserID, int iUserRole, bool bComputer, string sUserPrefix)
+    public static string editByUserRoleRights(int iUserID, int iUserRole, bool bComputer = false, string sUserPrefix = "")
     {
         string sReturn = "";
 
@@ -541,7 +541,7 @@ public class GLOBAL
         return sReturn;
     }
 
-    public static string editSelectUserRoleRights(string sQuery, int iUserID, int iUserRole, string sUserPrefix)
+    public static string editSelectUserRoleRights(string sQuery, int iUserID, int iUserRole, string sUserPrefix = "")
     {
         string sAllCustomer = SqlGetString("Select USER_ITEM7 from TUser where USER_ID = " + iUserID.ToString());
 

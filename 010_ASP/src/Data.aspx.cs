@@ -682,7 +682,8 @@ public partial class Data : BasePage
                 DataControlFieldCell hcell = tc as DataControlFieldCell;
                 if (hcell != null)
                 {
-                    hcell.ContainingField.HeaderText = hcell.ContainingField.HeaderText.ToUpper();
+                    if (hcell.ContainingField.HeaderText != hcell.ContainingField.HeaderText.ToUpper())
+                        hcell.ContainingField.HeaderText = hcell.ContainingField.HeaderText.ToUpper();
                 }
             }
         }

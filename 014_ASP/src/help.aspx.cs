@@ -63,7 +63,7 @@ public partial class Help : BasePage
         lTitleTemplatesFolder.Text = getSettings("TemplatesFolder", @"\\localhost\SelriRoWeb\Files\");
         lTitleSoftwareRowColor.Text = getSettings("SoftwareRowColor", "0");
         lTitleVisibleRequestButtons.Text = getSettings("VisibleRequestButtons", "0;0");
-        lTitleSmtpServer.Text = getSettings("eSmtpServer", "smtp.server.cz");
+        lTitleSmtpServer.Text = getSettings("SmtpServer", "smtp.server.cz");
         lTitleSmtpPort.Text = getSettings("SmtpPort", "25");
         lTitleSubject.Text = getSettings("Subject", "Uninstall;Legalize");
         lTitleFromEmail.Text = getSettings("FromEmail", "FromUninstall@email.cz;FromLegalize@email.cz");

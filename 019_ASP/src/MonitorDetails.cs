@@ -159,6 +159,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
         {
             //Nastaveni na urcity select
             ddlComputer.DataBind();
+            ddlUser.DataBind();
             // A positive ComputerID or UserID in the query string preselects that entry. The later
             // check wins if both are given.
             if (Convert.ToInt32(Request.QueryString["ComputerID"]) > 0)
@@ -564,7 +565,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
                                                     " left join TDomain on COMPUTER_DOMAIN_ID = DOMAIN_ID " +
                               " where 1=1 " +
                               ((filter.Length > 0) ? " and " + filter : "") +
-                              ((UserRole > 0) ? " and " + GLOBAL.editByUserRoleRights(Convert.ToInt32(Session["UserID"]), Convert.ToInt32(Session["UserRole"]), rbComputer.Checked, "") : "") +
+                              ((UserRole > 1) ? " and " + GLOBAL.editByUserRoleRights(Convert.ToInt32(Session["UserID"]), Convert.ToInt32(Session["UserRole"]), rbComputer.Checked, "") : "") +
                               " and USAGEPROFILECONTENT_PROFILE_ID in (select tUP.USAGEPROFILE_ID from TUsageProfile tUP where tUP.USAGEPROFILE_PARENT_ID = " + lCommandArgument.ToString() 
                               + " or (tUP.USAGEPROFILE_PARENT_ID is null and tUP.USAGEPROFILE_ID = " + lCommandArgument.ToString() + ")) ");
                         }

@@ -1639,7 +1639,7 @@ USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' as USER_USERNAME,sum
 
     protected string GetUser()
     {
-        string username = Request.ServerVariables["LOGON_USER"];
+        string username = GLOBAL.GetUser();
         username = username.Substring(username.IndexOf("\\") + 1);
         return username;
     }

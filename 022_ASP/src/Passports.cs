@@ -101,6 +101,7 @@ public partial class Passports : BasePage
                 Table4.FindControl(@"TableCell").Controls.Add(Label);
                 Table4.FindControl(@"TableCell").Controls.Add(new LiteralControl(@"<br />"));
             }
+            Table4.Visible = Label17.Visible = passportTextCount > 0;
             //end of passport text settings     
 
             //hide button "Sign" if passport was already approved
@@ -452,7 +453,7 @@ public partial class Passports : BasePage
             {
                 DataControlFieldCell dcfCell = tableCell as DataControlFieldCell;
 
-                if (dcfCell != null)
+                if (dcfCell != null && dcfCell.ContainingField.HeaderText != dcfCell.ContainingField.HeaderText.ToUpper())
                 {
                     dcfCell.ContainingField.HeaderText = dcfCell.ContainingField.HeaderText.ToUpper();
                 }

@@ -271,6 +271,12 @@ public sealed class TSqlRewriter
         RemoveTableHints(seq);
         TableFunctionCalls(seq);
         ForXmlPath(seq);
+        for (int i = 0; i + 1 < seq.Count; i++)
+            if (seq[i].Is("CONVERT") && seq[i + 1].IsParen)
+            {
+                var args = SplitArgs(seq[i + 1].Items);
+                if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Str) args[1][0].KeepLiteral = true;
+            }
         for (int i = 0; i < seq.Count; i++)
             if (seq[i].Kind == TK.Group) seq[i] = new Tok(TK.Group, seq[i].Text, Process(seq[i].Items));
         Functions(seq);
@@ -425,9 +431,9 @@ public sealed class TSqlRewriter
             {
                 var args = SplitArgs(g.Items);
                 if (args.Count < 2) throw new TSqlFormException("CONVERT with " + args.Count + " argument");
-                if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Str) args[1][0].KeepLiteral = true;
                 args[0] = new List<Tok> { new Tok(TK.Str, TypeText(args[0])) };
                 seq[i] = Tok.Id("tsql_convert"); seq[i + 1] = Tok.Paren(JoinArgs(args));
+                WithAffinity(seq, i, args[0][0].Text);
             }
             else if (t.Is("CAST") || t.Is("TRY_CAST"))
             {
@@ -436,6 +442,7 @@ public sealed class TSqlRewriter
                 var type = new List<Tok> { new Tok(TK.Str, TypeText(g.Items.GetRange(asIdx + 1, g.Items.Count - asIdx - 1))) };
                 seq[i] = Tok.Id("tsql_convert");
                 seq[i + 1] = Tok.Paren(JoinArgs(new[] { type, g.Items.GetRange(0, asIdx) }));
+                WithAffinity(seq, i, type[0].Text);
             }
             else if (DatePartFunctions.Contains(t.Text))
             {
@@ -446,7 +453,18 @@ public sealed class TSqlRewriter
                 if (t.Is("DATEPART") || t.Is("DATEDIFF")) AsInteger(seq, i);
             }
             else if (t.Is("YEAR") || t.Is("MONTH") || t.Is("DAY")) AsInteger(seq, i);
-            else if (Renames.TryGetValue(t.Text, out var nn)) seq[i] = Tok.Id(nn);
+            else if (Renames.TryGetValue(t.Text, out var nn))
+            {
+                // ISNULL takes its first argument's type: a text first argument makes the
+                // replacement text too (isnull(convert(varchar, x), 0) + '/' joins strings).
+                var args = SplitArgs(g.Items);
+                if (t.Is("ISNULL") && args.Count == 2 && args[0].Count == 2 && args[0][0].Is("CAST") && args[0][1].Items[^1].Is("TEXT"))
+                {
+                    args[1] = new List<Tok> { Tok.Id("CAST"), Tok.Paren(args[1].Concat(new[] { Tok.Id("AS"), Tok.Id("TEXT") }).ToList()) };
+                    seq[i + 1] = Tok.Paren(JoinArgs(args));
+                }
+                seq[i] = Tok.Id(nn);
+            }
         }
     }
 
@@ -454,10 +472,23 @@ public sealed class TSqlRewriter
     /// f(..) → CAST(f(..) AS INTEGER): a date part compares with a string such as '3' as SQL Server
     /// converts it, since the cast gives the result SQLite's integer affinity.
     /// </summary>
-    static void AsInteger(List<Tok> seq, int i)
+    static void AsInteger(List<Tok> seq, int i) => CastAs(seq, i, "INTEGER");
+
+    static void CastAs(List<Tok> seq, int i, string affinity)
     {
-        seq[i + 1] = Tok.Paren(new List<Tok> { Tok.Id(seq[i].Text.ToLowerInvariant()), seq[i + 1], Tok.Id("AS"), Tok.Id("INTEGER") });
+        seq[i + 1] = Tok.Paren(new List<Tok> { Tok.Id(seq[i].Text.ToLowerInvariant()), seq[i + 1], Tok.Id("AS"), Tok.Id(affinity) });
         seq[i] = Tok.Id("CAST");
+    }
+
+    /// <summary>
+    /// A converted value compares as its type does on SQL Server: a number converted to varchar
+    /// equals 0 as text, a string converted to int equals '3' as a number.
+    /// </summary>
+    static void WithAffinity(List<Tok> seq, int i, string type)
+    {
+        string t = type.Split('(')[0];
+        if (t.EndsWith("char") || t.EndsWith("text")) CastAs(seq, i, "TEXT");
+        else if (t.EndsWith("int") || t == "bit") CastAs(seq, i, "INTEGER");
     }
 
     /// <summary>ORDER BY 'alias' (a column alias written as a string) → ORDER BY "alias".</summary>
@@ -626,7 +657,7 @@ public sealed class TSqlRewriter
         ["tsql_rowcount"] = "int", ["tsql_left"] = "nvarchar", ["tsql_right"] = "nvarchar", ["tsql_substring"] = "nvarchar",
         ["tsql_replace"] = "nvarchar", ["tsql_upper"] = "nvarchar", ["tsql_lower"] = "nvarchar", ["ltrim"] = "nvarchar", ["rtrim"] = "nvarchar",
         ["reverse"] = "nvarchar", ["group_concat"] = "nvarchar_max", ["stuff"] = "nvarchar_max", ["tsql_session_user"] = "nvarchar",
-        ["power"] = "float", ["cast"] = "int" };
+        ["power"] = "float" };
 
     List<string> TypeHints(List<Tok> s)
     {
@@ -662,6 +693,7 @@ public sealed class TSqlRewriter
         if (item.Count == 1 && item[0].IsParen) return InnerHint(item[0].Items);
         if (item.Count != 2 || item[0].Kind != TK.Ident || !item[1].IsParen) return null;
         string f = item[0].Text;
+        if (f == "CAST" && item[1].Items.Count == 4) return Hint(item[1].Items.GetRange(0, 2));
         var args = SplitArgs(item[1].Items);
         if (f.Equals("tsql_convert", StringComparison.OrdinalIgnoreCase) && args[0].Count == 1 && args[0][0].Kind == TK.Str)
             return SqlTypes.Encode(args[0][0].Text);

@@ -5,7 +5,7 @@ using Xunit;
 namespace WebPortal.Tests
 {
     /// <summary>Billing.aspx: company, period, invoicing flags, the accounting export run.</summary>
-    public class BillingTests
+    public class BillingTests : IDisposable
     {
         static readonly string[] Types = { "Zkratka společnosti", "Fakturovat HW", "Fakturovat SW", "Fakturovat poplatek", "Fakturovat poplatek HW", "Stav exportu" };
 
@@ -14,16 +14,25 @@ namespace WebPortal.Tests
         static void Seed()
         {
             Site.SignIn();
-            const string assets = "(SELECT ASSET_ID FROM TAsset WHERE ASSET_ASSETTYPE_ID IN (SELECT ASSETTYPE_ID FROM TAssetType WHERE ASSETTYPE_NAME = 'Společnost'))";
-            Site.Exec("DELETE FROM TGroup WHERE GROUP_NAME IN ('Lantabex', 'Development', 'Facility', 'Lantabex SK', 'Metros', 'Jalrodex', 'Billing other')");
-            Site.Exec("DELETE FROM TAttribute WHERE ATTRIBUTE_ASSET_ID IN " + assets + "; DELETE FROM TAsset WHERE ASSET_ID IN " + assets);
-            Site.Exec("DELETE FROM TAssetType WHERE ASSETTYPE_NAME = 'Společnost'; DELETE FROM OW_F559909 WHERE UVZULOHA LIKE 'AUDIPRO %'");
-            foreach (var t in Types) Site.Exec("DELETE FROM TAttributeType WHERE ATTRIBUTETYPE_NAME = @p0", t);
+            Clear();
             Site.Exec("INSERT INTO TGroup (GROUP_NAME) VALUES ('Lantabex'), ('Development'), ('Billing other')");
             Site.Exec("INSERT INTO TAssetType (ASSETTYPE_NAME) VALUES ('Společnost')");
             foreach (var t in Types) Site.Exec("INSERT INTO TAttributeType (ATTRIBUTETYPE_NAME) VALUES (@p0)", t);
             Company("Lantabex", "MTS", 1, 0, 1, 0, "Produkční režim");
             Company("Lantabex Development", "MDA", 0, 1, 0, 1, "Testovací režim");
+        }
+
+        // The company asset type has no attribute columns of its own: other pages' tests
+        // (Assets lists every asset type) must not see it.
+        public void Dispose() => Clear();
+
+        static void Clear()
+        {
+            const string assets = "(SELECT ASSET_ID FROM TAsset WHERE ASSET_ASSETTYPE_ID IN (SELECT ASSETTYPE_ID FROM TAssetType WHERE ASSETTYPE_NAME = 'Společnost'))";
+            Site.Exec("DELETE FROM TGroup WHERE GROUP_NAME IN ('Lantabex', 'Development', 'Facility', 'Lantabex SK', 'Metros', 'Jalrodex', 'Billing other')");
+            Site.Exec("DELETE FROM TAttribute WHERE ATTRIBUTE_ASSET_ID IN " + assets + "; DELETE FROM TAsset WHERE ASSET_ID IN " + assets);
+            Site.Exec("DELETE FROM TAssetType WHERE ASSETTYPE_NAME = 'Společnost'; DELETE FROM OW_F559909 WHERE UVZULOHA LIKE 'AUDIPRO %'");
+            foreach (var t in Types) Site.Exec("DELETE FROM TAttributeType WHERE ATTRIBUTETYPE_NAME = @p0", t);
         }
 
         static void Company(string name, string shortcut, int hw, int sw, int tax, int taxHw, string mode)

@@ -79,6 +79,11 @@ GO";
             Assert.Equal(SqlKind.DateTime, r.Columns[7].Type.Kind);
             // A date part equals a string holding its number, as SQL Server converts it.
             Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE datepart(month, USER_DATE) = '3' AND YEAR(USER_DATE) = '2024' AND USER_ID = 1"));
+            // A converted value compares as its type: text with a number, a number with text;
+            // a styled date literal is read as its style says.
+            Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE convert(varchar, USER_ID) = 1 AND convert(int, '1') = USER_ID"));
+            Assert.Equal("0/1", One("SELECT isnull(convert(varchar, (SELECT MAX(USER_ID) FROM TUser WHERE USER_ID < 0)), 0) + '/' + convert(varchar, 1)"));
+            Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE USER_DATE > convert(datetime, '01.03.2024', 104) AND USER_DATE < convert(datetime, '10.03.2024', 104)"));
         }
 
         [Fact]

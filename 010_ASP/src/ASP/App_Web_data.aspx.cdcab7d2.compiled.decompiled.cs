@@ -19,7 +19,7 @@ namespace ASP
       tableCell.ApplyStyleSheetSkin((Page) this);
       tableCell.VerticalAlign = VerticalAlign.Top;
       tableCell.HorizontalAlign = HorizontalAlign.Left;
-      Label filterDateTo = this.__BuildControllFilterDateTo();
+      Label filterDateTo = this.BuildFilterDateToLabel();
       ((IParserAccessor) tableCell).AddParsedSubObject((object) filterDateTo);
       object[] objArray = new object[5]
       {
@@ -99,7 +99,7 @@ namespace ASP
       this.aceFilterDateTo = calendarExtender1;
       ((Control) calendarExtender1).ApplyStyleSheetSkin((Page) this);
       ((Control) calendarExtender1).ID = "aceFilterDateTo";
-      ((ExtenderControl) calendarExtender1).TargetControlID = "tbFilterDateTo";
+      ((AjaxControlToolkit.CalendarExtender) calendarExtender1).TargetControlID = "tbFilterDateTo";
       ((AjaxControlToolkit.CalendarExtender) calendarExtender1).PopupButtonID = "ibFilterDateTo";
       calendarExtender1.Animated = true;
       // The pop-up's weeks start on Monday whatever the current culture's first day is.
@@ -185,7 +185,7 @@ namespace ASP
     [DebuggerNonUserCode]
     private void __BuildControl__control40(TableRowCollection __ctrl)
     {
-      __ctrl.Add((TableRow) this.__BuildControl__control41());
+      __ctrl.Add((TableRow) this.BuildFilterDateFromRow());
       __ctrl.Add((TableRow) this.__BuildControl__control45());
     }
 
@@ -263,8 +263,8 @@ namespace ASP
     [DebuggerNonUserCode]
     private void __BuildControl__control22(TableRowCollection __ctrl)
     {
-      __ctrl.Add((TableRow) this.__BuildControl__control23());
-      __ctrl.Add((TableRow) this.__BuildControl__control26());
+      __ctrl.Add((TableRow) this.BuildFilterDateTitleRow());
+      __ctrl.Add((TableRow) this.BuildFilterDateRow());
       __ctrl.Add((TableRow) this.__BuildControl__control37());
     }
 
@@ -593,7 +593,7 @@ namespace ASP
       button1.ApplyStyleSheetSkin((Page) this);
       button1.ID = "btnDomainsOK";
       button1.Width = Unit.Pixel(70);
-      ((ITextControl) button1).Text = Convert.ToString(this.GetGlobalResourceObject("Resource", "OK"), (IFormatProvider) CultureInfo.CurrentCulture);
+      button1.Text = Convert.ToString(this.GetGlobalResourceObject("Resource", "OK"), (IFormatProvider) CultureInfo.CurrentCulture);
       // OK and Cancel post back to separate handlers. Neither uses client-side validation settings
       // here.
       button1.Click += new EventHandler(this.btnDomainsOK_Click);
@@ -636,7 +636,7 @@ namespace ASP
       button1.ApplyStyleSheetSkin((Page) this);
       button1.ID = "btnDomainCancel";
       button1.Width = Unit.Pixel(70);
-      ((ITextControl) button1).Text = Convert.ToString(this.GetGlobalResourceObject("Resource", "Cancel"), (IFormatProvider) CultureInfo.CurrentCulture);
+      button1.Text = Convert.ToString(this.GetGlobalResourceObject("Resource", "Cancel"), (IFormatProvider) CultureInfo.CurrentCulture);
       // The handler name differs from the button ID (btnDomainsCancel_Click versus
       // btnDomainCancel), so search by handler name when tracing this button.
       button1.Click += new EventHandler(this.btnDomainsCancel_Click);

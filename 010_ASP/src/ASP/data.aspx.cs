@@ -115,16 +115,16 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlContent1(System.Web.UI.Control __ctrl) {
             System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control2();
+            __ctrl1 = this.BuildScriptLiteral();
             // Children are added in page order: header, filter table, extension panel, computer
             // panel, then the error label.
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
             ASP.listheader_ascx __ctrl2;
-            __ctrl2 = this.__BuildControlListHeader1();
+            __ctrl2 = this.BuildListHeader();
             __parser.AddParsedSubObject(__ctrl2);
             System.Web.UI.LiteralControl __ctrl3;
-            __ctrl3 = this.__BuildControl__control3();
+            __ctrl3 = this.BuildSpacerLiteral();
             __parser.AddParsedSubObject(__ctrl3);
             System.Web.UI.WebControls.Table __ctrl4;
             __ctrl4 = this.__BuildControltblFilter();

@@ -9,15 +9,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public partial class Data : System.Web.UI.Page
-{
-    //---------------------------------------------------------------------------------------------
-    protected void Page_Load(object sender, EventArgs e)
-    {
-
-    }
-}
-
 namespace ASP
 {
     [System.Runtime.CompilerServices.CompilerGlobalScope]

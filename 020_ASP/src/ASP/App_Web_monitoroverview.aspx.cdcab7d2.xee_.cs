@@ -1452,7 +1452,7 @@ namespace ASP {
             this.sqlDataSourceWWWCategoryDetails = __ctrl;
             
             #line 85 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
-            __ctrl.ID = "sqlDataSourceWWWCategoryDetails"; __ctrl.Selecting += this.SkipEmptySelect;
+            __ctrl.ID = "sqlDataSourceWWWCategoryDetails";
             
             #line 85 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
             __PageInspector_SetTraceData(new object[] {
@@ -1500,7 +1500,7 @@ namespace ASP {
             this.sqlDataSourceWWWDetails = __ctrl;
             
             #line 94 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
-            __ctrl.ID = "sqlDataSourceWWWDetails"; __ctrl.Selecting += this.SkipEmptySelect;
+            __ctrl.ID = "sqlDataSourceWWWDetails";
             
             #line 94 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
             __PageInspector_SetTraceData(new object[] {
@@ -1548,7 +1548,7 @@ namespace ASP {
             this.sqlDataSourceWWWCategorySubdetails = __ctrl;
             
             #line 298 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
-            __ctrl.ID = "sqlDataSourceWWWCategorySubdetails"; __ctrl.Selecting += this.SkipEmptySelect;
+            __ctrl.ID = "sqlDataSourceWWWCategorySubdetails";
             
             #line 298 "H:\LORSANO-TRUNK\wwwopac-disc\monitor\monitoroverview.aspx"
             __PageInspector_SetTraceData(new object[] {

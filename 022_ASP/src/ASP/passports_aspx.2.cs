@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
 namespace ASP {
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class passports_aspx : global::Passports, System.Web.IHttpHandler {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control113(System.Web.UI.Control __container) {
