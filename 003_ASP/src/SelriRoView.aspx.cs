@@ -80,7 +80,7 @@ using System.Drawing.Drawing2D;
 			"left join TProduct on PRODUCT_ID = FILEHEADER_PRODUCT_ID " +
 			"right join TUser on USER_ID = PRODUCTUSAGEF_USER_ID " +
 			"where (FILEHEADER_FLAGS & 2) = 0 and FILEHEADER_PRODUCT_ID > 0 " +
-			"and PRODUCTUSAGEF_BEGIN > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
+			"and USAGE_BEGINDATE > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
 			"group by PRODUCT_NAME,PRODUCT_ID,USER_USERNAME,USER_NAME,USER_SURNAME " +
 			"order by SUM(PRODUCTUSAGEF_DURATION) desc"); 
 			
@@ -127,7 +127,7 @@ using System.Drawing.Drawing2D;
 			"left join vProductCategory on PRODUCTCATEGORY_ID = PRODUCT_CATEGORY " +
 			"right join TUser on USER_ID = PRODUCTUSAGEF_USER_ID " +
 			"where PRODUCTCATEGORY_NAME is not null and PRODUCTUSAGEF_USER_ID > 0 " +
-			" and PRODUCTUSAGEF_BEGIN > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
+			" and USAGE_BEGINDATE > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
 			"group by PRODUCTCATEGORY_NAME having convert(int,round(sum(PRODUCTUSAGEF_DURATION) / 60,0)) > 0 order by VISIT_COUNT desc"); 
 
 			// Device types 1 to 4 are the only ones handled in gvPCPerformance_RowDataBound. Any
@@ -176,14 +176,14 @@ using System.Drawing.Drawing2D;
 											"and USAGE_ID = PRODUCTUSAGEF_USAGE_ID and PRODUCTUSAGEF_FILEHEADER_ID = FILEHEADER_ID "+
 											" and FILEHEADER_PRODUCT_ID = 0 " +
 											" and USER_ID = PRODUCTUSAGEF_USER_ID "+
-											" and PRODUCTUSAGEF_BEGIN > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
+											" and USAGE_BEGINDATE > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
 											" and PRODUCTUSAGEF_BEGIN < " + ( ( i  + 1 ) * 60 ) +" AND PRODUCTUSAGEF_BEGIN+PRODUCTUSAGEF_DURATION/60 > " + (i * 60) + " "+
 											"union "+
 											"select PRODUCTCATEGORY_NOTE, SUM(60 - (abs( PRODUCTUSAGEF_BEGIN - "+ (i * 60)  + " )+(PRODUCTUSAGEF_BEGIN - " +( i * 60 ) + "))/2 - (abs(" + ( ( i  + 1 ) * 60 ) + " - (PRODUCTUSAGEF_BEGIN+PRODUCTUSAGEF_DURATION/60))+(" + ( ( i  + 1 ) * 60 ) + " - (PRODUCTUSAGEF_BEGIN+PRODUCTUSAGEF_DURATION/60)))/2) as SUM1 "+
 											"from TProductUsageF, TUsage, TFileHeader, vProduct, vProductCategory, TUser "+
 											"where PRODUCTUSAGEF_USER_ID > 0 "+ 
 											" and USER_ID = PRODUCTUSAGEF_USER_ID " +
-											" and PRODUCTUSAGEF_BEGIN > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
+											" and USAGE_BEGINDATE > dateadd(month, -1, getdate()) " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights) +
 											"and USAGE_ID = PRODUCTUSAGEF_USAGE_ID and PRODUCTUSAGEF_FILEHEADER_ID = FILEHEADER_ID "+
 											"and FILEHEADER_PRODUCT_ID = PRODUCT_ID and PRODUCTCATEGORY_ID = PRODUCT_CATEGORY "+
 											"and PRODUCTUSAGEF_BEGIN < " + ( ( i  + 1 ) * 60 ) +" AND PRODUCTUSAGEF_BEGIN+PRODUCTUSAGEF_DURATION/60 > " + (i * 60) + " "+
@@ -330,7 +330,7 @@ using System.Drawing.Drawing2D;
 
 		// The two low bits of the security flags must equal 1 for the antivirus count. The next
 		// queries test bits 2–3 against 4, bits 4–5 against 16, and bits 6–7 against 64.
-		sqlPCSecurityAntivirus = "select count(distinct SYSTEMINFO_SECURITYFLAGS) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
+		sqlPCSecurityAntivirus = "select count(distinct SCAN_COMPUTER_ID) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
 		"left join TComputer on COMPUTER_ID = SCAN_COMPUTER_ID " +
 		"left join TComputerShare on COMPUTERSHARE_COMPUTER_ID = COMPUTER_ID " +
 		"left join TUser on USER_ID = COMPUTERSHARE_USER_ID " +
@@ -340,7 +340,7 @@ using System.Drawing.Drawing2D;
 
 		int countAntivirus = GLOBAL.SqlGetNumber(sqlPCSecurityAntivirus);
 		
-		sqlPCSecurityAntivirus = "select count(distinct SYSTEMINFO_SECURITYFLAGS) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
+		sqlPCSecurityAntivirus = "select count(distinct SCAN_COMPUTER_ID) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
 		"left join TComputer on COMPUTER_ID = SCAN_COMPUTER_ID " +
 		"left join TComputerShare on COMPUTERSHARE_COMPUTER_ID = COMPUTER_ID " +
 		"left join TUser on USER_ID = COMPUTERSHARE_USER_ID " +
@@ -349,7 +349,7 @@ using System.Drawing.Drawing2D;
 		" and (SYSTEMINFO_SECURITYFLAGS & 12) = 4 " + ((condUserRights.Length == 0) ? "" : " and " + condUserRights);
 		int countDefender = GLOBAL.SqlGetNumber(sqlPCSecurityAntivirus);
 
-		sqlPCSecurityAntivirus = "select count(distinct SYSTEMINFO_SECURITYFLAGS) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
+		sqlPCSecurityAntivirus = "select count(distinct SCAN_COMPUTER_ID) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
 		"left join TComputer on COMPUTER_ID = SCAN_COMPUTER_ID " +
 		"left join TComputerShare on COMPUTERSHARE_COMPUTER_ID = COMPUTER_ID " +
 		"left join TUser on USER_ID = COMPUTERSHARE_USER_ID " +
@@ -359,7 +359,7 @@ using System.Drawing.Drawing2D;
 
 		int countFirewall = GLOBAL.SqlGetNumber(sqlPCSecurityAntivirus);
 
-		sqlPCSecurityAntivirus = "select count(distinct SYSTEMINFO_SECURITYFLAGS) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
+		sqlPCSecurityAntivirus = "select count(distinct SCAN_COMPUTER_ID) from TSystemInfo LEFT JOIN TScan ON SCAN_ID = SYSTEMINFO_SCAN_ID " +
 		"left join TComputer on COMPUTER_ID = SCAN_COMPUTER_ID " +
 		"left join TComputerShare on COMPUTERSHARE_COMPUTER_ID = COMPUTER_ID " +
 		"left join TUser on USER_ID = COMPUTERSHARE_USER_ID " +

@@ -173,7 +173,7 @@ public class Comparison : BasePage
 
             if (home != null)
             {
-                cbWorkingHours.Checked = Convert.ToInt32(home.Attributes["WorkingHours"].Value) == 1 ? true : false;
+                cbWorkingHours.Checked = home.Attributes["WorkingHours"].Value == "1";
             }
         }
 
@@ -233,7 +233,7 @@ public class Comparison : BasePage
             }
         }
 
-        if (rbSelection.Checked && ddlFilterSelection != null && Convert.ToInt32(ddlFilterSelection.SelectedIndex) != 0)
+        if (rbSelection.Checked && ddlFilterSelection != null && Convert.ToInt32(ddlFilterSelection.SelectedValue) != 0)
         {
             string strQuerry = GLOBAL.SqlGetString("SELECT COLLECTION_QUERY FROM TCollection WHERE COLLECTION_ID = '" + ddlFilterSelection.SelectedValue.Replace("'", "''") + "'");
 
@@ -1696,6 +1696,8 @@ public class Comparison : BasePage
     protected string GetUser()
     {
         string user = Request.ServerVariables["LOGON_USER"];
+        // Filters.xml keeps the user under GLOBAL.GetUser's name, which falls back to the process's user.
+        if (String.IsNullOrEmpty(user)) return GLOBAL.GetUser();
         user = user.Substring(user.IndexOf("\\") + 1);
 
         return user;
@@ -2381,7 +2383,7 @@ public class Comparison : BasePage
             foreach (TableCell cell in row.Cells)
             {
                 DataControlFieldCell dCell = cell as DataControlFieldCell;
-                if (dCell != null)
+                if (dCell != null && dCell.ContainingField.HeaderText != dCell.ContainingField.HeaderText.ToUpper())
                 {
                     dCell.ContainingField.HeaderText = dCell.ContainingField.HeaderText.ToUpper();
                 }

@@ -4,62 +4,8 @@ using System.Globalization;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class Filter : System.Web.UI.Page
+public partial class Filter
 {
-    protected ListHeader ListHeader1;
-    protected Panel pFilter;
-    protected Table tblFilter;
-
-    protected CheckBox chbFilterActive;
-
-    protected Panel pFilterType;
-    protected CheckBoxList chblType;
-
-    protected Panel pFilterLicensed;
-    protected CheckBoxList chblLicensing;
-    protected SqlDataSource sqlDataSourceFilterLicensing;
-
-    protected CheckBox cbWorkingHours;
-    protected Button btnWorkingHoursOptions;
-    protected Panel pWorkingHours;
-    protected CheckBox cbMonday;
-    protected CheckBox cbTuesday;
-    protected CheckBox cbWednesday;
-    protected CheckBox cbThursday;
-    protected CheckBox cbFriday;
-    protected CheckBox cbSaturday;
-    protected CheckBox cbSunday;
-    protected Label lFrom;
-    protected DropDownList ddlFrom;
-    protected Label lTill;
-    protected DropDownList ddlTill;
-    protected Button btnWorkingHoursOK;
-    protected Button btnWorkingHoursCancel;
-
-    protected Label lProduct;
-    protected TextBox tbProduct;
-    protected Label lVersion;
-    protected TextBox tbVersion;
-    protected Label lManufacturer;
-    protected TextBox tbManufacturer;
-    protected Label lCategory;
-    protected TextBox tbCategory;
-    protected Label lSWProfile;
-    protected TextBox tbSWProfile;
-    protected Label lItem1;
-    protected TextBox tbItem1;
-    protected Label lItem2;
-    protected TextBox tbItem2;
-    protected Label lItem3;
-    protected TextBox tbItem3;
-    protected Label lItem4;
-    protected TextBox tbItem4;
-    protected Label lNote;
-    protected TextBox tbNote;
-
-    protected Button btnStart;
-    protected Button btnStop;
-
     protected override void FrameworkInitialize()
     {
         base.FrameworkInitialize();
@@ -81,8 +27,9 @@ public partial class Filter : System.Web.UI.Page
     #region Layout
     private void BuildContent(Control container)
     {
-        ListHeader1 = (ListHeader)LoadControl("~/ListHeader.ascx");
+        ListHeader1 = new ASP.listheader_ascx();
         ListHeader1.ID = "ListHeader1";
+        ListHeader1.InitializeAsUserControl(this);
         container.Controls.Add(ListHeader1);
         container.Controls.Add(new LiteralControl("<br />\r\n<br />\r\n"));
 

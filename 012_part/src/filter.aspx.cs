@@ -13,7 +13,7 @@ using System.Web.SessionState;
 using System.Web.Security;
 using System.Drawing;
 
-public class Filter : BasePage, System.Web.SessionState.IRequiresSessionState
+public partial class Filter : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     protected ASP.listheader_ascx ListHeader1;
     protected CheckBox chbFilterActive;

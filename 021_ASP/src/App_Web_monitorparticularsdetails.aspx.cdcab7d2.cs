@@ -405,7 +405,7 @@ public class MonitorParticularsDetails : BasePage, System.Web.SessionState.IRequ
                     + GLOBAL.SqlGetString("select MANUFACTURER_NAME + ' / ' + PRODUCT_NAME + ' ' + PRODUCT_VERSION from TProduct left join TManufacturer on MANUFACTURER_ID = PRODUCT_MANUFACTURER_ID where PRODUCT_ID = " + SqlNumber(product[1]));
 
                 sqlDataSourceDetailsRunComputers.SelectCommand = GLOBAL.editByUserViewsRights(
-                    GLOBAL.editSelectUserRoleRights("select distinct COMPUTER_ID,COMPUTER_NAME,DOMAIN_NAME  ,COUNT(PRODUCTUSAGE_USAGE_ID) as RUN_COUNT  ,COUNT(PRODUCTUSAGE_USAGE_ID) / COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID) as RUN_AVERAGE  ,SUM(PRODUCTUSAGE_CPU) / COUNT(PRODUCTUSAGE_RAM) as CPU_USE  ,SUM(PRODUCTUSAGE_RAM) / COUNT(PRODUCTUSAGE_RAM) as RAM_USE ", userId, userRole, "")
+                    GLOBAL.editSelectUserRoleRights("select distinct COMPUTER_ID,COMPUTER_NAME,DOMAIN_NAME  ,COUNT(PRODUCTUSAGE_USAGE_ID) as RUN_COUNT  ,COUNT(PRODUCTUSAGE_USAGE_ID) / COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID) as RUN_AVERAGE  ,SUM(PRODUCTUSAGE_CPU) / COUNT(PRODUCTUSAGE_CPU) as CPU_USE  ,SUM(PRODUCTUSAGE_RAM) / COUNT(PRODUCTUSAGE_RAM) as RAM_USE ", userId, userRole, "")
                     + " from TProductUsage  right join TFileHeader on PRODUCTUSAGE_FILEHEADER_ID = FILEHEADER_ID and FILEHEADER_PRODUCT_ID "
                     + ProductOperator(product[0])
                     + " 0  inner join TComputer on COMPUTER_ID = PRODUCTUSAGE_COMPUTER_ID  inner join TDomain on DOMAIN_ID = COMPUTER_DOMAIN_ID "
@@ -735,7 +735,7 @@ public class MonitorParticularsDetails : BasePage, System.Web.SessionState.IRequ
                 + ComputerShareFilter()
                 + DateFilter("PRODUCTUSAGE_BEGINDATE")
                 + " order by PRODUCTUSAGE_BEGINDATE");
-            gvDetailsFrontPrograms.DataBind();
+            gvDetailsRunPrograms.DataBind();
             gvDetailsRunPrograms.Visible = true;
             gvDetailsFrontPrograms.Visible = false;
             pDetailsRunPrograms.Visible = true;
@@ -811,7 +811,8 @@ public class MonitorParticularsDetails : BasePage, System.Web.SessionState.IRequ
         if (grid.Rows.Count > 0) {
             foreach (TableCell cell in grid.HeaderRow.Cells) {
                 DataControlFieldCell fieldCell = cell as DataControlFieldCell;
-                if (fieldCell != null) {
+                // Setting HeaderText rebinds the grid under Mono; on that bind it is upper-cased already.
+                if (fieldCell != null && fieldCell.ContainingField.HeaderText != fieldCell.ContainingField.HeaderText.ToUpper()) {
                     fieldCell.ContainingField.HeaderText = fieldCell.ContainingField.HeaderText.ToUpper();
                 }
             }

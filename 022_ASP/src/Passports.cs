@@ -201,7 +201,7 @@ public partial class Passports : BasePage
                       @" , MANUFACTURER_NAME " +
                       @" , PRODUCTLICENSING_NAME " +
                       @" , (select STUFF( " +
-                          @"(select LICENSE_SERIALNUMBER AS 'data()' from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID order by LICENSE_ID for xml path('')) " +
+                          @"(select ';' + LICENSE_SERIALNUMBER AS 'data()' from TLicense where LICENSE_PRODUCT_ID = PRODUCT_ID order by LICENSE_ID for xml path('')) " +
                            @", 1, 1, '')) as LICENSE_SERIALNUMBER " +
                       @" , LICENSESHARE_NUMBER " +
                       @" , (select STUFF( " +

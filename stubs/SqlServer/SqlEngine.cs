@@ -29,6 +29,7 @@ public sealed class SqlEngine : IDisposable
     public readonly SqliteConnection Db;
     readonly object gate = new();
     Dictionary<string, string> columnTypes = new(StringComparer.OrdinalIgnoreCase);
+    Dictionary<string, ISet<string>> tableColumns = new(StringComparer.OrdinalIgnoreCase);
     [ThreadStatic] static Session current;
 
     public SqlEngine(string dbFile, string schemaFile)
@@ -52,7 +53,8 @@ public sealed class SqlEngine : IDisposable
 
     void Exec(string sql) { using var c = Db.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
 
-    TSqlRewriter Rewriter(Session s) => new() { DateFormat = s?.DateFormat ?? "mdy", ColumnType = n => columnTypes.TryGetValue(n, out var t) ? t : null };
+    TSqlRewriter Rewriter(Session s) => new() { DateFormat = s?.DateFormat ?? "mdy", ColumnType = n => columnTypes.TryGetValue(n, out var t) ? t : null,
+        TableColumns = n => tableColumns.TryGetValue(n, out var c) ? c : null };
 
     // ------------------------------------------------------------ SQLite functions and collation
 
@@ -317,16 +319,21 @@ public sealed class SqlEngine : IDisposable
         var map = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         var dup = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         using var c = Db.CreateCommand();
-        c.CommandText = "SELECT p.name, p.type FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table'";
+        var tables = new Dictionary<string, ISet<string>>(StringComparer.OrdinalIgnoreCase);
+        c.CommandText = "SELECT p.name, p.type, m.name FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view')";
         using var r = c.ExecuteReader();
         while (r.Read())
         {
+            if (!tables.TryGetValue(r.GetString(2), out var cols)) tables[r.GetString(2)] = cols = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            cols.Add(r.GetString(0));
+            if (r.GetString(1) == "") continue;
             string n = r.GetString(0), t = r.GetString(1) == "INTEGER" ? "int" : r.GetString(1);
             if (map.TryGetValue(n, out var old) && old != t) dup.Add(n);
             map[n] = t;
         }
         foreach (var d in dup) map.Remove(d);
         columnTypes = map;
+        tableColumns = tables;
     }
 
     // ------------------------------------------------------------ execution
@@ -424,6 +431,10 @@ public sealed class SqlEngine : IDisposable
         foreach (var v in Vars(st))
         {
             if (!pars.TryGetValue(v, out var val)) throw new SqlError(137, "Must declare the scalar variable \"" + v + "\".");
+            // A string parameter in the dotted date form is read as the session's date format,
+            // unless a CONVERT with a style reads it.
+            if (val is string sv && sv.Length >= 8 && char.IsDigit(sv[0]) && (sv.Contains('.') || sv.Contains('/')) && !rw.KeptVars.Contains(v))
+                val = TSqlRewriter.NormalizeDate(sv, s.DateFormat) ?? sv;
             if (!cmd.Parameters.Contains(v)) cmd.Parameters.AddWithValue(v, val ?? DBNull.Value);
         }
         using var r = cmd.ExecuteReader();

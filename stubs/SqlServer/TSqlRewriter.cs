@@ -40,6 +40,10 @@ public sealed class TSqlRewriter
     public string DateFormat = "mdy";
     /// <summary>Column name → declared SQL Server type, to type aggregates (SUM(X), ISNULL(X, ..)).</summary>
     public Func<string, string> ColumnType = _ => null;
+    /// <summary>Table name → its columns (null for no such table), to resolve names in ON clauses.</summary>
+    public Func<string, ISet<string>> TableColumns = _ => null;
+    /// <summary>Parameters that a CONVERT with a style reads as written (filled by Rewrite).</summary>
+    public readonly HashSet<string> KeptVars = new(StringComparer.OrdinalIgnoreCase);
 
     static readonly HashSet<string> Reserved = new(StringComparer.OrdinalIgnoreCase) {
         "SELECT","FROM","WHERE","AND","OR","NOT","ON","AS","WHEN","THEN","ELSE","END","IS","IN","LIKE","BETWEEN",
@@ -60,7 +64,8 @@ public sealed class TSqlRewriter
     /// <summary>Table-valued functions the schema's queries call, which SQLite can't hold: name → body, a
     /// SELECT over the schema's tables with @1, @2 .. for the arguments. name(args) after FROM or JOIN → (body).</summary>
     public static readonly Dictionary<string, string> TableFunctions = new(StringComparer.OrdinalIgnoreCase) {
-        ["fnGetPackageMembers"] = "SELECT PACKAGEMEMBER_PRODUCT_ID AS PRODUCT_ID FROM TPackageMember WHERE PACKAGEMEMBER_PACKAGE_ID = @1" };
+        ["fnGetPackageMembers"] = "SELECT PACKAGEMEMBER_PRODUCT_ID AS PRODUCT_ID FROM TPackageMember WHERE PACKAGEMEMBER_PACKAGE_ID = @1",
+        ["fnGetPackages"] = "SELECT PACKAGEMEMBER_PACKAGE_ID AS PRODUCT_ID, PACKAGEMEMBER_PRODUCT_ID AS MEMBER_PRODUCT_ID FROM TPackageMember" };
 
     static readonly HashSet<string> DatePartFunctions = new(StringComparer.OrdinalIgnoreCase) { "DATEADD", "DATEDIFF", "DATEPART", "DATENAME" };
 
@@ -269,6 +274,7 @@ public sealed class TSqlRewriter
         CheckUnsupported(seq);
         Names(seq);
         RemoveTableHints(seq);
+        QualifyOnColumns(seq);
         TableFunctionCalls(seq);
         ForXmlPath(seq);
         for (int i = 0; i + 1 < seq.Count; i++)
@@ -276,6 +282,7 @@ public sealed class TSqlRewriter
             {
                 var args = SplitArgs(seq[i + 1].Items);
                 if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Str) args[1][0].KeepLiteral = true;
+                if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Var) KeptVars.Add(args[1][0].Text);
             }
         for (int i = 0; i < seq.Count; i++)
             if (seq[i].Kind == TK.Group) seq[i] = new Tok(TK.Group, seq[i].Text, Process(seq[i].Items));
@@ -296,6 +303,64 @@ public sealed class TSqlRewriter
         }
         for (int i = 0; i + 1 < seq.Count; i++)
             if (seq[i].Is("FOR") && seq[i + 1].Is("XML") && !(i + 2 < seq.Count && seq[i + 2].Is("PATH"))) throw new TSqlFormException("FOR XML " + (i + 2 < seq.Count ? seq[i + 2].Text.ToUpperInvariant() : ""));
+    }
+
+    static readonly HashSet<string> JoinEnds = new(StringComparer.OrdinalIgnoreCase) {
+        "JOIN","LEFT","RIGHT","INNER","FULL","CROSS","WHERE","GROUP","ORDER","HAVING","UNION","EXCEPT","INTERSECT","LIMIT","FOR" };
+
+    /// <summary>
+    /// An unqualified column in an ON clause names a column of the tables joined so far, as SQL
+    /// Server resolves it; SQLite looks at every table of the FROM clause and finds it ambiguous.
+    /// Such a name, held by one joined-so-far table and by another later one, gets that table's
+    /// alias.
+    /// </summary>
+    void QualifyOnColumns(List<Tok> seq)
+    {
+        int end = seq.Count;
+        for (int i = seq.Count - 1; i >= -1; i--)
+            if (i < 0 || seq[i].Is("UNION") || seq[i].Is("EXCEPT") || seq[i].Is("INTERSECT"))
+            {
+                var part = seq.GetRange(i + 1, end - i - 1);
+                QualifyOnColumnsOfOneSelect(part);
+                seq.RemoveRange(i + 1, end - i - 1);
+                seq.InsertRange(i + 1, part);
+                end = i;
+            }
+    }
+
+    void QualifyOnColumnsOfOneSelect(List<Tok> seq)
+    {
+        var tables = new List<(string Alias, ISet<string> Cols)>();
+        for (int i = 0; i + 1 < seq.Count; i++)
+            if ((seq[i].Is("FROM") || seq[i].Is("JOIN")) && seq[i + 1].IsName && !(i + 2 < seq.Count && seq[i + 2].IsParen))
+            {
+                var cols = TableColumns(seq[i + 1].Text);
+                if (cols == null) continue;
+                int a = i + 2;
+                if (a < seq.Count && seq[a].Is("AS")) a++;
+                string alias = a < seq.Count && seq[a].IsName && !Reserved.Contains(seq[a].Text) ? seq[a].Text : seq[i + 1].Text;
+                tables.Add((alias, cols));
+            }
+        if (tables.Count < 2) return;
+        int joined = 0;
+        for (int i = 0; i < seq.Count; i++)
+        {
+            if ((seq[i].Is("FROM") || seq[i].Is("JOIN")) && i + 1 < seq.Count && seq[i + 1].IsName
+                && !(i + 2 < seq.Count && seq[i + 2].IsParen) && TableColumns(seq[i + 1].Text) != null) joined++;
+            if (!seq[i].Is("ON")) continue;
+            for (int k = i + 1; k < seq.Count; k++)
+            {
+                var t = seq[k];
+                if (t.Kind == TK.Ident && JoinEnds.Contains(t.Text)) break;
+                if (t.Kind != TK.Ident || Reserved.Contains(t.Text) || (k > 0 && seq[k - 1].Kind == TK.Dot)
+                    || (k + 1 < seq.Count && (seq[k + 1].Kind == TK.Dot || seq[k + 1].IsParen))) continue;
+                if (tables.Count(x => x.Cols.Contains(t.Text)) < 2) continue;
+                var holders = tables.Take(joined).Where(x => x.Cols.Contains(t.Text)).ToList();
+                if (holders.Count != 1) continue;
+                seq.InsertRange(k, new[] { Tok.Id(holders[0].Alias), new Tok(TK.Dot, ".") });
+                k += 2;
+            }
+        }
     }
 
     /// <summary>db.dbo.X, db..X, dbo.X → X; sys.views → sys_views; INFORMATION_SCHEMA.COLUMNS → INFORMATION_SCHEMA_COLUMNS.</summary>
@@ -396,7 +461,7 @@ public sealed class TSqlRewriter
         return r;
     }
 
-    static string TypeText(List<Tok> toks) => Emit(toks).Replace(" ", "").ToLowerInvariant();
+    static string TypeText(List<Tok> toks) => Emit(toks).Replace(" ", "").ToLowerInvariant().Replace("tsql_", "");
 
     /// <summary>Function forms: CONVERT, CAST, ISNULL, DATEADD(day, ..), @@IDENTITY, GETDATE, SESSION_USER ...</summary>
     void Functions(List<Tok> seq)

@@ -198,7 +198,7 @@ sealed class TdsConnection
             {
                 names.Add(r.Chars(r.Byte()));
                 r.Byte(); // status flags
-                values.Add(r.TypedValue(session.DateFormat));
+                values.Add(r.TypedValue());
             }
             bool more = r.Pos < d.Length;
             if (more) r.Byte();
@@ -293,7 +293,7 @@ sealed class TdsReader
         return ms.ToArray();
     }
 
-    public object TypedValue(string dateFormat)
+    public object TypedValue()
     {
         byte t = Byte();
         switch (t)
@@ -355,7 +355,7 @@ sealed class TdsReader
                 if (raw == null) return null;
                 if (!text) return raw;
                 string s = t is 0xE7 or 0xEF ? Encoding.Unicode.GetString(raw) : Encoding.Latin1.GetString(raw);
-                return s.Length >= 8 && char.IsDigit(s[0]) && (s.Contains('.') || s.Contains('/')) ? TSqlRewriter.NormalizeDate(s, dateFormat) ?? s : s;
+                return s;
             }
             case 0x23: case 0x63: case 0x22:
             {

@@ -82,6 +82,7 @@ GO";
             // A converted value compares as its type: text with a number, a number with text;
             // a styled date literal is read as its style says.
             Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE convert(varchar, USER_ID) = 1 AND convert(int, '1') = USER_ID"));
+            Assert.Equal("01:02:05", One("SELECT convert(char(8), dateadd(second, 3725, ''), 108)"));
             Assert.Equal("0/1", One("SELECT isnull(convert(varchar, (SELECT MAX(USER_ID) FROM TUser WHERE USER_ID < 0)), 0) + '/' + convert(varchar, 1)"));
             Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE USER_DATE > convert(datetime, '01.03.2024', 104) AND USER_DATE < convert(datetime, '10.03.2024', 104)"));
         }
@@ -116,6 +117,10 @@ GO";
         {
             Assert.Equal(15L, One("WITH n (i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 5) SELECT sum(i) FROM n"));
             Assert.Equal(3L, One("SELECT count(*) FROM TUser u FULL JOIN (SELECT 3 AS X) x ON x.X = u.USER_ID"));
+            // An unqualified name in ON means the tables joined so far (USER_ROLE of u, not of u2).
+            Assert.Equal(1L, One("SELECT count(DISTINCT u.USER_ID) FROM TUser u LEFT JOIN TPackageMember ON PACKAGEMEMBER_PRODUCT_ID = USER_ROLE " +
+                                 "LEFT JOIN TUser u2 ON u2.USER_ID = 0 WHERE u.USER_ID = 1 UNION SELECT 1 FROM TUser u LEFT JOIN TPackageMember ON PACKAGEMEMBER_PRODUCT_ID = USER_ROLE " +
+                                 "LEFT JOIN TUser u2 ON u2.USER_ID = 0 WHERE u.USER_ID = 1"));
         }
 
         [Fact]
@@ -150,6 +155,7 @@ GO";
         {
             Run("INSERT INTO TPackageMember VALUES (5, 1) INSERT INTO TPackageMember VALUES (6, 2)");
             Assert.Equal("root", One("SELECT USER_USERNAME FROM TUser WHERE USER_ID in (select PRODUCT_ID from [dbo].[fnGetPackageMembers]( 5 ))"));
+            Assert.Equal("ann", One("SELECT USER_USERNAME FROM TUser WHERE USER_ID in (select MEMBER_PRODUCT_ID from dbo.fnGetPackages() where PRODUCT_ID = 6)"));
         }
 
         [Fact]
@@ -186,6 +192,10 @@ GO";
                 Assert.Equal(new DateTime(2024, 3, 5, 10, 11, 12), r.GetDateTime(1));
                 Assert.Equal("Čech", r["USER_NAME"]);
             }
+            // A dotted date parameter is read month-first, or as the style of the CONVERT reading it.
+            var d = new SqlCommand("SELECT COUNT(*) FROM TUser WHERE USER_DATE > @m AND USER_DATE < convert(datetime, @dmy, 104)", conn);
+            d.Parameters.AddWithValue("@m", "03.04.2024"); d.Parameters.AddWithValue("@dmy", "06.03.2024");
+            Assert.Equal(1, d.ExecuteScalar());
             var e = Assert.Throws<SqlException>(() => new SqlCommand("SELECT nosuch FROM TUser", conn).ExecuteScalar());
             Assert.Equal(207, e.Number);
         }

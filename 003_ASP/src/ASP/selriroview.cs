@@ -1,4 +1,3 @@
-using DataLibraries;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -10,10 +9,6 @@ using System.Web.UI.DataVisualization.Charting;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
-
-public partial class SelriRoView : System.Web.UI.Page
-{
-}
 
 namespace ASP
 {

@@ -15,8 +15,7 @@ namespace ASP {
     using System.Web.UI.Adapters;
     using System.Web.UI.WebControls;
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class comparison_aspx : global::Comparison, System.Web.IHttpHandler {
+    public partial class comparison_aspx : global::Comparison, System.Web.IHttpHandler {
 
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl @__BuildControl__control130() {
@@ -237,7 +236,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 18822 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -250,7 +249,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 18822 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -447,7 +446,7 @@ this.pSelectionFilter2 = @__ctrl;
             #line 18595 ""
 // The children are added in order, literal, table, literal. That order is the order they are
 // rendered in, so reordering these calls changes the markup.
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -460,7 +459,7 @@ this.pSelectionFilter2 = @__ctrl;
             #line hidden
             
             #line 18595 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -473,7 +472,7 @@ this.pSelectionFilter2 = @__ctrl;
             #line hidden
             
             #line 18595 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden
@@ -524,7 +523,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line 15458 ""
 // The computer, location and selection filters for the second group share one cell, one after
 // another. Which of them shows is decided by their Visible flags, not by their position here.
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -537,7 +536,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 15458 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -550,7 +549,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 15458 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden
@@ -747,7 +746,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 13990 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -1161,7 +1160,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 20771 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -1174,7 +1173,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 20771 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -1187,7 +1186,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 20771 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden
@@ -1382,7 +1381,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21122 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -1395,7 +1394,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21122 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -1408,7 +1407,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21122 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden
@@ -1608,7 +1607,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21476 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -1621,7 +1620,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21476 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -1634,7 +1633,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21476 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden
@@ -1848,7 +1847,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21825 ""
-@__ctrl.AddParsedSubObject(@__parser1);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser1);
             
             #line default
             #line hidden
@@ -1861,7 +1860,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21825 ""
-@__ctrl.AddParsedSubObject(@__parser2);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser2);
             
             #line default
             #line hidden
@@ -1874,7 +1873,7 @@ this.__PageInspector_SetTraceData(new object[] {
             #line hidden
             
             #line 21825 ""
-@__ctrl.AddParsedSubObject(@__parser3);
+((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__parser3);
             
             #line default
             #line hidden

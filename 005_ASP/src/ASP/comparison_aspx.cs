@@ -94,14 +94,14 @@ namespace ASP
             return row;
         }
 
-        private LiteralControl buildContentLiteral()
+        private LiteralControl __BuildControl__control2()
         {
             LiteralControl literal = new LiteralControl("\r\n    \r\n    ");
             literal.TemplateControl = this;
             return literal;
         }
 
-        private listheader_ascx buildListHeader1()
+        private listheader_ascx __BuildControlListHeader1()
         {
             listheader_ascx header = new listheader_ascx();
             // The field is assigned before InitializeAsUserControl, so the page can reach
@@ -112,7 +112,7 @@ namespace ASP
             return header;
         }
 
-        private LiteralControl buildBreaksLiteral()
+        private LiteralControl __BuildControl__control3()
         {
             LiteralControl literal = new LiteralControl("<br />\r\n    \r\n    <br />\r\n\r\n ");
             literal.TemplateControl = this;
@@ -235,7 +235,7 @@ namespace ASP
             return table;
         }
 
-        private TableCell buildViewTypeFilterCell()
+        private TableCell __BuildControl__control7()
         {
             return createCell(HorizontalAlign.Left, buildTblFilterViewType());
         }

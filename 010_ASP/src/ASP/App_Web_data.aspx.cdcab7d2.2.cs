@@ -129,6 +129,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.SqlDataSource();
             this.sqlDataSourceByExtension = @__ctrl;
             @__ctrl.ID = "sqlDataSourceByExtension";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

@@ -644,6 +644,7 @@ namespace ASP
             // This ID must stay equal to the DataSourceID of gvByComputerDetails. The data source
             // is created once per row template, so every expanded row has its own instance.
             @__ctrl.ID = "sqlDataSourceByComputerDetails";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 27021, 114, false });
             return @__ctrl;
         }
@@ -870,6 +871,7 @@ namespace ASP
             #line default
             #line hidden
             @__ctrl.ID = "sqlDataSourceByComputer";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 27311, 94, false });
             return @__ctrl;
         }

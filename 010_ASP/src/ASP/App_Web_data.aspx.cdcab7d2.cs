@@ -679,6 +679,7 @@ namespace ASP {
             // The ID is the name the nested grid refers to. The data source adds no markup of its
             // own.
             __ctrl.ID = "sqlDataSourceByExtensionDetails";
+            __ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             #line 228 "data.aspx"
             __PageInspector_SetTraceData(new object[] {__ctrl, null, 19323, 115, false});
             return __ctrl;

@@ -309,6 +309,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
             this.sqlDataSourceDetailsRunPrograms = @__ctrl;
             @__ctrl.ID = "sqlDataSourceDetailsRunPrograms";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             System.Web.UI.WebControls.SqlDataSource @__ctrl1 = @__ctrl;
             System.Web.UI.WebControls.SqlDataSource @__ctrl2 = @__ctrl1;
             object[] pageInspectorSetTraceParams = new object[5];

@@ -1146,6 +1146,7 @@ namespace ASP {
             
             #line 7704 "H:\\TEMP\\ssm\\MonitorParticularsDetails.aspx"
              @__ctrl.ID = "sqlDataSourceDetailsRunComputers";
+             @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             
             #line default
             #line hidden

@@ -94,19 +94,19 @@ namespace ASP {
         /// array goes through unchanged to a static method, which is why the first Invoke argument
         /// is null.
         /// </summary>
-        private void __PageInspector_SetTraceData(object[] parameters) {
+        private void __PageInspector_SetTraceData(params object[] parameters) {
             if ((__PageInspector_SetTraceDataMethod != null)) {
                 __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
             }
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::listheader_ascx @__BuildControlListHeader1() {
-            global::listheader_ascx @__ctrl;
+        private global::ASP.listheader_ascx @__BuildControlListHeader1() {
+            global::ASP.listheader_ascx @__ctrl;
 
             // The user control is stored in ListHeader1 before InitializeAsUserControl, so the
             // page field is set even if the setup below fails.
-            @__ctrl = new global::listheader_ascx();
+            @__ctrl = new global::ASP.listheader_ascx();
             this.ListHeader1 = @__ctrl;
             // InitializeAsUserControl must run before the ID is set and the control is added to
             // the page, so that the control is tied to this page and can build its own children.
@@ -833,6 +833,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
             this.@sqlDataSourceDetailsFrontComputers = @__ctrl;
             @__ctrl.ID = "sqlDataSourceDetailsFrontComputers";
+            @__ctrl.Selecting += new System.Web.UI.WebControls.SqlDataSourceSelectingEventHandler(this.@__Selecting__empty);
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,

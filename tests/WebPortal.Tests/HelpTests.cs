@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Xunit;
+
+namespace WebPortal.Tests
+{
+    /// <summary>Help.aspx: each web.config setting with its help, for the roles ShowHelpFor allows.</summary>
+    public class HelpTests
+    {
+        static string WebConfig()
+        {
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
+            return Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir?.FullName ?? ".", "site"), "web.config");
+        }
+
+        static Browser Open(int userRole)
+        {
+            Site.SignIn(userRole);
+            var b = Site.NewBrowser();
+            b.Get("Default.aspx?Status=1"); // the page reads the role the master signs in with
+            b.Get("Help.aspx");
+            return b;
+        }
+
+        [Fact]
+        public void HelpShowsEachSettingWithItsDescription()
+        {
+            using var admin = Open(1);
+            Assert.EndsWith("/Help.aspx", admin.Response.RequestMessage.RequestUri.AbsolutePath);
+            Assert.Contains("SmtpServer</font>", admin.Html);
+            Assert.DoesNotContain(">eSmtpServer<", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lTitleShowHelpFor\"[^>]*>.*ShowHelpFor.*1;1;1;1", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lSmtpServer\"[^>]*>Smtp server<", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lAssetManagerBy4\"[^>]*>Asset manager by4<", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lAdministrator\"[^>]*>Rights of administrator<", admin.Html);
+        }
+
+        /// <summary>
+        /// With ShowHelpFor barring the user's slot (role 2 reads slot 2; USER_ROLE 0 signs in as
+        /// role 2; an edit of the file restarts the site), a user is sent to the start page while
+        /// the administrator still sees the help.
+        /// </summary>
+        [Fact]
+        public void RolesThatShowHelpForBarsAreSentToTheStartPage()
+        {
+            string text = File.ReadAllText(WebConfig());
+            string barred = Regex.Replace(text, "<add key=\"ShowHelpFor\" value=\"[^\"]*\"", "<add key=\"ShowHelpFor\" value=\"1;1;0;1\"");
+            try
+            {
+                Assert.True(WaitFor(barred, () => { using var u = Open(0); return !OnHelp(u); }), "the user still sees the help");
+                using var admin = Open(1);
+                Assert.True(OnHelp(admin));
+                Assert.Contains("lTitleShowHelpFor", admin.Html);
+            }
+            finally
+            {
+                WaitFor(text, () => { using var u = Open(0); return OnHelp(u) || !text.Contains("\"ShowHelpFor\" value=\"1;1;1;1\""); });
+                Site.SignIn(1);
+            }
+        }
+
+        static bool OnHelp(Browser b) => b.Response.RequestMessage.RequestUri.AbsolutePath.EndsWith("/Help.aspx", StringComparison.OrdinalIgnoreCase);
+
+        /// <summary>Writes web.config (again every few seconds) until the site shows the change.</summary>
+        static bool WaitFor(string text, Func<bool> done)
+        {
+            for (int i = 0; i < 12; i++)
+            {
+                if (i % 4 == 0) File.WriteAllText(WebConfig(), text);
+                Thread.Sleep(2500);
+                if (done()) return true;
+            }
+            return false;
+        }
+    }
+}
