@@ -282,6 +282,7 @@ namespace ASP {
             SqlDataSource source = new SqlDataSource();
             sqlDataSourceHardware = source;
             source.ID = "sqlDataSourceHardware";
+            source.Selecting += __Selecting__empty;
             return source;
         }
 
