@@ -68,7 +68,7 @@ public partial class Computer : BasePage
                 pAntiTheft.Visible = false;
             }
             
-            string sUserNameComputer = Request.ServerVariables["LOGON_USER"];
+            string sUserNameComputer = GLOBAL.GetUser();
             sUserNameComputer = sUserNameComputer.Substring(sUserNameComputer.IndexOf("\\") + 1);
 
             XmlDocument docFilters = new XmlDocument();

@@ -762,7 +762,7 @@ public partial class Costs : BasePage
     #region "XML"
     protected string GetUser()
     {
-        string sUser = Request.ServerVariables["LOGON_USER"];
+        string sUser = GLOBAL.GetUser();
         // Strips a "DOMAIN\" prefix; without a backslash, IndexOf returns -1 and the whole name is
         // kept.
         sUser = sUser.Substring(sUser.IndexOf("\\") + 1);

@@ -543,7 +543,7 @@ public partial class Data : BasePage
     //-----------------------------------------------------------------------------
     protected string GetUser()
     {
-        string sUser = Request.ServerVariables["LOGON_USER"];
+        string sUser = GLOBAL.GetUser();
         // Drops the "DOMAIN\" prefix. A name without a backslash is kept whole, since IndexOf
         // returns -1 and Substring(0) takes the full string.
         sUser = sUser.Substring(sUser.IndexOf("\\") + 1);

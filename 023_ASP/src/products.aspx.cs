@@ -28,7 +28,7 @@ public partial class Products : BasePage
             Response.Redirect("~/default.aspx?Status=1");
         }
         //--- Get filter for current user ---
-        String sUser = Request.ServerVariables["LOGON_USER"];
+        String sUser = GLOBAL.GetUser();
         // The domain prefix is cut from the logon name. For example "DOM\jan" gives "jan", and a
         // name without a backslash stays whole because IndexOf returns -1 and +1 gives 0.
         sUser = sUser.Substring(sUser.IndexOf("\\") + 1);

@@ -50,7 +50,7 @@ public partial class User : BasePage
         {
 
             //get filter by username from profile
-            string sUsername = Request.ServerVariables["LOGON_USER"];
+            string sUsername = GLOBAL.GetUser();
             sUsername = sUsername.Substring(sUsername.IndexOf("\\") + 1);
             XmlDocument xmlFilter = new XmlDocument();
             xmlFilter.XmlResolver = null;
