@@ -128,6 +128,8 @@ public static class SqlValues
         s = Regex.Replace(s.Trim(), @"\s+", " ");
         if (s.Length == 0) return new DateTime(1900, 1, 1);
         if (DateTime.TryParseExact(s, IsoForms, Inv, DateTimeStyles.AllowWhiteSpaces, out var d)) return d;
+        // a time alone is that time on 1900-01-01, as SQL Server reads it
+        if (DateTime.TryParseExact(s, new[] { "H:mm:ss", "H:mm", "H:mm:ss.FFF" }, Inv, DateTimeStyles.NoCurrentDateDefault, out d)) return new DateTime(1900, 1, 1).Add(d.TimeOfDay);
         // the style's date form, with '.', '/' or '-' between the parts, optionally with a time
         var forms = StyleForms(style, dateFormat).SelectMany(f => new[] { f, f + " HH:mm", f + " H:mm", f + " HH:mm:ss", f + " H:mm:ss", f + " HH:mm:ss.fff" })
             .Select(f => Regex.Replace(f, @"(?<=[dMy])[./-](?=[dMy])", ".")).ToArray();

@@ -283,6 +283,8 @@ public sealed class TSqlRewriter
                 var args = SplitArgs(seq[i + 1].Items);
                 if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Str) args[1][0].KeepLiteral = true;
                 if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Var) KeptVars.Add(args[1][0].Text);
+                // CONVERT(varchar, x, style) = 'text' compares strings: the literal stays as written.
+                if (args.Count >= 2 && args[0].Count >= 1 && args[0][0].Text.ToLowerInvariant().Contains("char") && i + 3 < seq.Count && seq[i + 2].Kind == TK.Op && seq[i + 3].Kind == TK.Str) seq[i + 3].KeepLiteral = true;
             }
         for (int i = 0; i < seq.Count; i++)
             if (seq[i].Kind == TK.Group) seq[i] = new Tok(TK.Group, seq[i].Text, Process(seq[i].Items));

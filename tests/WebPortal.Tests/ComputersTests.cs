@@ -6,8 +6,12 @@ using Xunit;
 namespace WebPortal.Tests
 {
     /// <summary>Computers.aspx: the computer list, its filters and the callers' drill-down.</summary>
-    public class ComputersTests
+    public class ComputersTests : IDisposable
     {
+        // Its saved selection goes again after the test: pages post the first in their list.
+        long sel;
+        public void Dispose() => Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", sel);
+
         static long Id(string sql, params object[] values) => (long)Site.Scalar(sql + "; SELECT last_insert_rowid()", values);
 
         /// <summary>A computer in its own domain, used by a user; the computer's and domain's ids.</summary>
@@ -96,7 +100,7 @@ namespace WebPortal.Tests
             Site.Exec("INSERT INTO TDevice (DEVICE_COMPUTER_ID, DEVICE_TYPE) VALUES (@p0, 1)", with.computer);
             Site.Exec("INSERT INTO TProductInst (PRODUCTINST_COMPUTER_ID, PRODUCTINST_PRODUCT_ID, PRODUCTINST_ADDITION) VALUES (@p0, 1, 2)", with.computer);
             Site.Exec("INSERT INTO TLicenseShare (LICENSESHARE_COMPUTER_ID, LICENSESHARE_LICENSE_ID) VALUES (@p0, 1)", with.computer);
-            long sel = Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + tag, "SELECT COMPUTER_ID FROM TComputer WHERE COMPUTER_NAME = 'PC" + tag + "none'");
+            sel = Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + tag, "SELECT COMPUTER_ID FROM TComputer WHERE COMPUTER_NAME = 'PC" + tag + "none'");
             using var b = Site.NewBrowser();
             b.Get("Computers.aspx");
             string name = b.Name("tbComputer");

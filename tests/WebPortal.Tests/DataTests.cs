@@ -6,8 +6,12 @@ using Xunit;
 namespace WebPortal.Tests
 {
     /// <summary>Data.aspx: other files found by scans, by extension or by computer.</summary>
-    public class DataTests
+    public class DataTests : IDisposable
     {
+        // Its saved selections go again after each test: pages post the first in their list.
+        readonly List<long> selections = new List<long>();
+        public void Dispose() { foreach (long s in selections) Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", s); }
+
         static long Id(string sql, params object[] values) => (long)Site.Scalar(sql + "; SELECT last_insert_rowid()", values);
 
         static string Tag() => Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -24,8 +28,11 @@ namespace WebPortal.Tests
         }
 
         /// <summary>A saved selection of the computers whose names start with the tag; its id.</summary>
-        static long AddSelection(string tag) =>
-            Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + tag, "SELECT * FROM TComputer WHERE COMPUTER_NAME LIKE '" + tag + "%'");
+        long AddSelection(string tag)
+        {
+            selections.Add(Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + tag, "SELECT * FROM TComputer WHERE COMPUTER_NAME LIKE '" + tag + "%'"));
+            return selections[selections.Count - 1];
+        }
 
         static Browser Open()
         {

@@ -11,9 +11,12 @@ namespace WebPortal.Tests
 {
     /// <summary>Licenses.aspx: the nine licence views, filters, drill-down to the assigned computers
     /// and users, invoice file download.</summary>
-    public class LicensesTests
+    public class LicensesTests : IDisposable
     {
         const string P = "T19";
+
+        // What a test put in goes again after it (its saved selection would head other pages' lists).
+        public void Dispose() => Clear();
 
         static long Id(string sql, params object[] values) => Convert.ToInt64(Site.Scalar(sql, values));
 

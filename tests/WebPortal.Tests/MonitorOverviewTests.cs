@@ -9,15 +9,19 @@ using Xunit;
 namespace WebPortal.Tests
 {
     /// <summary>MonitorOverview.aspx: monitoring views across computers or users, their filters and drill-downs.</summary>
-    public class MonitorOverviewTests
+    public class MonitorOverviewTests : IDisposable
     {
+        // Its saved selections go again after each test: pages post the first in their list.
+        readonly List<string> selections = new List<string>();
+        public void Dispose() { foreach (string s in selections) Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", s); }
+
         static long Id(string table, string col) => Convert.ToInt64(Site.Scalar($"SELECT max({col}) FROM {table}"));
 
         /// <summary>
         /// A computer (domain) and its user (group), one usage on 10 May 2024 with a URL visit in a
         /// sub-category, a program run, a print job, a login and CPU / active-time statistics; names carry the tag.
         /// </summary>
-        static (long computer, long user, string sel, string tag) Setup()
+        (long computer, long user, string sel, string tag) Setup()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
             Site.Exec("INSERT INTO TDomain (DOMAIN_NAME, DOMAIN_PARENT_ID) VALUES ('Dom' || @p0, 0)", tag);
@@ -46,7 +50,8 @@ namespace WebPortal.Tests
                 Site.Exec("INSERT INTO TUsageStats (USAGESTATS_TYPE, USAGESTATS_USAGE_ID, USAGESTATS_VALUE) VALUES (@p0, @p1, @p2)", type, usage, type == 9 ? 480 : 40 + type);
             // a saved selection of just this computer keeps other tests' rows off the pages
             Site.Exec("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES ('Sel' || @p0, @p1)", tag, "SELECT COMPUTER_ID FROM TComputer WHERE COMPUTER_NAME = 'PC" + tag + "'");
-            return (c, u, Id("TCollection", "COLLECTION_ID").ToString(), tag);
+            selections.Add(Id("TCollection", "COLLECTION_ID").ToString());
+            return (c, u, selections[selections.Count - 1], tag);
         }
 
         static Browser Open(string query = "")

@@ -6,8 +6,12 @@ using Xunit;
 namespace WebPortal.Tests
 {
     /// <summary>Products.aspx: the nine views, their filters, software profiles and the count links.</summary>
-    public class ProductsTests
+    public class ProductsTests : IDisposable
     {
+        // Its saved selection goes again after the test: pages post the first in their list.
+        long sel;
+        public void Dispose() => Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", sel);
+
         static long Id(string sql, params object[] values) => (long)Site.Scalar(sql + "; SELECT last_insert_rowid()", values);
 
         static string Tag() => Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -104,7 +108,7 @@ namespace WebPortal.Tests
             Site.Exec("UPDATE TScan SET SCAN_DATE = '2024-05-01 10:00:00' WHERE SCAN_ID = @p0", z.scan);
             AddProduct("Pa" + t, a);
             AddProduct("Pz" + t, z);
-            long sel = Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + t, "SELECT * FROM TComputer WHERE COMPUTER_NAME = 'PCz" + t + "'");
+            sel = Id("INSERT INTO TCollection (COLLECTION_NAME, COLLECTION_QUERY) VALUES (@p0, @p1)", "Sel" + t, "SELECT * FROM TComputer WHERE COMPUTER_NAME = 'PCz" + t + "'");
             using var b = Site.NewBrowser();
             b.Get("Products.aspx?Language=Czech"); // dd.MM.yyyy dates
             Show(b, "0", new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "01.03.2024 00:00", [b.Name("tbFilterDateTo")] = "02.03.2024 00:00" });

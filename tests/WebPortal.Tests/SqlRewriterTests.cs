@@ -83,6 +83,7 @@ GO";
             // a styled date literal is read as its style says.
             Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE convert(varchar, USER_ID) = 1 AND convert(int, '1') = USER_ID"));
             Assert.Equal("01:02:05", One("SELECT convert(char(8), dateadd(second, 3725, ''), 108)"));
+            Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE convert(varchar, USER_DATE, 104) = '05.03.2024' AND datediff(minute, '00:00:00', convert(varchar, USER_DATE, 108)) = 611"));
             Assert.Equal("0/1", One("SELECT isnull(convert(varchar, (SELECT MAX(USER_ID) FROM TUser WHERE USER_ID < 0)), 0) + '/' + convert(varchar, 1)"));
             Assert.Equal(1L, One("SELECT COUNT(*) FROM TUser WHERE USER_DATE > convert(datetime, '01.03.2024', 104) AND USER_DATE < convert(datetime, '10.03.2024', 104)"));
         }
