@@ -1484,6 +1484,11 @@ public class GLOBAL
                 { }
             }
         }
+        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
+        TreeNode[] roots = new TreeNode[rootnodes.Count];
+        rootnodes.CopyTo(roots, 0);
+        rootnodes.Clear();
+        foreach (TreeNode root in roots) rootnodes.Add(root);
         tv.CollapseAll();
     }
 

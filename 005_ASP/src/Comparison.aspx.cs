@@ -2339,6 +2339,8 @@ public class Comparison : BasePage
 
                     if (ret != null)
                     {
+                        // Mono's Add does not take the node out of the root list itself.
+                        nodesc.Remove(tn);
                         ret.ChildNodes.Add(tn);
                         i--;
                     }
@@ -2348,6 +2350,12 @@ public class Comparison : BasePage
                 }
             }
         }
+
+        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
+        TreeNode[] roots = new TreeNode[nodesc.Count];
+        nodesc.CopyTo(roots, 0);
+        nodesc.Clear();
+        foreach (TreeNode root in roots) nodesc.Add(root);
 
         tvDomains.CollapseAll();
     }

@@ -262,16 +262,22 @@ namespace WebPortal.Tests
         {
             // The filter in Session["UsedFilter"] as MonitorDetails leaves it on its way to a product's details.
             var p = new Pair();
+            // MonitorDetails lists (and so preselects) only users sharing a computer with usages: user A, while the test runs.
+            Site.Exec("INSERT INTO TComputerShare (COMPUTERSHARE_COMPUTER_ID, COMPUTERSHARE_USER_ID) VALUES (@p0, @p1)", p.PcA, p.UserA);
             Site.Exec("INSERT INTO TFileHeader (FILEHEADER_FILENAME, FILEHEADER_MANUFACTURER, FILEHEADER_PRODUCTNAME, FILEHEADER_PRODUCT_ID) VALUES ('d' || @p0 || '.exe', 'Acme', 'Drill' || @p0, 0)", p.Tag);
             Site.Exec("INSERT INTO TProductUsageF (PRODUCTUSAGEF_BEGIN, PRODUCTUSAGEF_DURATION, PRODUCTUSAGEF_FILEHEADER_ID, PRODUCTUSAGEF_USAGE_ID, PRODUCTUSAGEF_USER_ID) VALUES (90, 60, @p0, @p1, @p2)", Id("TFileHeader", "FILEHEADER_ID"), p.UsageA, p.UserA);
-            using var b = Open();
-            b.Get("MonitorDetails.aspx?UserID=" + p.UserA);
-            b.PostBack(b.Name("ddlView"), new Dictionary<string, string> { [b.Name("ddlView")] = "3" });
-            b.Click(b.Name("btShow"));
-            b.PostBack(Link(RowHtml(b, "Drill" + p.Tag), "lbProduct"));
-            b.Get("Comparison.aspx?Return=1");
-            Assert.Contains("<option selected=\"selected\" value=\"3\">", Regex.Match(b.Html, "<select[^>]*ddlView.*?</select>", RegexOptions.Singleline).Value);
-            Assert.Matches("id=\"[^\"]*rbUser\"[^>]*checked", b.Html);
+            try
+            {
+                using var b = Open();
+                b.Get("MonitorDetails.aspx?UserID=" + p.UserA);
+                b.PostBack(b.Name("ddlView"), new Dictionary<string, string> { [b.Name("ddlView")] = "3" });
+                b.Click(b.Name("btShow"));
+                b.PostBack(Link(RowHtml(b, "Drill" + p.Tag), "lbProduct"));
+                b.Get("Comparison.aspx?Return=1");
+                Assert.Contains("<option selected=\"selected\" value=\"3\">", Regex.Match(b.Html, "<select[^>]*ddlView.*?</select>", RegexOptions.Singleline).Value);
+                Assert.Matches("id=\"[^\"]*rbUser\"[^>]*checked", b.Html);
+            }
+            finally { Site.Exec("DELETE FROM TComputerShare WHERE COMPUTERSHARE_USER_ID = @p0", p.UserA); }
         }
     }
 }

@@ -89,20 +89,25 @@ namespace WebPortal.Tests
                 Site.Exec("INSERT INTO TUsageUrl (USAGEURL_PROFILECONTENT_ID, USAGEURL_URL) VALUES (@p0, @p1)", Id("TUsageProfileContent", "USAGEPROFILECONTENT_ID"), host + tag + ".example");
                 Title(usage, u, "2024-03-05 09:10:00", "T" + host + tag, Id("TUsageUrl", "USAGEURL_ID"));
             }
-            using var b = Open("ComputerID=" + c);
-            Show(b, "1");
-            Assert.Matches("Cat" + tag + "</span>.*?>2</a>", b.Html);
-            Assert.DoesNotContain("Sub" + tag, b.Html);
-            string expand = LinkInRow(b, "Cat" + tag, "ButtonExpand");
-            b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "3", [expand + ".y"] = "3" });
-            Assert.Contains("Sub" + tag, b.Html);
-            Assert.Contains("cat" + tag + ".example", b.Html);
-            Assert.DoesNotContain("sub" + tag + ".example", b.Html);
-            // The category's visit count lists its pages (subcategories included).
-            b.PostBack(LinkInRow(b, "Cat" + tag, "lbVisitCount"));
-            Assert.Contains(">Tcat" + tag + "<", b.Html);
-            Assert.Contains(">Tsub" + tag + "<", b.Html);
-            Assert.Contains("btBack", b.Html);
+            try
+            {
+                using var b = Open("ComputerID=" + c);
+                Show(b, "1");
+                Assert.Matches("Cat" + tag + "</span>.*?>2</a>", b.Html);
+                Assert.DoesNotContain("Sub" + tag, b.Html);
+                string expand = LinkInRow(b, "Cat" + tag, "ButtonExpand");
+                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "3", [expand + ".y"] = "3" });
+                Assert.Contains("Sub" + tag, b.Html);
+                Assert.Contains("cat" + tag + ".example", b.Html);
+                Assert.DoesNotContain("sub" + tag + ".example", b.Html);
+                // The category's visit count lists its pages (subcategories included).
+                b.PostBack(LinkInRow(b, "Cat" + tag, "lbVisitCount"));
+                Assert.Contains(">Tcat" + tag + "<", b.Html);
+                Assert.Contains(">Tsub" + tag + "<", b.Html);
+                Assert.Contains("btBack", b.Html);
+            }
+            // Profiles without flags break pages that list every profile's type (Comparison).
+            finally { Site.Exec("DELETE FROM TUsageProfile WHERE USAGEPROFILE_NAME IN ('Cat' || @p0, 'Sub' || @p0)", tag); }
         }
 
         [Fact]

@@ -13,7 +13,13 @@ namespace WebPortal.Tests
     {
         // Its saved selections go again after each test: pages post the first in their list.
         readonly List<string> selections = new List<string>();
-        public void Dispose() { foreach (string s in selections) Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", s); }
+        // So do its web categories: profiles without flags break pages that list every profile's type (Comparison).
+        readonly List<string> tags = new List<string>();
+        public void Dispose()
+        {
+            foreach (string s in selections) Site.Exec("DELETE FROM TCollection WHERE COLLECTION_ID = @p0", s);
+            foreach (string t in tags) Site.Exec("DELETE FROM TUsageProfile WHERE USAGEPROFILE_NAME IN ('Cat' || @p0, 'Sub' || @p0)", t);
+        }
 
         static long Id(string table, string col) => Convert.ToInt64(Site.Scalar($"SELECT max({col}) FROM {table}"));
 
@@ -24,6 +30,7 @@ namespace WebPortal.Tests
         (long computer, long user, string sel, string tag) Setup()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            tags.Add(tag);
             Site.Exec("INSERT INTO TDomain (DOMAIN_NAME, DOMAIN_PARENT_ID) VALUES ('Dom' || @p0, 0)", tag);
             long d = Id("TDomain", "DOMAIN_ID");
             Site.Exec("INSERT INTO TComputer (COMPUTER_NAME, COMPUTER_DOMAIN_ID) VALUES ('PC' || @p0, @p1)", tag, d);

@@ -200,7 +200,8 @@ namespace WebPortal.Tests
             Assert.Equal("/default.aspx", b.Response.RequestMessage.RequestUri.AbsolutePath.ToLowerInvariant());
         }
 
-        /// <summary>Moves this test's scans, usage and visits out of the last month.</summary>
+        /// <summary>Moves this test's scans, usage and visits out of the last month; drops its web categories
+        /// (profiles without flags break pages that list every profile's type: Comparison).</summary>
         public void Dispose()
         {
             const string old = "2000-01-01 00:00:00";
@@ -208,6 +209,7 @@ namespace WebPortal.Tests
             Site.Exec("UPDATE TScan SET SCAN_DATE = @p0 WHERE SCAN_COMPUTER_ID IN " + pcs, old, tag);
             Site.Exec("UPDATE TUsageTitle SET USAGETITLE_BEGINDATE = @p0 WHERE USAGETITLE_USAGE_ID IN (SELECT USAGE_ID FROM TUsage WHERE USAGE_COMPUTER_ID IN " + pcs + ")", old, tag);
             Site.Exec("UPDATE TUsage SET USAGE_BEGINDATE = @p0 WHERE USAGE_COMPUTER_ID IN " + pcs, old, tag);
+            Site.Exec("DELETE FROM TUsageProfile WHERE USAGEPROFILE_NAME LIKE '%' || @p0", tag);
         }
     }
 }
