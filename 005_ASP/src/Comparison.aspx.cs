@@ -1695,9 +1695,7 @@ public class Comparison : BasePage
 
     protected string GetUser()
     {
-        string user = Request.ServerVariables["LOGON_USER"];
-        // Filters.xml keeps the user under GLOBAL.GetUser's name, which falls back to the process's user.
-        if (String.IsNullOrEmpty(user)) return GLOBAL.GetUser();
+        string user = GLOBAL.GetUser();
         user = user.Substring(user.IndexOf("\\") + 1);
 
         return user;

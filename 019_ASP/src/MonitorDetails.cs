@@ -1509,9 +1509,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
     /// <returns>None.</returns>
     protected String GetUser()
     {
-        String User = Request.ServerVariables["LOGON_USER"];
-        // Filters.xml keeps the user under GLOBAL.GetUser's name, which falls back to the process's user.
-        if (String.IsNullOrEmpty(User)) return GLOBAL.GetUser();
+        String User = GLOBAL.GetUser();
         // Strips the Windows domain prefix. Example: "DOMAIN\name" becomes "name". Without a
         // backslash, IndexOf gives -1, so the whole string is kept.
         User = User.Substring(User.IndexOf(@"\") + 1);
