@@ -285,6 +285,11 @@ public sealed class TSqlRewriter
                 if (args.Count == 3 && args[1].Count == 1 && args[1][0].Kind == TK.Var) KeptVars.Add(args[1][0].Text);
                 // CONVERT(varchar, x, style) = 'text' compares strings: the literal stays as written.
                 if (args.Count >= 2 && args[0].Count >= 1 && args[0][0].Text.ToLowerInvariant().Contains("char") && i + 3 < seq.Count && seq[i + 2].Kind == TK.Op && seq[i + 3].Kind == TK.Str) seq[i + 3].KeepLiteral = true;
+                // CONVERT(time, x, 108) compared with '8:00' (BETWEEN '8:00' AND '10:00') compares times: the literals as times convert, 'HH:mm:ss'.
+                if (args.Count >= 2 && args[0].Count == 1 && args[0][0].Is("TIME") && i + 2 < seq.Count && (seq[i + 2].Kind == TK.Op || seq[i + 2].Is("BETWEEN")))
+                    foreach (int k in new[] { i + 3, i + 5 })
+                        if (k < seq.Count && seq[k].Kind == TK.Str && (k == i + 3 || seq[i + 2].Is("BETWEEN") && seq[k - 1].Is("AND")) && SqlValues.ParseDate(seq[k].Text) is DateTime time)
+                            seq[k].Text = SqlValues.StyleDate(time, 108);
             }
         for (int i = 0; i < seq.Count; i++)
             if (seq[i].Kind == TK.Group) seq[i] = new Tok(TK.Group, seq[i].Text, Process(seq[i].Items));
@@ -313,8 +318,9 @@ public sealed class TSqlRewriter
     /// <summary>
     /// An unqualified column in an ON clause names a column of the tables joined so far, as SQL
     /// Server resolves it; SQLite looks at every table of the FROM clause and finds it ambiguous.
-    /// Such a name, held by one joined-so-far table and by another later one, gets that table's
-    /// alias.
+    /// Such a name, held by one joined-so-far table and by another of the FROM clause, gets that
+    /// table's alias. Inside a bracketed join group, (A JOIN B ON ..), the tables joined so far
+    /// are the group's; a group counts as joined after it with all its tables.
     /// </summary>
     void QualifyOnColumns(List<Tok> seq)
     {
@@ -330,25 +336,36 @@ public sealed class TSqlRewriter
             }
     }
 
-    void QualifyOnColumnsOfOneSelect(List<Tok> seq)
+    static bool IsJoinGroup(Tok t) => t.IsParen && t.Items.Count > 0 && t.Items[0].IsName && !t.Items[0].Is("SELECT");
+
+    /// <summary>Tables named after FROM or JOIN (or first in a join group) with the position they stand at; a join group's stand at the group.</summary>
+    List<(string Alias, ISet<string> Cols, int At)> Tables(List<Tok> seq, bool group)
     {
-        var tables = new List<(string Alias, ISet<string> Cols)>();
-        for (int i = 0; i + 1 < seq.Count; i++)
-            if ((seq[i].Is("FROM") || seq[i].Is("JOIN")) && seq[i + 1].IsName && !(i + 2 < seq.Count && seq[i + 2].IsParen))
-            {
-                var cols = TableColumns(seq[i + 1].Text);
-                if (cols == null) continue;
-                int a = i + 2;
-                if (a < seq.Count && seq[a].Is("AS")) a++;
-                string alias = a < seq.Count && seq[a].IsName && !Reserved.Contains(seq[a].Text) ? seq[a].Text : seq[i + 1].Text;
-                tables.Add((alias, cols));
-            }
-        if (tables.Count < 2) return;
-        int joined = 0;
+        var tables = new List<(string Alias, ISet<string> Cols, int At)>();
         for (int i = 0; i < seq.Count; i++)
         {
-            if ((seq[i].Is("FROM") || seq[i].Is("JOIN")) && i + 1 < seq.Count && seq[i + 1].IsName
-                && !(i + 2 < seq.Count && seq[i + 2].IsParen) && TableColumns(seq[i + 1].Text) != null) joined++;
+            if (!(i == 0 ? group : seq[i - 1].Is("FROM") || seq[i - 1].Is("JOIN"))) continue;
+            if (IsJoinGroup(seq[i])) { tables.AddRange(Tables(seq[i].Items, true).Select(x => (x.Alias, x.Cols, i))); continue; }
+            if (!seq[i].IsName || (i + 1 < seq.Count && seq[i + 1].IsParen)) continue;
+            var cols = TableColumns(seq[i].Text);
+            if (cols == null) continue;
+            int a = i + 1;
+            if (a < seq.Count && seq[a].Is("AS")) a++;
+            string alias = a < seq.Count && seq[a].IsName && !Reserved.Contains(seq[a].Text) ? seq[a].Text : seq[i].Text;
+            tables.Add((alias, cols, i));
+        }
+        return tables;
+    }
+
+    void QualifyOnColumnsOfOneSelect(List<Tok> seq, bool group = false, List<(string Alias, ISet<string> Cols, int At)> all = null)
+    {
+        var tables = Tables(seq, group);
+        all ??= tables;
+        if (all.Count < 2) return;
+        // from the end, so the names put in leave the positions of the tables before as they are
+        for (int i = seq.Count - 1; i >= 0; i--)
+        {
+            if (i > 0 && (seq[i - 1].Is("FROM") || seq[i - 1].Is("JOIN")) && IsJoinGroup(seq[i])) QualifyOnColumnsOfOneSelect(seq[i].Items, true, all);
             if (!seq[i].Is("ON")) continue;
             for (int k = i + 1; k < seq.Count; k++)
             {
@@ -356,8 +373,8 @@ public sealed class TSqlRewriter
                 if (t.Kind == TK.Ident && JoinEnds.Contains(t.Text)) break;
                 if (t.Kind != TK.Ident || Reserved.Contains(t.Text) || (k > 0 && seq[k - 1].Kind == TK.Dot)
                     || (k + 1 < seq.Count && (seq[k + 1].Kind == TK.Dot || seq[k + 1].IsParen))) continue;
-                if (tables.Count(x => x.Cols.Contains(t.Text)) < 2) continue;
-                var holders = tables.Take(joined).Where(x => x.Cols.Contains(t.Text)).ToList();
+                if (all.Count(x => x.Cols.Contains(t.Text)) < 2) continue;
+                var holders = tables.Where(x => x.At < i && x.Cols.Contains(t.Text)).ToList();
                 if (holders.Count != 1) continue;
                 seq.InsertRange(k, new[] { Tok.Id(holders[0].Alias), new Tok(TK.Dot, ".") });
                 k += 2;

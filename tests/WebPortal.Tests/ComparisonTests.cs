@@ -206,7 +206,7 @@ namespace WebPortal.Tests
             var user = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
             if (user == null) { user = xml.CreateElement("User"); user.SetAttribute("UserName", Environment.UserName); xml.DocumentElement.AppendChild(user); }
             var monitoring = (XmlElement)user.SelectSingleNode("Monitoring") ?? (XmlElement)user.AppendChild(xml.CreateElement("Monitoring"));
-            monitoring.SetAttribute("WorkingHours", "0"); monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "08:00:00"); monitoring.SetAttribute("Till", "17:00:00");
+            monitoring.SetAttribute("WorkingHours", "0"); monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "8:00"); monitoring.SetAttribute("Till", "17:00");
             xml.Save(file);
             try
             {

@@ -189,7 +189,7 @@ namespace WebPortal.Tests
             Title(usage, u, "2024-03-05 09:10:00", "Inside" + tag);
             Title(usage, u, "2024-03-05 10:20:00", "Outside" + tag);
             using var b = Open("ComputerID=" + c);
-            // The signed-in user's working hours in the site's Filters.xml (written by the page's first visit).
+            // The signed-in user's working hours in the site's Filters.xml (written by the page's first visit), as the Filter page saves them.
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
             string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
@@ -197,7 +197,7 @@ namespace WebPortal.Tests
             xml.Load(file);
             var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
             string[] saved = { monitoring.GetAttribute("Days"), monitoring.GetAttribute("From"), monitoring.GetAttribute("Till") };
-            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "08:00:00"); monitoring.SetAttribute("Till", "10:00:00");
+            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "8:00"); monitoring.SetAttribute("Till", "10:00");
             xml.Save(file);
             try
             {

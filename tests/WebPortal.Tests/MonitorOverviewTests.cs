@@ -165,7 +165,7 @@ namespace WebPortal.Tests
             xml.Load(file);
             var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
             string[] saved = { monitoring.GetAttribute("Days"), monitoring.GetAttribute("From"), monitoring.GetAttribute("Till") };
-            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "10:00:00"); monitoring.SetAttribute("Till", "12:00:00");
+            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "10:00"); monitoring.SetAttribute("Till", "12:00");
             xml.Save(file);
             try
             {
