@@ -336,6 +336,8 @@ public partial class Data : BasePage
                     @" group by FILEINSTOTHER_EXTENSION
   order by FILEINSTOTHER_EXTENSION");
 
+                // Mono hands control state out by position: after a view switch this grid may hold the keys of the other view's detail grid.
+                l_oGridView.DataKeyNames = new string[] { "FILEINSTOTHER_EXTENSION" };
                 l_oGridView.DataBind();
 
                 // An empty detail grid is hidden so the expanded area shows nothing rather than an
@@ -396,6 +398,8 @@ public partial class Data : BasePage
       @"     group by COMPUTER_NAME,COMPUTER_ID 
       order by COMPUTER_NAME");
 
+                // Mono hands control state out by position: after a view switch this grid may hold the keys of the other view's detail grid.
+                l_oGridView.DataKeyNames = new string[] { "COMPUTER_ID" };
                 l_oGridView.DataBind();
 
                 if (l_oGridView.Rows.Count == 0)

@@ -1450,7 +1450,10 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
                     // FindNode with a one-value path matches only nodes still at root level. A
                     // node whose parent has already been moved deeper throws here and stays at
                     // root.
-                    tvDomains.FindNode(iParentID.ToString()).ChildNodes.Add(oNode);
+                    TreeNodeCollection oChildren = tvDomains.FindNode(iParentID.ToString()).ChildNodes;
+                    // Mono's Add does not take the node out of the root list itself.
+                    tvDomains.Nodes.Remove(oNode);
+                    oChildren.Add(oNode);
                     // Moving the node out of the root collection shifts the later nodes down by
                     // one, so the index is stepped back to avoid skipping one.
                     i--;
@@ -1460,6 +1463,12 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
                 }
             }
         }
+
+        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
+        TreeNode[] roots = new TreeNode[tvDomains.Nodes.Count];
+        tvDomains.Nodes.CopyTo(roots, 0);
+        tvDomains.Nodes.Clear();
+        foreach (TreeNode root in roots) tvDomains.Nodes.Add(root);
 
         tvDomains.CollapseAll();
     }

@@ -98,6 +98,27 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void ExpandsRowAfterSwitchingViews()
+        {
+            string tag = Tag();
+            long sel = AddSelection(tag);
+            AddComputer(tag + "pc", "2024-05-01 10:00:00", ("e" + tag, 2000000));
+            using var b = Open();
+            void Expand()
+            {
+                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
+                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1" });
+            }
+            Show(b, "1", sel);
+            Show(b, "0", sel);
+            Expand();
+            AssertRow(b.Html, "e" + tag, "1", "2 MB", tag + "pc", "1", "2 MB");
+            Show(b, "1", sel);
+            Expand();
+            AssertRow(b.Html, tag + "pc", "1", "2 MB", "e" + tag, "1", "2 MB");
+        }
+
+        [Fact]
         public void ExpandsRowPagesAndSorts()
         {
             string tag = Tag();

@@ -111,6 +111,17 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void DomainWithAParentDomain()
+        {
+            var (c, u, usage, tag) = Setup();
+            // A child of the computer's domain, listed before it: the domain tree moves it under its parent.
+            Site.Exec("INSERT INTO TDomain (DOMAIN_NAME, DOMAIN_PARENT_ID) VALUES ('Child' || @p0, @p1)", tag, Id("TDomain", "DOMAIN_ID"));
+            Title(usage, u, "2024-03-05 09:10:00", "Page" + tag);
+            using var b = Open("ComputerID=" + c);
+            Assert.Contains("Page" + tag, b.Html);
+        }
+
+        [Fact]
         public void ProgramsRun()
         {
             var (c, u, usage, tag) = Setup();
