@@ -33,9 +33,23 @@ namespace WebPortal.Tests
             Assert.Contains("SmtpServer</font>", admin.Html);
             Assert.DoesNotContain(">eSmtpServer<", admin.Html);
             Assert.Matches("id=\"[^\"]*_lTitleShowHelpFor\"[^>]*>.*ShowHelpFor.*1;1;1;1", admin.Html);
-            Assert.Matches("id=\"[^\"]*_lSmtpServer\"[^>]*>Smtp server<", admin.Html);
-            Assert.Matches("id=\"[^\"]*_lAssetManagerBy4\"[^>]*>Asset manager by4<", admin.Html);
-            Assert.Matches("id=\"[^\"]*_lAdministrator\"[^>]*>Rights of administrator<", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lSmtpServer\"[^>]*>Mail server through which ", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lAssetManagerBy4\"[^>]*>Include subordinates shows the assets of the user and of everyone below ", admin.Html);
+            Assert.Matches("id=\"[^\"]*_lAdministrator\"[^>]*>A user whose USER_ROLE has bit 1 ", admin.Html);
+        }
+
+        [Fact]
+        public void HelpFillsEachMenuSettingsMenuAndRoleIntoItsText()
+        {
+            try
+            {
+                using var manager = Open(2); // USER_ROLE 2 signs in as a manager
+                Assert.True(OnHelp(manager));
+                Assert.Matches("id=\"[^\"]*_lManagerMonitor\"[^>]*>Pages of the Monitor menu shown to the Manager: ", manager.Html);
+                Assert.Matches("id=\"[^\"]*_lUserUser\"[^>]*>Pages of the User menu shown to the User: ", manager.Html);
+                Assert.DoesNotContain("%Menu%", manager.Html);
+            }
+            finally { Site.SignIn(1); }
         }
 
         /// <summary>
