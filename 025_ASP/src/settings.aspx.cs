@@ -178,57 +178,57 @@ public partial class Settings : BasePage
                 ddlAssetApproving.SelectedValue = appSettings.Settings["AssetApproving"].Value;
                 tbAssetApproveAttribute.Text = appSettings.Settings["AssetApproveAttribute"].Value;
 
-                String[] sLeftAdminReports = getFlags(appSettings.Settings["AdminReports"].Value, 5);
+                String[] sLeftAdminReports = appSettings.Settings["AdminReports"].Value.Split(Convert.ToChar(";"));
                 cbAdminReports1.Checked = sLeftAdminReports[0]=="1" ? true : false;
                 cbAdminReports2.Checked = sLeftAdminReports[1]=="1" ? true : false;
                 cbAdminReports3.Checked = sLeftAdminReports[2]=="1" ? true : false;
                 cbAdminReports4.Checked = sLeftAdminReports[3]=="1" ? true : false;
                 cbAdminReports5.Checked = sLeftAdminReports[4]=="1" ? true : false;
-                String[] sLeftAdminStructure = getFlags(appSettings.Settings["AdminStructure"].Value, 2);
+                String[] sLeftAdminStructure = appSettings.Settings["AdminStructure"].Value.Split(Convert.ToChar(";"));
                 cbAdminStructure1.Checked = sLeftAdminStructure[0] == "1" ? true : false;
                 cbAdminStructure2.Checked = sLeftAdminStructure[1] == "1" ? true : false;
-                String[] sLeftAdminRecords = getFlags(appSettings.Settings["AdminRecords"].Value, 5);
+                String[] sLeftAdminRecords = appSettings.Settings["AdminRecords"].Value.Split(Convert.ToChar(";"));
                 cbAdminRecords0.Checked = sLeftAdminRecords[0]=="1" ? true : false;
                 cbAdminRecords1.Checked = sLeftAdminRecords[1]=="1" ? true : false;
                 cbAdminRecords2.Checked = sLeftAdminRecords[2]=="1" ? true : false;
                 cbAdminRecords3.Checked = sLeftAdminRecords[3]=="1" ? true : false;
                 cbAdminRecords4.Checked = sLeftAdminRecords[4]=="1" ? true : false;
-                String[] sLeftAdminAssets = getFlags(appSettings.Settings["AdminAssets"].Value, 2);
+                String[] sLeftAdminAssets = appSettings.Settings["AdminAssets"].Value.Split(Convert.ToChar(";"));
                 cbAdminAssets1.Checked = sLeftAdminAssets[0]=="1" ? true : false;
                 cbAdminAssets2.Checked = sLeftAdminAssets[1]=="1" ? true : false;
-                String[] sLeftAdminMonitor = getFlags(appSettings.Settings["AdminMonitor"].Value, 2);
+                String[] sLeftAdminMonitor = appSettings.Settings["AdminMonitor"].Value.Split(Convert.ToChar(";"));
                 cbAdminMonitor1.Checked = sLeftAdminMonitor[0]=="1" ? true : false;
                 cbAdminMonitor2.Checked = sLeftAdminMonitor[1]=="1" ? true : false;
 
-                String[] sLeftManagerReports = getFlags(appSettings.Settings["ManagerReports"].Value, 5);
+                String[] sLeftManagerReports = appSettings.Settings["ManagerReports"].Value.Split(Convert.ToChar(";"));
                 cbManagerReports1.Checked = sLeftManagerReports[0]=="1" ? true : false;
                 cbManagerReports2.Checked = sLeftManagerReports[1]=="1" ? true : false;
                 cbManagerReports3.Checked = sLeftManagerReports[2]=="1" ? true : false;
                 cbManagerReports4.Checked = sLeftManagerReports[3]=="1" ? true : false;
                 cbManagerReports5.Checked = sLeftManagerReports[4]=="1" ? true : false;
 
-                String[] sLeftManagerStructure = getFlags(appSettings.Settings["ManagerStructure"].Value, 2);
+                String[] sLeftManagerStructure = appSettings.Settings["ManagerStructure"].Value.Split(Convert.ToChar(";"));
                 cbManagerStructure1.Checked = sLeftManagerStructure[0]=="1" ? true : false;
                 cbManagerStructure2.Checked = sLeftManagerStructure[1]=="1" ? true : false;
-                String[] sLeftManagerAssets = getFlags(appSettings.Settings["ManagerAssets"].Value, 2);
+                String[] sLeftManagerAssets = appSettings.Settings["ManagerAssets"].Value.Split(Convert.ToChar(";"));
                 cbManagerAssets1.Checked = sLeftManagerAssets[0]=="1" ? true : false;
                 cbManagerAssets2.Checked = sLeftManagerAssets[1]=="1" ? true : false;
-                String[] sLeftManagerMonitor = getFlags(appSettings.Settings["ManagerMonitor"].Value, 2);
+                String[] sLeftManagerMonitor = appSettings.Settings["ManagerMonitor"].Value.Split(Convert.ToChar(";"));
                 cbManagerMonitor1.Checked = sLeftManagerMonitor[0]=="1" ? true : false;
                 cbManagerMonitor2.Checked = sLeftManagerMonitor[1]=="1" ? true : false;
 
-                String[] sLeftUserReports = getFlags(appSettings.Settings["UserReports"].Value, 5);
+                String[] sLeftUserReports = appSettings.Settings["UserReports"].Value.Split(Convert.ToChar(";"));
                 cbUserReports3.Checked = sLeftUserReports[0]=="1" ? true : false;
                 cbUserReports4.Checked = sLeftUserReports[1]=="1" ? true : false;
                 cbUserReports5.Checked = sLeftUserReports[2]=="1" ? true : false;
                 cbUserReports1.Checked = sLeftUserReports[3]=="1" ? true : false;
                 cbUserReports2.Checked = sLeftUserReports[4]=="1" ? true : false;
-                String[] sLeftUserUser = getFlags(appSettings.Settings["UserUser"].Value, 1);
+                String[] sLeftUserUser = appSettings.Settings["UserUser"].Value.Split(Convert.ToChar(";"));
                 cbUserUser1.Checked = sLeftUserUser[0]=="1" ? true : false;
-                String[] sLeftUserAssets = getFlags(appSettings.Settings["UserAssets"].Value, 2);
+                String[] sLeftUserAssets = appSettings.Settings["UserAssets"].Value.Split(Convert.ToChar(";"));
                 cbUserAssets1.Checked = sLeftUserAssets[0]=="1" ? true : false;
                 cbUserAssets2.Checked = sLeftUserAssets[1]=="1" ? true : false;
-                String[] sLeftUserMonitor = getFlags(appSettings.Settings["UserMonitor"].Value, 1);
+                String[] sLeftUserMonitor = appSettings.Settings["UserMonitor"].Value.Split(Convert.ToChar(";"));
                 cbUserMonitor1.Checked = sLeftUserMonitor[0]=="1" ? true : false;
 
                 String[] sShowHelpForValues = appSettings.Settings["ShowHelpFor"].Value.Split(Convert.ToChar(";"));
@@ -297,24 +297,6 @@ public partial class Settings : BasePage
         return "<font color='red'>key</font><font color='blue'>=</font><font color='black'>\"</font><font color='blue'>" + key + "</font><font color='black'>\"</font>";
     }
 
-    // The menu flags hold one flag per child of the master page's menu node (MasterPage setMenu):
-    // a box with no stored flag reads as unticked, and only the stored flags are written back.
-    protected String[] getFlags(String value, int count)
-    {
-        String[] flags = value.Split(';');
-        Array.Resize(ref flags, Math.Max(flags.Length, count));
-        return flags;
-    }
-
-    protected String keepShape(String stored, String value)
-    {
-        String[] flags = stored.Split(';');
-        String[] values = value.Split(';');
-        for (int i = 0; i < flags.Length && i < values.Length; i++)
-            flags[i] = values[i];
-        return String.Join(";", flags);
-    }
-
     protected void btSave_Click(object sender, EventArgs e)
     {
         try
@@ -375,12 +357,12 @@ public partial class Settings : BasePage
             sLeftAdminReports += (cbAdminReports3.Checked == true) ? "1;" : "0;";
             sLeftAdminReports += (cbAdminReports4.Checked == true) ? "1;" : "0;";
             sLeftAdminReports += (cbAdminReports5.Checked == true) ? "1" : "0";
-            appSettings.Settings["AdminReports"].Value = keepShape(appSettings.Settings["AdminReports"].Value, sLeftAdminReports);
+            appSettings.Settings["AdminReports"].Value = sLeftAdminReports;
 
             String sLeftAdminStructure = "";
             sLeftAdminStructure = (cbAdminStructure1.Checked == true) ? "1;" : "0;";
             sLeftAdminStructure += (cbAdminStructure2.Checked == true) ? "1" : "0";
-            appSettings.Settings["AdminStructure"].Value = keepShape(appSettings.Settings["AdminStructure"].Value, sLeftAdminStructure);
+            appSettings.Settings["AdminStructure"].Value = sLeftAdminStructure;
 
             String sLeftAdminRecords = "";
             sLeftAdminRecords = (cbAdminRecords0.Checked == true) ? "1;" : "0;";
@@ -388,17 +370,17 @@ public partial class Settings : BasePage
             sLeftAdminRecords += (cbAdminRecords2.Checked == true) ? "1;" : "0;";
             sLeftAdminRecords += (cbAdminRecords3.Checked == true) ? "1;" : "0;";
             sLeftAdminRecords += (cbAdminRecords4.Checked == true) ? "1" : "0";
-            appSettings.Settings["AdminRecords"].Value = keepShape(appSettings.Settings["AdminRecords"].Value, sLeftAdminRecords);
+            appSettings.Settings["AdminRecords"].Value = sLeftAdminRecords;
 
             String sLeftAdminAssets = "";
             sLeftAdminAssets = (cbAdminAssets1.Checked == true) ? "1;" : "0;";
             sLeftAdminAssets += (cbAdminAssets2.Checked == true) ? "1" : "0";
-            appSettings.Settings["AdminAssets"].Value = keepShape(appSettings.Settings["AdminAssets"].Value, sLeftAdminAssets);
+            appSettings.Settings["AdminAssets"].Value = sLeftAdminAssets;
 
             String sLeftAdminMonitor = "";
             sLeftAdminMonitor = (cbAdminMonitor1.Checked == true) ? "1;" : "0;";
             sLeftAdminMonitor += (cbAdminMonitor2.Checked == true) ? "1" : "0";
-            appSettings.Settings["AdminMonitor"].Value = keepShape(appSettings.Settings["AdminMonitor"].Value, sLeftAdminMonitor);
+            appSettings.Settings["AdminMonitor"].Value = sLeftAdminMonitor;
 
             String sLeftManagerReports = "";
             sLeftManagerReports = (cbManagerReports1.Checked == true) ? "1;" : "0;";
@@ -406,22 +388,22 @@ public partial class Settings : BasePage
             sLeftManagerReports += (cbManagerReports3.Checked == true) ? "1;" : "0;";
             sLeftManagerReports += (cbManagerReports4.Checked == true) ? "1;" : "0;";
             sLeftManagerReports += (cbManagerReports5.Checked == true) ? "1" : "0";
-            appSettings.Settings["ManagerReports"].Value = keepShape(appSettings.Settings["ManagerReports"].Value, sLeftManagerReports);
+            appSettings.Settings["ManagerReports"].Value = sLeftManagerReports;
 
             String sLeftManagerStructure = "";
             sLeftManagerStructure = (cbManagerStructure1.Checked == true) ? "1;" : "0;";
             sLeftManagerStructure += (cbManagerStructure2.Checked == true) ? "1" : "0";
-            appSettings.Settings["ManagerStructure"].Value = keepShape(appSettings.Settings["ManagerStructure"].Value, sLeftManagerStructure);
+            appSettings.Settings["ManagerStructure"].Value = sLeftManagerStructure;
 
             String sLeftManagerAssets = "";
             sLeftManagerAssets = (cbManagerAssets1.Checked == true) ? "1;" : "0;";
             sLeftManagerAssets += (cbManagerAssets2.Checked == true) ? "1" : "0";
-            appSettings.Settings["ManagerAssets"].Value = keepShape(appSettings.Settings["ManagerAssets"].Value, sLeftManagerAssets);
+            appSettings.Settings["ManagerAssets"].Value = sLeftManagerAssets;
 
             String sLeftManagerMonitor = "";
             sLeftManagerMonitor = (cbManagerMonitor1.Checked == true) ? "1;" : "0;";
             sLeftManagerMonitor += (cbManagerMonitor2.Checked == true) ? "1" : "0";
-            appSettings.Settings["ManagerMonitor"].Value = keepShape(appSettings.Settings["ManagerMonitor"].Value, sLeftManagerMonitor);
+            appSettings.Settings["ManagerMonitor"].Value = sLeftManagerMonitor;
 
             String sLeftUserReports = "";
             sLeftUserReports = (cbUserReports3.Checked == true) ? "1;" : "0;";
@@ -429,20 +411,20 @@ public partial class Settings : BasePage
             sLeftUserReports += (cbUserReports5.Checked == true) ? "1;" : "0;";
             sLeftUserReports += (cbUserReports1.Checked == true) ? "1;" : "0;";
             sLeftUserReports += (cbUserReports2.Checked == true) ? "1" : "0";
-            appSettings.Settings["UserReports"].Value = keepShape(appSettings.Settings["UserReports"].Value, sLeftUserReports);
+            appSettings.Settings["UserReports"].Value = sLeftUserReports;
 
             String sLeftUserUser = "";
             sLeftUserUser = (cbUserUser1.Checked == true) ? "1" : "0";
-            appSettings.Settings["UserUser"].Value = keepShape(appSettings.Settings["UserUser"].Value, sLeftUserUser);
+            appSettings.Settings["UserUser"].Value = sLeftUserUser;
 
             String sLeftUserAssets = "";
             sLeftUserAssets = (cbUserAssets1.Checked == true) ? "1;" : "0;";
             sLeftUserAssets += (cbUserAssets2.Checked == true) ? "1" : "0";
-            appSettings.Settings["UserAssets"].Value = keepShape(appSettings.Settings["UserAssets"].Value, sLeftUserAssets);
+            appSettings.Settings["UserAssets"].Value = sLeftUserAssets;
 
             String sLeftUserMonitor = "";
             sLeftUserMonitor = (cbUserMonitor1.Checked == true) ? "1" : "0";
-            appSettings.Settings["UserMonitor"].Value = keepShape(appSettings.Settings["UserMonitor"].Value, sLeftUserMonitor);
+            appSettings.Settings["UserMonitor"].Value = sLeftUserMonitor;
 
             String sShowHelpFor = "";
             sShowHelpFor = (cbShowHelpFor1.Checked == true) ? "1;" : "0;";

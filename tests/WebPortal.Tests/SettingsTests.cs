@@ -114,6 +114,35 @@ namespace WebPortal.Tests
             }
         }
 
+        /// <summary>The administrator's menu on a fresh page holds the page of that text.</summary>
+        static bool InMenu(string page)
+        {
+            using var b = Site.NewBrowser();
+            return Regex.IsMatch(b.Get("Default.aspx"), "TreeView_Admin_Sitemap_[0-9_]+_txt\"[^>]*>" + page + "<");
+        }
+
+        /// <summary>An unticked menu box hides the page its label names once the site restarts (an edit of web.config).</summary>
+        [Fact]
+        public void UntickedMenuBoxHidesThePageItNamesAfterRestart()
+        {
+            string text = File.ReadAllText(WebConfig());
+            using (var b = Open())
+            {
+                Assert.Contains("cbAdminStructure1\">Structure -> Computer overview<", b.Html);
+                b.Click(b.Name("btSave"), new Dictionary<string, string> { [b.Name("cbAdminStructure1")] = null });
+            }
+            try
+            {
+                Assert.Equal("0;1", Setting("AdminStructure"));
+                Assert.True(WaitFor(File.ReadAllText(WebConfig()), () => !InMenu("Computer overview")), "Computer overview is still in the menu");
+                using var menu = Site.NewBrowser();
+                menu.Get("Default.aspx"); // the page left in the menu still opens
+                menu.PostBack("ctl00$TreeView_Admin_Sitemap", null, "sel|" + Regex.Match(menu.Html, "sel\\|([0-9_]+)&#39;\\)\">User overview<").Groups[1].Value);
+                Assert.EndsWith("/Users.aspx", menu.Response.RequestMessage.RequestUri.AbsolutePath);
+            }
+            finally { WaitFor(text, () => InMenu("Computer overview")); }
+        }
+
         /// <summary>Writes web.config (again every few seconds: Mono ignores edits right after its own save) until the site shows the change.</summary>
         static bool WaitFor(string text, Func<bool> done)
         {
