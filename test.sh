@@ -4,7 +4,7 @@
 ROOT=$(cd "$(dirname "$0")" && pwd)
 export PORT=${PORT:-8090} FCGI_PORT=${FCGI_PORT:-9090} DB_PORT=${DB_PORT:-14390}
 export DATA_DIR=${DATA_DIR:-$ROOT/data-test} SITE_DIR=${SITE_DIR:-$ROOT/site}
-rm -rf "$DATA_DIR"; mkdir -p "$DATA_DIR"
+rm -rf "$DATA_DIR" "$SITE_DIR/web.config"; mkdir -p "$DATA_DIR"
 "$ROOT/start.sh" || exit 1
 export WEBPORTAL_URL="http://127.0.0.1:$PORT" WEBPORTAL_DB="$DATA_DIR/webportal.db"
 dotnet test "$ROOT/tests/WebPortal.Tests" -nologo --logger "console;verbosity=normal" 2>&1 | tee "$DATA_DIR/test.log"
