@@ -3,7 +3,7 @@
 # mono-fastcgi-server4, nginx-light), builds the site (unless NO_BUILD=1), starts the SQL Server
 # stand-in (stubs/SqlServer), fastcgi-mono-server4 and nginx, and prints the URL.
 # Settings (environment): PORT (8080), FCGI_PORT (9000), DB_PORT (14330), SITE_DIR (./site),
-# DATA_DIR (./data: database file, logs, pids).
+# DATA_DIR (./data: database file, logs, pids, uploaded scans).
 set -e
 ROOT=$(cd "$(dirname "$0")" && pwd)
 PORT=${PORT:-8080}; FCGI_PORT=${FCGI_PORT:-9000}; DB_PORT=${DB_PORT:-14330}
@@ -19,8 +19,10 @@ fi
 dotnet build "$ROOT/stubs/SqlServer/SqlServerStandIn.csproj" -nologo -v q -o "$DATA_DIR/sqlserver-bin" >"$DATA_DIR/build-sqlserver.log" 2>&1 || { grep error "$DATA_DIR/build-sqlserver.log" | sort -u; exit 1; }
 "$ROOT/stop.sh" >/dev/null 2>&1 || true
 
-# The connection strings point at the stand-in's port; the portal's log goes to DATA_DIR.
-sed -i -E "s/127\.0\.0\.1,[0-9]+/127.0.0.1,$DB_PORT/g; s|<add key=\"LogPath\" value=\"[^\"]*\"|<add key=\"LogPath\" value=\"$DATA_DIR/\"|" "$SITE_DIR/web.config"
+# The connection strings point at the stand-in's port; the portal's log goes to DATA_DIR, the
+# web service's uploaded scans to DATA_DIR/scans.
+sed -i -E "s/127\.0\.0\.1,[0-9]+/127.0.0.1,$DB_PORT/g; s|<add key=\"LogPath\" value=\"[^\"]*\"|<add key=\"LogPath\" value=\"$DATA_DIR/\"|; s|<add key=\"ScnFilesFolder\" value=\"[^\"]*\"|<add key=\"ScnFilesFolder\" value=\"$DATA_DIR/scans\"|" "$SITE_DIR/web.config"
+mkdir -p "$DATA_DIR/scans"
 
 nohup dotnet "$DATA_DIR/sqlserver-bin/SqlServerStandIn.dll" --port "$DB_PORT" --db "$DATA_DIR/webportal.db" --schema "$ROOT/schema.sql" >"$DATA_DIR/sqlserver.log" 2>&1 &
 echo $! >"$DATA_DIR/sqlserver.pid"

@@ -1646,7 +1646,7 @@ public class Comparison : BasePage
 
     protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string format = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm:ss";
+        string format = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm:ss";
 
         if (cbWorkingHours.Checked)
             format = "dd.MM.yyyy";

@@ -492,9 +492,8 @@ public partial class Data : BasePage
     //-----------------------------------------------------------------------------
     protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
     {
-        // The hh specifier is a 12-hour clock with no AM/PM marker, so afternoon times fill in as
-        // morning times. The shorter format without time is used for views above 5.
-        string sFormat = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm";
+        // The shorter format without time is used for views above 5.
+        string sFormat = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm";
         switch (ddlFilterDate.SelectedValue)
         {
             case "0":

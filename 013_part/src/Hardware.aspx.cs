@@ -336,7 +336,7 @@ public partial class Hardware : BasePage
      protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
      {
          // View ids above 5 fill the boxes with the date only. Lower ids also get the time.
-         string tF = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm:ss";
+         string tF = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm:ss";
          switch (ddlFilterDate.SelectedValue)
          {
              case "0": tbFilterDateFrom.Text = "";

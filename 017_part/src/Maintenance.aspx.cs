@@ -547,7 +547,7 @@ public class Maintenance : BasePage
 
     protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string sDateTimeFormat = "dd.MM.yyyy hh:mm";
+        string sDateTimeFormat = "dd.MM.yyyy HH:mm";
 
         switch (ddlFilterDate.SelectedValue)
         {

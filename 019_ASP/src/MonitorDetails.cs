@@ -1467,7 +1467,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
     /// <returns>None.</returns>
     protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string dateFormat = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm:ss";
+        string dateFormat = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm:ss";
         if(cbWorkingHours.Checked) dateFormat = "dd.MM.yyyy";
 
          switch (ddlFilterDate.SelectedValue)

@@ -1595,7 +1595,7 @@ USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' as USER_USERNAME,sum
     */
     protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string format = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm:ss";
+        string format = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm:ss";
         if (cbWorkingHours.Checked)
         {
             format = "dd.MM.yyyy";

@@ -947,7 +947,7 @@ iGVPK.ToString() + " ))" +
     {
         // Views above 5 get date-only bounds, and the others get date and time. Mode 1 always
         // starts at midnight today.
-        string s = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy hh:mm";
+        string s = Convert.ToInt32(ddlView.SelectedValue) > 5 ? "dd.MM.yyyy" : "dd.MM.yyyy HH:mm";
         switch (ddlFilterDate.SelectedValue)
         {
             case "0":

@@ -373,8 +373,7 @@ public partial class Users : BasePage
 
   protected void ddlFilterDate_SelectedIndexChanged(object sender, EventArgs e)
   {
-    // The hh pattern is a 12-hour clock with no AM/PM designator, so 15:00 is shown as 03:00.
-    string sFormat = "dd.MM.yyyy hh:mm:ss";
+    string sFormat = "dd.MM.yyyy HH:mm:ss";
 
     switch (ddlFilterDate.SelectedValue)
     {

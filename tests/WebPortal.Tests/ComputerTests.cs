@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -115,35 +116,48 @@ namespace WebPortal.Tests
 
         /// <summary>
         /// Ticking a product shows its reason box; Uninstall then mails the request to the SMTP
-        /// server of the settings (SmtpServer/SmtpPort, 127.0.0.1:2525) — in union mode (bUnion = 1)
-        /// only: otherwise the click sends nothing, as the page does.
+        /// server of the settings (SmtpServer/SmtpPort), in union mode (bUnion = 1) only. The test
+        /// switches union mode on in the site's web.config, with SmtpPort at its own mail sink (a
+        /// write of the file restarts the application under Mono), and puts the file back after.
         /// </summary>
         [Fact]
         public async Task UninstallRequestIsMailed()
         {
             var (c, u, tag) = AddComputer();
             AddProduct(c, "Unwanted" + tag, Licensing().commercial);
-            TcpListener smtp = null;
-            try { smtp = new TcpListener(IPAddress.Loopback, 2525); smtp.Start(); } catch (SocketException) { smtp = null; }
+            var smtp = new TcpListener(IPAddress.Loopback, 0);
+            smtp.Start();
+            string config = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(Site.RepoRoot(), "site"), "web.config");
+            string original = File.ReadAllText(config);
             try
             {
-                Task<string> mail = smtp == null ? Task.FromResult<string>(null) : Task.Run(() => ReceiveMail(smtp));
+                File.WriteAllText(config, Regex.Replace(original.Replace("\"bUnion\" value=\"0\"", "\"bUnion\" value=\"1\""), "\"SmtpPort\" value=\"\\d*\"", "\"SmtpPort\" value=\"" + ((IPEndPoint)smtp.LocalEndpoint).Port + "\""));
+                WaitForUnion(c, true);
+                Task<string> mail = Task.Run(() => ReceiveMail(smtp));
                 using var b = Open("ComputerID=" + c);
-                bool union = b.Html.Contains("Nekoncepčný softvér");
                 string cb = b.Name("cbSelect");
                 b.PostBack(cb, new Dictionary<string, string> { [cb] = "on" });
                 string reason = b.Name("tbReason");
                 b.Click(b.Name("btUninstall"), new Dictionary<string, string> { [reason] = "Not needed " + tag });
-                if (!union) { Assert.DoesNotContain("Send OK", b.Html); return; }
                 Assert.Contains("Send OK", b.Html);
-                if (smtp != null)
-                {
-                    Assert.Same(mail, await Task.WhenAny(mail, Task.Delay(30000)));
-                    Assert.Contains("Unwanted" + tag + " 1.0", await mail);
-                    Assert.Contains("Not needed " + tag, await mail);
-                }
+                Assert.Same(mail, await Task.WhenAny(mail, Task.Delay(30000)));
+                Assert.Contains("Unwanted" + tag + " 1.0", await mail);
+                Assert.Contains("Not needed " + tag, await mail);
             }
-            finally { smtp?.Stop(); }
+            finally
+            {
+                File.WriteAllText(config, original);
+                WaitForUnion(c, false);
+                smtp.Stop();
+            }
+        }
+
+        /// <summary>Waits (up to a minute) until the restarted site shows the computer in union mode, or no longer.</summary>
+        static void WaitForUnion(long computer, bool on)
+        {
+            Site.SignIn(1);
+            using var b = Site.NewBrowser();
+            for (int i = 0; i < 60 && b.Get("Computer.aspx?ComputerID=" + computer).Contains("Nekoncepčný softvér") != on; i++) Thread.Sleep(1000);
         }
 
         /// <summary>One SMTP conversation: answers every command, returns the message text.</summary>

@@ -176,8 +176,8 @@ namespace WebPortal.Tests
             Title(usage, u, "2024-03-05 09:10:00", "Early" + tag);
             Title(usage, u, "2024-03-06 10:20:00", "Late" + tag);
             using var b = Open("ComputerID=" + c);
-            // The page's culture (en-US) reads the typed dates.
-            b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "3/6/2024", [b.Name("tbFilterDateTo")] = "3/7/2024" });
+            // The page's culture (cs-CZ, the default) reads the typed dates day-first.
+            b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "06.03.2024", [b.Name("tbFilterDateTo")] = "07.03.2024" });
             Assert.Contains("Late" + tag, b.Html);
             Assert.DoesNotContain("Early" + tag, b.Html);
         }

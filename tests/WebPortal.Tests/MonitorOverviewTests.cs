@@ -129,9 +129,9 @@ namespace WebPortal.Tests
             var (c, u, sel, tag) = Setup();
             var other = Setup();
             using var b = Open();
-            var range = new Dictionary<string, string> { [b.Name("tbFilterDateFrom")] = "05/10/2024 10:00:00", [b.Name("tbFilterDateTo")] = "05/10/2024 12:00:00", [b.Name("ddlFilterDate")] = "6" };
+            var range = new Dictionary<string, string> { [b.Name("tbFilterDateFrom")] = "10.05.2024 10:00:00", [b.Name("tbFilterDateTo")] = "10.05.2024 12:00:00", [b.Name("ddlFilterDate")] = "6" };
             Assert.Contains("Prn" + tag, Show(b, "5", sel, range));
-            range[b.Name("tbFilterDateFrom")] = "05/10/2024 11:30:00";
+            range[b.Name("tbFilterDateFrom")] = "10.05.2024 11:30:00";
             Assert.DoesNotContain("Prn" + tag, Show(b, "5", sel, range));
             b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "0", [b.Name("ddlFilterSelection")] = "0" });
             // the domain tree: open it, tick the domain's node, Show without a saved selection

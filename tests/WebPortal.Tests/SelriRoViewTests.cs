@@ -112,7 +112,7 @@ namespace WebPortal.Tests
             Run("C" + tag, "Work", "P" + tag, usage, user, 600, 7500);
 
             using var b = Open();
-            Assert.Contains("mm" + tag + ": 5000.00", Points(b.Html, "chartMultimediaContent"));
+            Assert.Contains("mm" + tag + ": 5000,00", Points(b.Html, "chartMultimediaContent"));
             var web = Points(b.Html, "chartWWWCategory");
             Assert.Contains("W" + tag + ": 3", web);
             Assert.Contains("Long web catego...: 1", web);
@@ -158,7 +158,7 @@ namespace WebPortal.Tests
             Assert.Matches("id=\"[^\"]*_lDefenderValue\"[^>]*>66 %<", b.Html);
             Assert.Matches("id=\"[^\"]*_lFirewallValue\"[^>]*>100 %<", b.Html);
             Assert.Matches("id=\"[^\"]*_lUpdateValue\"[^>]*>66 %<", b.Html);
-            Assert.Equal(new List<string> { "0.4: 66.00" }, Points(b.Html, "chartDefender"));
+            Assert.Equal(new List<string> { "0,4: 66,00" }, Points(b.Html, "chartDefender"));
         }
 
         /// <summary>
@@ -178,9 +178,9 @@ namespace WebPortal.Tests
             int usages = Convert.ToInt32(Site.Scalar("SELECT count(DISTINCT USAGE_COMPUTER_ID || '|' || USAGE_BEGINDATE) FROM TUsage JOIN TComputerShare ON COMPUTERSHARE_COMPUTER_ID = USAGE_COMPUTER_ID JOIN TUser ON USER_ID = COMPUTERSHARE_USER_ID JOIN TScan ON SCAN_COMPUTER_ID = USAGE_COMPUTER_ID"));
 
             using var b = Open();
-            Assert.Contains("3.5: " + (60 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(0, 24));
-            Assert.Contains("3.5: " + (20 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(24, 24));
-            Assert.Contains("3.5: " + (10 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(48, 24));
+            Assert.Contains("3,5: " + (60 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(0, 24));
+            Assert.Contains("3,5: " + (20 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(24, 24));
+            Assert.Contains("3,5: " + (10 / usages * 100 / 60), Points(b.Html, "chartDailyWorking").GetRange(48, 24));
 
             string chart = Regex.Match(b.Html, "id=\"([^\"]*_chartProgramsFront)\"").Groups[1].Value.Replace('_', '$');
             b.PostBack(chart, eventArgument: "0");

@@ -23,7 +23,7 @@ namespace WebPortal.Tests
         public static readonly string Db = Environment.GetEnvironmentVariable("WEBPORTAL_DB")
             ?? Path.Combine(RepoRoot(), "data", "webportal.db");
 
-        static string RepoRoot()
+        internal static string RepoRoot()
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;

@@ -49,7 +49,7 @@ namespace WebPortal.Tests
             long parent = Id("INSERT INTO TGroup (GROUP_NAME) VALUES (@p0)", "Top" + tag);
             Site.Exec("UPDATE TGroup SET GROUP_PARENT_ID = @p0 WHERE GROUP_NAME = @p1", parent, "Grp" + tag);
             using var b = Site.NewBrowser();
-            b.Get("Users.aspx?Language=Czech"); // dd.MM.yyyy dates, as the presets write them
+            b.Get("Users.aspx"); // the default language reads dd.MM.yyyy dates, as the presets write them
 
             // the name filter
             b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("tbUser")] = "b" + tag });
@@ -67,8 +67,10 @@ namespace WebPortal.Tests
             Assert.Contains("a" + tag + " [", b.Html);
             Assert.DoesNotContain("b" + tag + " [", b.Html);
 
-            // the date preset "Month" keeps the user seen two days ago and drops the one of 40 days
+            // the date preset "Month" ends now (24-hour clock), keeps the user seen two days ago and drops the one of 40 days
             b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "3" });
+            string to = Regex.Match(Regex.Match(b.Html, "<input[^>]*name=\"" + Regex.Escape(b.Name("tbFilterDateTo")) + "\"[^>]*>").Value, "value=\"([^\"]*)\"").Groups[1].Value;
+            Assert.InRange(DateTime.Now - DateTime.ParseExact(to, "dd.MM.yyyy HH:mm:ss", null), TimeSpan.Zero, TimeSpan.FromMinutes(1));
             b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("tbGroup")] = "Without selection", [b.Name("tbUser")] = tag });
             Assert.Contains("a" + tag + " [", b.Html);
             Assert.DoesNotContain("b" + tag + " [", b.Html);
