@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Text;
@@ -11,6 +12,17 @@ namespace WebPortal.Tests
     public class ApiTests
     {
         static long Id(string table, string col) => Convert.ToInt64(Site.Scalar($"SELECT max({col}) FROM {table}"));
+
+        /// <summary>Posts one call's body and answers the response.</summary>
+        static string Soap(string call, string body)
+        {
+            string soap = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                + $"<{call} xmlns=\"http://tempuri.org/\">{body}</{call}></soap:Body></soap:Envelope>";
+            using var http = new HttpClient();
+            var request = new HttpRequestMessage(HttpMethod.Post, Site.Url + "/API.asmx") { Content = new StringContent(soap, Encoding.UTF8, "text/xml") };
+            request.Headers.Add("SOAPAction", $"\"http://tempuri.org/{call}\"");
+            return http.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+        }
 
         [Fact]
         public void GetComputerLicensesFileDefs()
@@ -30,15 +42,23 @@ namespace WebPortal.Tests
                 Site.Exec("INSERT INTO TLicense (LICENSE_PRODUCT_ID, LICENSE_STATUS) VALUES (@p0, 1)", p);
                 Site.Exec($"INSERT INTO TLicenseShare (LICENSESHARE_LICENSE_ID, {column}) VALUES (@p0, @p1)", Id("TLicense", "LICENSE_ID"), id);
             }
-            string body = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-                + "<GetComputerLicensesFileDefs xmlns=\"http://tempuri.org/\"><sComputerName>PC" + tag + "</sComputerName><sProductNumber></sProductNumber></GetComputerLicensesFileDefs></soap:Body></soap:Envelope>";
-            using var http = new HttpClient();
-            var request = new HttpRequestMessage(HttpMethod.Post, Site.Url + "/API.asmx") { Content = new StringContent(body, Encoding.UTF8, "text/xml") };
-            request.Headers.Add("SOAPAction", "\"http://tempuri.org/GetComputerLicensesFileDefs\"");
-            string xml = http.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            string xml = Soap("GetComputerLicensesFileDefs", "<sComputerName>PC" + tag + "</sComputerName><sProductNumber></sProductNumber>");
             string result = Regex.Match(xml, "<GetComputerLicensesFileDefsResult>(.*)</GetComputerLicensesFileDefsResult>").Groups[1].Value;
             Assert.Equal(new[] { $"Maker|A{tag}|2.0||A{tag}.exe||||", $"Maker|B{tag}|2.0||B{tag}.exe||||" },
                 result.Split('@', StringSplitOptions.RemoveEmptyEntries).OrderBy(x => x, StringComparer.Ordinal));
+        }
+
+        /// <summary>UploadFile stores the file in ScnFilesFolder, which start.sh sets to DATA_DIR/scans.</summary>
+        [Fact]
+        public void UploadFileLandsInTheScansFolder()
+        {
+            string name = "t" + Guid.NewGuid().ToString("N") + ".scn", file = Path.Combine(Path.GetDirectoryName(Site.Db), "scans", name);
+            try
+            {
+                Assert.Contains("<UploadFileResult>OK</UploadFileResult>", Soap("UploadFile", "<f>" + Convert.ToBase64String(Encoding.UTF8.GetBytes("scan " + name)) + "</f><fileName>" + name + "</fileName>"));
+                Assert.Equal("scan " + name, File.ReadAllText(file));
+            }
+            finally { File.Delete(file); }
         }
     }
 }
