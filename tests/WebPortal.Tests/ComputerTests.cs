@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -127,12 +126,10 @@ namespace WebPortal.Tests
             AddProduct(c, "Unwanted" + tag, Licensing().commercial);
             var smtp = new TcpListener(IPAddress.Loopback, 0);
             smtp.Start();
-            string config = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(Site.RepoRoot(), "site"), "web.config");
-            string original = File.ReadAllText(config);
+            string original = File.ReadAllText(Site.WebConfig);
             try
             {
-                File.WriteAllText(config, Regex.Replace(original.Replace("\"bUnion\" value=\"0\"", "\"bUnion\" value=\"1\""), "\"SmtpPort\" value=\"\\d*\"", "\"SmtpPort\" value=\"" + ((IPEndPoint)smtp.LocalEndpoint).Port + "\""));
-                WaitForUnion(c, true);
+                Assert.True(Site.WriteConfigUntil(Regex.Replace(original.Replace("\"bUnion\" value=\"0\"", "\"bUnion\" value=\"1\""), "\"SmtpPort\" value=\"\\d*\"", "\"SmtpPort\" value=\"" + ((IPEndPoint)smtp.LocalEndpoint).Port + "\""), () => InUnion(c)), "union mode is still off");
                 Task<string> mail = Task.Run(() => ReceiveMail(smtp));
                 using var b = Open("ComputerID=" + c);
                 string cb = b.Name("cbSelect");
@@ -146,18 +143,16 @@ namespace WebPortal.Tests
             }
             finally
             {
-                File.WriteAllText(config, original);
-                WaitForUnion(c, false);
+                Site.WriteConfigUntil(original, () => !InUnion(c));
                 smtp.Stop();
             }
         }
 
-        /// <summary>Waits (up to a minute) until the restarted site shows the computer in union mode, or no longer.</summary>
-        static void WaitForUnion(long computer, bool on)
+        /// <summary>Whether the site shows the computer in union mode (bUnion = 1).</summary>
+        static bool InUnion(long computer)
         {
-            Site.SignIn(1);
             using var b = Site.NewBrowser();
-            for (int i = 0; i < 60 && b.Get("Computer.aspx?ComputerID=" + computer).Contains("Nekoncepčný softvér") != on; i++) Thread.Sleep(1000);
+            return b.Get("Computer.aspx?ComputerID=" + computer).Contains("Nekoncepčný softvér");
         }
 
         /// <summary>One SMTP conversation: answers every command, returns the message text.</summary>

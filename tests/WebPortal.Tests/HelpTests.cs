@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -9,13 +8,6 @@ namespace WebPortal.Tests
     /// <summary>Help.aspx: each web.config setting with its help, for the roles ShowHelpFor allows.</summary>
     public class HelpTests
     {
-        static string WebConfig()
-        {
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            return Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir?.FullName ?? ".", "site"), "web.config");
-        }
-
         static Browser Open(int userRole)
         {
             Site.SignIn(userRole);
@@ -60,34 +52,22 @@ namespace WebPortal.Tests
         [Fact]
         public void RolesThatShowHelpForBarsAreSentToTheStartPage()
         {
-            string text = File.ReadAllText(WebConfig());
+            string text = File.ReadAllText(Site.WebConfig);
             string barred = Regex.Replace(text, "<add key=\"ShowHelpFor\" value=\"[^\"]*\"", "<add key=\"ShowHelpFor\" value=\"1;1;0;1\"");
             try
             {
-                Assert.True(WaitFor(barred, () => { using var u = Open(0); return !OnHelp(u); }), "the user still sees the help");
+                Assert.True(Site.WriteConfigUntil(barred, () => { using var u = Open(0); return !OnHelp(u); }), "the user still sees the help");
                 using var admin = Open(1);
                 Assert.True(OnHelp(admin));
                 Assert.Contains("lTitleShowHelpFor", admin.Html);
             }
             finally
             {
-                WaitFor(text, () => { using var u = Open(0); return OnHelp(u) || !text.Contains("\"ShowHelpFor\" value=\"1;1;1;1\""); });
+                Site.WriteConfigUntil(text, () => { using var u = Open(0); return OnHelp(u) || !text.Contains("\"ShowHelpFor\" value=\"1;1;1;1\""); });
                 Site.SignIn(1);
             }
         }
 
         static bool OnHelp(Browser b) => b.Response.RequestMessage.RequestUri.AbsolutePath.EndsWith("/Help.aspx", StringComparison.OrdinalIgnoreCase);
-
-        /// <summary>Writes web.config (again every few seconds) until the site shows the change.</summary>
-        static bool WaitFor(string text, Func<bool> done)
-        {
-            for (int i = 0; i < 12; i++)
-            {
-                if (i % 4 == 0) File.WriteAllText(WebConfig(), text);
-                Thread.Sleep(2500);
-                if (done()) return true;
-            }
-            return false;
-        }
     }
 }

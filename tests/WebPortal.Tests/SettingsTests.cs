@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -10,16 +9,8 @@ namespace WebPortal.Tests
     /// <summary>Settings.aspx: the administrator's form over the site's web.config appSettings.</summary>
     public class SettingsTests
     {
-        /// <summary>The running site's web.config: start.sh's SITE_DIR, else test.sh's ./site.</summary>
-        static string WebConfig()
-        {
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            return Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir?.FullName ?? ".", "site"), "web.config");
-        }
-
         static string Setting(string key) =>
-            Regex.Match(File.ReadAllText(WebConfig()), "<add key=\"" + key + "\" value=\"([^\"]*)\"").Groups[1].Value;
+            Regex.Match(File.ReadAllText(Site.WebConfig), "<add key=\"" + key + "\" value=\"([^\"]*)\"").Groups[1].Value;
 
         static Browser Open(int role = 1)
         {
@@ -97,11 +88,11 @@ namespace WebPortal.Tests
         [Fact]
         public void RolesThatMayNotSeeSettingsAreSentAway()
         {
-            string text = File.ReadAllText(WebConfig());
+            string text = File.ReadAllText(Site.WebConfig);
             string off = Regex.Replace(text, "<add key=\"ShowSettings\" value=\"[^\"]*\"", "<add key=\"ShowSettings\" value=\"0\"");
             try
             {
-                Assert.True(WaitFor(off, () => { using var u = Open(0); return !u.Html.Contains("btSave"); }), "the user still sees the settings");
+                Assert.True(Site.WriteConfigUntil(off, () => { using var u = Open(0); return !u.Html.Contains("btSave"); }), "the user still sees the settings");
                 using var user = Open(0);
                 Assert.Contains("default.aspx", user.Response.RequestMessage.RequestUri.ToString(), StringComparison.OrdinalIgnoreCase);
                 using var admin = Open(1);
@@ -109,7 +100,7 @@ namespace WebPortal.Tests
             }
             finally
             {
-                WaitFor(text, () => { using var u = Open(0); return u.Html.Contains("btSave") || !text.Contains("\"ShowSettings\" value=\"1\""); });
+                Site.WriteConfigUntil(text, () => { using var u = Open(0); return u.Html.Contains("btSave") || !text.Contains("\"ShowSettings\" value=\"1\""); });
                 Site.SignIn(1);
             }
         }
@@ -125,7 +116,7 @@ namespace WebPortal.Tests
         [Fact]
         public void UntickedMenuBoxHidesThePageItNamesAfterRestart()
         {
-            string text = File.ReadAllText(WebConfig());
+            string text = File.ReadAllText(Site.WebConfig);
             using (var b = Open())
             {
                 Assert.Contains("cbAdminStructure1\">Structure -> Computer overview<", b.Html);
@@ -134,25 +125,13 @@ namespace WebPortal.Tests
             try
             {
                 Assert.Equal("0;1", Setting("AdminStructure"));
-                Assert.True(WaitFor(File.ReadAllText(WebConfig()), () => !InMenu("Computer overview")), "Computer overview is still in the menu");
+                Assert.True(Site.WriteConfigUntil(File.ReadAllText(Site.WebConfig), () => !InMenu("Computer overview")), "Computer overview is still in the menu");
                 using var menu = Site.NewBrowser();
                 menu.Get("Default.aspx"); // the page left in the menu still opens
                 menu.PostBack("ctl00$TreeView_Admin_Sitemap", null, "sel|" + Regex.Match(menu.Html, "sel\\|([0-9_]+)&#39;\\)\">User overview<").Groups[1].Value);
                 Assert.EndsWith("/Users.aspx", menu.Response.RequestMessage.RequestUri.AbsolutePath);
             }
-            finally { WaitFor(text, () => InMenu("Computer overview")); }
-        }
-
-        /// <summary>Writes web.config (again every few seconds: Mono ignores edits right after its own save) until the site shows the change.</summary>
-        static bool WaitFor(string text, Func<bool> done)
-        {
-            for (int i = 0; i < 12; i++)
-            {
-                if (i % 4 == 0) File.WriteAllText(WebConfig(), text);
-                Thread.Sleep(2500);
-                if (done()) return true;
-            }
-            return false;
+            finally { Site.WriteConfigUntil(text, () => InMenu("Computer overview")); }
         }
     }
 }

@@ -23,11 +23,30 @@ namespace WebPortal.Tests
         public static readonly string Db = Environment.GetEnvironmentVariable("WEBPORTAL_DB")
             ?? Path.Combine(RepoRoot(), "data", "webportal.db");
 
-        internal static string RepoRoot()
+        static string RepoRoot()
         {
             var dir = new DirectoryInfo(AppContext.BaseDirectory);
             while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
             return dir?.FullName ?? ".";
+        }
+
+        /// <summary>The running site's web.config: start.sh's SITE_DIR, else test.sh's ./site.</summary>
+        public static string WebConfig => Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(RepoRoot(), "site"), "web.config");
+
+        /// <summary>
+        /// Writes the site's web.config (again every few seconds: Mono ignores edits right after its
+        /// own save) until the restarted site shows the change; each look waits a moment, since a
+        /// request that reaches the application while it unloads is never answered.
+        /// </summary>
+        public static bool WriteConfigUntil(string text, Func<bool> done)
+        {
+            for (int i = 0; i < 12; i++)
+            {
+                if (i % 4 == 0) File.WriteAllText(WebConfig, text);
+                System.Threading.Thread.Sleep(2500);
+                if (done()) return true;
+            }
+            return false;
         }
 
         /// <summary>Runs SQL (SQLite dialect) on the stand-in's file; values as @p0, @p1 ...</summary>
