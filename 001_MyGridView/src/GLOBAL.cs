@@ -1484,12 +1484,17 @@ public class GLOBAL
                 { }
             }
         }
-        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
-        TreeNode[] roots = new TreeNode[rootnodes.Count];
-        rootnodes.CopyTo(roots, 0);
-        rootnodes.Clear();
-        foreach (TreeNode root in roots) rootnodes.Add(root);
+        AddNodesAgain(rootnodes);
         tv.CollapseAll();
+    }
+
+    /// <summary>Mono's Remove/RemoveAt leave the later nodes' positions (check box names, the links they post back) as they were: the nodes are added again.</summary>
+    public static void AddNodesAgain(TreeNodeCollection nodes)
+    {
+        TreeNode[] all = new TreeNode[nodes.Count];
+        nodes.CopyTo(all, 0);
+        nodes.Clear();
+        foreach (TreeNode node in all) nodes.Add(node);
     }
 
     public static TreeNode SearchTree(TreeNodeCollection nodes, string searchtext)

@@ -2349,11 +2349,7 @@ public class Comparison : BasePage
             }
         }
 
-        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
-        TreeNode[] roots = new TreeNode[nodesc.Count];
-        nodesc.CopyTo(roots, 0);
-        nodesc.Clear();
-        foreach (TreeNode root in roots) nodesc.Add(root);
+        GLOBAL.AddNodesAgain(nodesc);
 
         tvDomains.CollapseAll();
     }

@@ -451,18 +451,8 @@ public partial class MasterPage : System.Web.UI.MasterPage
                 tv.Nodes.Remove(tn);
             }
         }
-        // Mono's Remove/RemoveAt leave the later nodes' positions (the links they post back) as they were: add them again.
-        TreeNode[] roots = new TreeNode[tv.Nodes.Count];
-        tv.Nodes.CopyTo(roots, 0);
-        tv.Nodes.Clear();
-        foreach (TreeNode root in roots)
-        {
-            TreeNode[] kids = new TreeNode[root.ChildNodes.Count];
-            root.ChildNodes.CopyTo(kids, 0);
-            root.ChildNodes.Clear();
-            foreach (TreeNode kid in kids) root.ChildNodes.Add(kid);
-            tv.Nodes.Add(root);
-        }
+        GLOBAL.AddNodesAgain(tv.Nodes);
+        foreach (TreeNode tn in tv.Nodes) GLOBAL.AddNodesAgain(tn.ChildNodes);
     }
 
     private DataTable GetData(SqlCommand cmd)

@@ -1464,11 +1464,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
             }
         }
 
-        // Mono's Remove leaves the later nodes' positions (check box names) as they were: add them again.
-        TreeNode[] roots = new TreeNode[tvDomains.Nodes.Count];
-        tvDomains.Nodes.CopyTo(roots, 0);
-        tvDomains.Nodes.Clear();
-        foreach (TreeNode root in roots) tvDomains.Nodes.Add(root);
+        GLOBAL.AddNodesAgain(tvDomains.Nodes);
 
         tvDomains.CollapseAll();
     }
