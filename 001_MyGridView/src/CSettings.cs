@@ -23,6 +23,8 @@ public class CSettings
 
     public static Dictionary<string, string> m_mapStrings0 = new Dictionary<string, string>(); // global
 
+    private static List<int> m_listLoadedOrgUnits = new List<int>(); // units whose stored settings were read
+
 	public CSettings()
 	{
 	}
@@ -154,6 +156,8 @@ public class CSettings
         // Only rows for the current unit are read. Rows with names that are not registered are
         // ignored, so names that SaveColumns writes for list columns never enter the maps.
         int nOrgUnitID = GLOBAL.GetCurrentOrgUnit();
+        if (!m_listLoadedOrgUnits.Contains(nOrgUnitID))
+            m_listLoadedOrgUnits.Add(nOrgUnitID);
         OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["WebPortal"].ConnectionString);
         try
         {
@@ -203,7 +207,7 @@ public class CSettings
                 sHelpdeskAddress = GLOBAL.Replace(sHelpdeskAddress, "Settings.aspx", "", StringComparison.OrdinalIgnoreCase);
                 sHelpdeskAddress = GLOBAL.Replace(sHelpdeskAddress, "Default.aspx", "", StringComparison.OrdinalIgnoreCase);
                 SaveItem(conn, "HelpdeskAddress", sHelpdeskAddress, 0, 0);
-                m_mapStrings[nOrgUnitID]["HelpdeskAddress"] = sHelpdeskAddress;
+                m_mapStrings0["HelpdeskAddress"] = sHelpdeskAddress;
             }
         }
         catch (Exception e)
@@ -222,9 +226,9 @@ public class CSettings
     public static string GetString(string sName)
     {
         int nOrgUnitID = GLOBAL.GetCurrentOrgUnit();
-        // Presence in m_mapNumbers is the test for whether a unit's settings are loaded. Both maps
+        // Presence in m_listLoadedOrgUnits is the test for whether a unit's settings are loaded. Both maps
         // are created together in Init.
-        if (!m_mapNumbers.ContainsKey(nOrgUnitID))
+        if (!m_listLoadedOrgUnits.Contains(nOrgUnitID))
             Refresh();
 
         // Global names are looked up before the per-unit map, so a per-unit value for the same
@@ -244,7 +248,7 @@ public class CSettings
     public static int GetNumber(string sName)
     {
         int nOrgUnitID = GLOBAL.GetCurrentOrgUnit();
-        if (!m_mapNumbers.ContainsKey(nOrgUnitID))
+        if (!m_listLoadedOrgUnits.Contains(nOrgUnitID))
             Refresh();
         return m_mapNumbers[nOrgUnitID][sName];
     }
