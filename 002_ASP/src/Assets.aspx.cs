@@ -991,7 +991,7 @@ public class Assets : BasePage, IRequiresSessionState
         }
         else
         {
-            sqlCommandSelect = sqlCommandSelect.Replace("distinct", "distinct '' as '" + Resources.Resource.NoDataFound + "' ");
+            sqlCommandSelect = sqlCommandSelect + " '' as '" + Resources.Resource.NoDataFound + "' ";
         }
 
         return sqlCommandSelect;
@@ -1039,6 +1039,7 @@ public class Assets : BasePage, IRequiresSessionState
     protected void gv_RowDataBound(object sender, GridViewRowEventArgs e)
     {
         int settingAA = Convert.ToInt32(ConfigurationManager.AppSettings["AssetApproving"]);
+        int customer = GLOBAL.SqlGetNumber("Select SETTINGS_NUMBER from TSettings where SETTINGS_NAME like 'Customer'");
         if (e.Row.RowType == DataControlRowType.Header)
         {
             if (settingAA == 1)
@@ -1051,7 +1052,8 @@ public class Assets : BasePage, IRequiresSessionState
                 e.Row.Cells.Add(cell);
             }
             e.Row.Cells[0].Visible = false;
-            e.Row.Cells[1].Visible = false;
+            if (customer == 24)
+                e.Row.Cells[1].Visible = false;
         }
         if (e.Row.RowType == DataControlRowType.DataRow)
         {
@@ -1133,7 +1135,8 @@ public class Assets : BasePage, IRequiresSessionState
             }
 
             e.Row.Cells[0].Visible = false;
-            e.Row.Cells[1].Visible = false;
+            if (customer == 24)
+                e.Row.Cells[1].Visible = false;
         }
     }
 
