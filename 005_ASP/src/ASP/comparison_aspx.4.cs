@@ -536,9 +536,8 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
             @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control564), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control564));
             @__ctrl.ItemStyle.Wrap = false;
-            // This column sorts on RunCountDiff, which is a different field from the one it
-            // displays.
-            @__ctrl.SortExpression = "RunCountDiff";
+            // This column sorts on RunDurationDiff, the same field it displays.
+            @__ctrl.SortExpression = "RunDurationDiff";
             @__ctrl.HeaderText = System.Convert.ToString(this.GetGlobalResourceObject("Resource", "Difference"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
