@@ -112,7 +112,9 @@ public partial class Comparison : System.Web.UI.Page
 
             double diff = (averageDays - timeDiff);
 
-            int cntProfiles = 0;
+            int pageOffset = gvTest.AllowPaging ? gvTest.PageIndex * gvTest.PageSize : 0;
+
+            int cntProfiles = pageOffset;
 
             string AverageDays = "0";
             
@@ -120,11 +122,14 @@ public partial class Comparison : System.Web.UI.Page
 
             // The loop stops at whichever is shorter, the sorted table or the rows rendered on the
             // current page, so the labels never index past the visible rows.
-            for (int i = 0; i < dt.Rows.Count && i < gvTest.Rows.Count; i++)
+            for (int i = 0; i + pageOffset < dt.Rows.Count && i < gvTest.Rows.Count; i++)
             {
-                // Rows with no visits in either period keep the values from the previous counted
-                // row, because AverageDays and Difference carry over between iterations.
-                if (Convert.ToDouble(dt.Rows[i]["VisitCount1"]) > 0 || Convert.ToDouble(dt.Rows[i]["VisitCount2"]) > 0)
+                AverageDays = "0";
+                Difference = "0";
+
+                // Rows with no visits in either period show zero, because AverageDays and
+                // Difference are reset on every iteration.
+                if (Convert.ToDouble(dt.Rows[i + pageOffset]["VisitCount1"]) > 0 || Convert.ToDouble(dt.Rows[i + pageOffset]["VisitCount2"]) > 0)
                 {
                     // The shorter of the two average arrays is the one indexed. cntProfiles rises
                     // on every row, counted or not, so that array must hold at least as many
@@ -331,9 +336,9 @@ public partial class Comparison : System.Web.UI.Page
 
         long.TryParse(((LinkButton)sender).CommandArgument.ToString(), out ByMonthLink_ID);
 
-        // Convert.ToInt32 throws on a non-numeric argument, and on a fractional string such as
-        // "3.5" under the current culture.
-        if ((Convert.ToInt32(((LinkButton)sender).CommandArgument)) == 0)
+        // Convert.ToDouble throws on a non-numeric argument; a fractional string such as "3.5"
+        // is truncated to a whole number.
+        if (ByMonthLink_ID == 0)
             ByMonthLink_ID = (long)Convert.ToDouble(((LinkButton)sender).CommandArgument);
 
     }
