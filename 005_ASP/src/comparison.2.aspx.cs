@@ -43,8 +43,8 @@ public partial class Comparison : System.Web.UI.Page
                 ChartComparison.Series[i].YValueMembers = FromDateCO.Text + "/" + (converted) + "," + ToDateCO.Text + "/" + (converted) + "," + FromDateP.Text + "/" + (started) + "," + ToDateP.Text + "/" + (started);
             }
 
-            // Two Y values per point, although YValueMembers lists four members.
-            ChartComparison.Series[i].YValuesPerPoint = 2;
+            // Four Y values per point, one for each member listed in YValueMembers.
+            ChartComparison.Series[i].YValuesPerPoint = 4;
             if ((i != 1) && (i != 5))
             {
                 ChartComparison.Series[i].XValueMember = FromDateCO.Text + "," + FromDateP.Text + "," + ToDateCO.Text + "," + ToDateP.Text;
