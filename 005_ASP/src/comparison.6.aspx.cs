@@ -151,7 +151,7 @@ public partial class Comparison : System.Web.UI.Page
         sortedView = FillDataGrid(Session["MyDataTable"] as DataTable,
             null, null);
         SortDirection sd = GetSortDirection(e.SortExpression);
-        string dir = (sd == SortDirection.Ascending ? "Ascending" : "Descending");
+        string dir = (sd == SortDirection.Ascending ? "ASC" : "DESC");
         sortedView.Sort = string.Format("{0} {1}", sExp, dir);
 
         if (sortedView.ToTable().Rows.Count > 0)
