@@ -51,22 +51,22 @@ public partial class Computer : System.Web.UI.Page
         foreach (TableRow tr in current.GetChild("DetailsViewComputer").Controls[0].Controls)
         {
             if (
-                (!(((TableCell)tr.Controls[0]).ToString().Equals(GetGlobalResourceObject("Resource", "ProductNumber"))))
+                (!(((TableCell)tr.Controls[0]).Text.Equals(GetGlobalResourceObject("Resource", "ProductNumber"))))
                 &
-                (!(((TableCell)tr.Controls[0]).ToString().Equals(GetGlobalResourceObject("Resource", "RegistrationNumber"))))
+                (!(((TableCell)tr.Controls[0]).Text.Equals(GetGlobalResourceObject("Resource", "RegistrationNumber"))))
                 &
-                (!(((TableCell)tr.Controls[0]).ToString().Equals(GetGlobalResourceObject("Resource", "IP"))))
+                (!(((TableCell)tr.Controls[0]).Text.Equals(GetGlobalResourceObject("Resource", "IP"))))
                 &
-               ((TableCell)tr.Controls[0]).ToString().StartsWith("COMPUTER"
+               ((TableCell)tr.Controls[0]).Text.StartsWith("COMPUTER"
             ))
             {
                 // count is pre-incremented, so keys start at 1 and each C_CNT_n key pairs with the
                 // IA_CNT_n key added next; a duplicate key would make Add throw.
                 NewItems.Add("COMPUTER_C_CNT_" + (++count),
-                             ((TableCell)tr.Controls[0]).ToString());
+                             ((TableCell)tr.Controls[0]).Text);
                 NewItems.Add("COMPUTER_IA_CNT_" + (count),
-                             ((TableCell)tr.Controls[1].Controls[1]).ToString());
-                if (((TableCell)tr.Controls[1].Controls[1]).ToString().Equals(""))
+                             ((TableCell)tr.Controls[1]).Text);
+                if (((TableCell)tr.Controls[1]).Text.Equals(""))
                 {
                     // An item whose edited value is empty is deleted for the selected year here,
                     // yet its empty value is still sent in NewItems to the insert-or-update call
