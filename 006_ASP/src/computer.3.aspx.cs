@@ -53,8 +53,9 @@ public partial class Computer : System.Web.UI.Page
             "WHERE (PDH.ACCOUNT_ID = @accountId) AND (C.COMPUTER_ID = @cmID) " +
             "ORDER BY  CU.USER_NAME, COMPUTER_ITEM9,COMPUTER_ITEM6, COMPUTER_ITEM5, C.COMPUTER_NAME";
 
-        // Adds both parameters on each load, so the parameter names must be unique within this
+        // Clears and adds both parameters on each load, so the parameter names must be unique within this
         // request only.
+        SqlDataSourceComputer.SelectParameters.Clear();
         SqlDataSourceComputer.SelectParameters.Add(new Parameter("accountId", TypeCode.Int32, PribemexGeneral.SetUp_Session.SETUP_ACCOUNT_ID.ToString()));
         // The raw query-string value goes in as an Int32 parameter and is never concatenated into
         // the SQL. A missing or non-numeric cmpid fails when the value is converted, not when the
