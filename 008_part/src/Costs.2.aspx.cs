@@ -153,9 +153,9 @@ public partial class Costs: System.Web.UI.Page
 
     protected void ddlDate_DataBound(Object sender, EventArgs e)
     {
-        // The yyyyMMdd text is parsed as an integer and reduced by one. The result must match a
+        // Yesterday's date is formatted as yyyyMMdd. The result must match a
         // FULLDATE value in the list, or setting SelectedValue fails.
-        ddlDate.SelectedValue = (int.Parse(DateTime.Now.ToString("yyyyMMdd")) - 1).ToString();
+        ddlDate.SelectedValue = DateTime.Now.AddDays(-1).ToString("yyyyMMdd");
     }
 
     protected void ddlView_SelectedIndexChanged(object sender, EventArgs e)
