@@ -22,10 +22,12 @@ public partial class cpu : System.Web.UI.Page
         int val = GLOBAL.SqlGetNumber(sqlText);
 
         lError.Visible = false;
+        if (Session["UserName"] == null) GLOBAL.AuthenticateUser();
         if (Convert.ToInt32(Session["UserRole"]) == 0)
         {
             lError.Visible = true;
             lError.Text = Resources.Resource.Warning_UnauthorizedAccess;
+            return;
         }
 
         ShowData();
@@ -65,7 +67,7 @@ public partial class cpu : System.Web.UI.Page
             " left join TComputer on USAGE_COMPUTER_ID = COMPUTER_ID" +
             " where " + (connectionSQL.Length == 0 ? "" : (connectionSQL + " and " )) + 
             " USAGESTATS_TYPE = " + Convert.ToInt32(Request.QueryString["HwType"]) +
-            " ORDER BY USAGE_DATE desc";
+            " ORDER BY USAGE_BEGINDATE desc";
 
         SqlCommand cmd = new SqlCommand(sqlString, conn);
         if (filterValue != null)
