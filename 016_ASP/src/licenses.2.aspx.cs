@@ -189,6 +189,8 @@ partial class Licenses : System.Web.UI.Page
         SqlConnection myADONETConnection = new SqlConnection(ConfigurationManager.AppSettings["OraSqlDsn"]);
         SqlDataAdapter myCommand = new SqlDataAdapter(SpName, myADONETConnection);
         myADONETConnection.Open();
+        try
+        {
         // CommandTimeout is in seconds.
         myCommand.SelectCommand.CommandTimeout = 30000000;
         myCommand.SelectCommand.CommandType = CommandType.StoredProcedure;
@@ -197,7 +199,11 @@ partial class Licenses : System.Web.UI.Page
         // leaves it open, and the explicit Close below is what releases it.
         myCommand.Fill(myDataSet);
         myDataView = myDataSet.Tables[0].DefaultView;
+        }
+        finally
+        {
         myADONETConnection.Close();
+        }
 
 
        
