@@ -8,6 +8,7 @@ using System.Web.UI.WebControls;
 
 public partial class Maintenance : PageBase
 {
+    private bool isApplyingSort;
     protected void Page_Load(object sender, EventArgs e)
     {
         Env.SetCatchReportName("Maintenance");
@@ -37,6 +38,7 @@ public partial class Maintenance : PageBase
 
     protected void gvMaintenanceOverview_Sorting(Object sender, GridViewSortEventArgs e)
     {
+        if (isApplyingSort) return;
         Session["gvMaintenanceOverview_SortExpression"] = e.SortExpression;
 
         // One direction is kept for all columns. The first click on any header sorts DESC, and
@@ -71,7 +73,7 @@ public partial class Maintenance : PageBase
 
     void dataBindGrids()
     {
-        gvMaintenanceOverview.DataBind();
+        dataBindGVMaintenanceOverview();
     }
 
     public void dataBindGVMaintenanceOverview()
@@ -171,7 +173,9 @@ public partial class Maintenance : PageBase
             string sortExpression = Session["gvMaintenanceOverview_SortExpression"].ToString();
             string sortDirection = Session["gvMaintenanceOverview_SortDirection"].ToString();
 
+            isApplyingSort = true;
             this.gvMaintenanceOverview.Sort(sortExpression, stringToSortOrder(sortDirection));
+            isApplyingSort = false;
         }
 
         // The page index comes back from the session so that rebinds after a filter change keep
@@ -183,6 +187,9 @@ public partial class Maintenance : PageBase
         }
 
         gvMaintenanceOverview.DataBind();
+
+        gvMaintenanceOverview.Visible = gvMaintenanceOverview.Rows.Count > 0;
+        lError.Visible = !gvMaintenanceOverview.Visible;
     }
 
     protected void tbFilterDateFrom_TextChanged(object sender, EventArgs e)
