@@ -2974,6 +2974,16 @@ public class GLOBAL
         return sValue.Replace("'", "''");
     }
 
+    // Builds an XPath string literal that matches the given text exactly.
+    public static string XPathLiteral(String s)
+    {
+        if (s.IndexOf('\'') < 0)
+            return "'" + s + "'";
+        if (s.IndexOf('"') < 0)
+            return "\"" + s + "\"";
+        return "concat('" + s.Replace("'", "', \"'\", '") + "')";
+    }
+
     public static int GetCurrentOrgUnit()
     {
         return Convert.ToInt32(System.Web.HttpContext.Current.Session["OrgUnit"]);

@@ -255,8 +255,8 @@ public partial class MasterPage : System.Web.UI.MasterPage
             XmlDocument xmlUsers = GLOBAL.GetXML();
             // Only the part of the user name before the first space is used to find the user's XML
             // entry.
-            XmlNode xnUser = xmlUsers.SelectSingleNode("/Users/User[@UserName='" + sUserName + "']");
-            XmlNode xnHistory = xmlUsers.SelectSingleNode("/Users/User[@UserName='" + sUserName + "']/History");
+            XmlNode xnUser = xmlUsers.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUserName) + "]");
+            XmlNode xnHistory = xmlUsers.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUserName) + "]/History");
             if (xnUser != null)
             {
                 if (System.Convert.ToInt32(xnUser.Attributes["Enabled"].Value) == 1)
