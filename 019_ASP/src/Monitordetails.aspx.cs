@@ -65,18 +65,19 @@ public partial class MonitorDetails : System.Web.UI.Page
         this.Culture = Session["CultureInfo"].ToString();
         this.UICulture = Session["UICultureInfo"].ToString();
 
-        // Connection strings and the date range are set only on the first request; on postbacks
-        // the data sources keep the connection strings restored from view state, and the session
-        // keeps the dates from the first load.
+        // Connection strings are set on every request, because the data sources do not keep them
+        // in view state; the date range is set only on the first request, and on postbacks the
+        // session keeps the dates from the first load.
+        SqlDataSource1.ConnectionString = Session["DBConn"].ToString();
+        SqlDataSource2.ConnectionString = Session["DBConn"].ToString();
+        SqlDataSource3.ConnectionString = Session["DBConn"].ToString();
+        SqlDataSource4.ConnectionString = Session["DBConn"].ToString();
+        SqlDataSource5.ConnectionString = Session["DBConn"].ToString();
+        SqlDataSource6.ConnectionString = Session["DBConn"].ToString();
+        sqlDataSourceHardware.ConnectionString = Session["DBConn"].ToString();
+        sqlDataSourceHardwareMonthSelection.ConnectionString = Session["DBConn"].ToString();
         if (!IsPostBack)
         {
-            SqlDataSource1.ConnectionString = Session["DBConn"].ToString();
-            SqlDataSource2.ConnectionString = Session["DBConn"].ToString();
-            SqlDataSource3.ConnectionString = Session["DBConn"].ToString();
-            SqlDataSource4.ConnectionString = Session["DBConn"].ToString();
-            SqlDataSource5.ConnectionString = Session["DBConn"].ToString();
-            SqlDataSource6.ConnectionString = Session["DBConn"].ToString();
-            sqlDataSourceHardware.ConnectionString = Session["DBConn"].ToString();
             DateTime date = DateTime.Now;
             DateTime dateBackThe30Day = date.AddDays(-30);
             
@@ -244,6 +245,7 @@ public partial class MonitorDetails : System.Web.UI.Page
 
         sqlDataSourceHardwareMonthSelection = new SqlDataSource();
         sqlDataSourceHardwareMonthSelection.ID = "sqlDataSourceHardwareMonthSelection";
+        sqlDataSourceHardwareMonthSelection.Selecting += sqlDataSourceHardwareMonthSelection_Selecting;
         pGridViewHardware.Controls.Add(sqlDataSourceHardwareMonthSelection);
         pGridViewHardware.Controls.Add(new LiteralControl("\r\n<br />\r\n<br />\r\n"));
 
