@@ -226,6 +226,7 @@ public partial class MonitorOverview : CustomPage
 						_withObject.DIVISIONname3 = "";
 						break;
 				}
+				hfGeographicDifferentiation.Value = null;
 			}
 			else
 			{ //ascertaining whether it is from the Select Geographie Filter or Select Failure Filter page retrieving the Geographie Differentiator.
@@ -256,7 +257,6 @@ public partial class MonitorOverview : CustomPage
 					}
 				}	
 			}
-			hfGeographicDifferentiation.Value = null;
 
 			// Filter über Auswahl des Benutzers
 			if (_withObject.ddlSavedSelectionsFilter > 0) {
@@ -336,6 +336,10 @@ public partial class MonitorOverview : CustomPage
 				lbSummary.Text = GetGlobalResourceObject("HTMLPage",
 														"BasedOnThisSelectionOnly").ToString();
 			}
+		}
+
+		if (tvDomains.CheckedNodes.Count == 0) {
+			return;
 		}
 
 		string sNodeName = tvDomains.CheckedNodes[0].Text;
