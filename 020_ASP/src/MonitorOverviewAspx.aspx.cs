@@ -192,9 +192,14 @@ public partial class MonitorOverview : System.Web.UI.Page
         {
             string[] split = text.Split(' ');
             string[] splitDate = split[0].Split('.');
-            string[] splitTime = split[1].Split(':');
-            return new DateTime(Convert.ToInt32(splitDate[2]), Convert.ToInt32(splitDate[1]), Convert.ToInt32(splitDate[0]),
-                    Convert.ToInt32(splitTime[0]), Convert.ToInt32(splitTime[1]), 0);
+            string[] splitTime = (split.Length > 1 ? split[1] : "0:0").Split(':');
+            int day, month, year, hour, minute;
+            if (splitDate.Length > 2 && splitTime.Length > 1
+                && Int32.TryParse(splitDate[0], out day) && Int32.TryParse(splitDate[1], out month) && Int32.TryParse(splitDate[2], out year)
+                && Int32.TryParse(splitTime[0], out hour) && Int32.TryParse(splitTime[1], out minute))
+            {
+                return new DateTime(year, month, day, hour, minute, 0);
+            }
         }
 
         return MyCodeLibrary.DateTimeNoSeconds(DateTime.Now);
