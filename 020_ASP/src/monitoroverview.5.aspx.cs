@@ -60,7 +60,7 @@ public partial class MonitorOverview : clsPageBase
     {
         // The SelectCommand is replaced before the grid re-queries for the new sort order. A
         // missing view-state key gives null.
-        sqlDataSourceActiveTimeComputer.SelectCommand = (string)ViewState["FOR_SORT_SqlDataSource3"];
+        sqlDataSourceActiveTimeComputer.SelectCommand = (string)ViewState["FOR_SORT_BIND_ActiveTimeComputer"];
     }
 
     /// <summary>
@@ -71,6 +71,7 @@ public partial class MonitorOverview : clsPageBase
     {
         ((GridView)sender).PageIndex = e.NewPageIndex;
         ((GridView)sender).SelectedIndex = -1;
+        BindComputerGrids();
     }
 
     //Top 5 Alerts Computer
@@ -103,6 +104,7 @@ public partial class MonitorOverview : clsPageBase
     {
         ((GridView)sender).PageIndex = e.NewPageIndex;
         ((GridView)sender).SelectedIndex = -1;
+        BindComputerGrids();
     }
 
     #endregion
