@@ -105,6 +105,10 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
                         // The hyphen entry is added after the data load so it lands ahead of the
                         // dates; later code reads past it by index.
                         oSessionVariablesACElite.AddInitialHyphenInDropDownListItemFormat(sender, e, ddlDateSelect);
+
+                        // Page_Load runs before this list is filled on the first request, so the
+                        // grid is loaded here once the dates are present.
+                        ExecuteGridViewQuery();
                     }
                 }
             }
@@ -243,7 +247,7 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
     /// <summary>
     /// Loads per-user run data for the chosen execution date into gvDetailsRunUsers through the
     /// session's grid loader. Does nothing without session variables, with an empty connection
-    /// string, or when the date list has no data source.
+    /// string, or when the date list holds no dates.
     /// </summary>
     protected void ExecuteGridViewQuery()
     {
@@ -261,9 +265,9 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
 
             if (sConnection != "")
             {
-                // Guards against running before the date list has been given a data source;
-                // without it there is no date to query by.
-                if (ddlDateSelect.DataSource != null)
+                // Guards against running before the date list holds any date past the leading
+                // hyphen entry; without one there is no date to query by.
+                if (ddlDateSelect.Items.Count > 1)
                 {
                     sDateSelected = ddlDateSelect.Text;
 
