@@ -99,9 +99,15 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
                     }
                     else
                     {
-                        iDays = Convert.ToInt32(Request.QueryString["chkdays"].Substring(0, Request.QueryString["chkdays"].Length - 1));
+                        iDays = Convert.ToInt32(Request.QueryString["chkdays"].Split(' ')[0]);
                     }
                 }
+
+                ViewState["COMPUTER_ID"] = iComputerID;
+                ViewState["DATE_RANGE"] = iDays;
+                ViewState["ACTIVITY"] = strActivity;
+                ViewState["QUALITY"] = strQuality;
+                ViewState["P_VALUE"] = strPClass;
 
                 SqlCommand cmdCountActivitty;
 
@@ -260,6 +266,15 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
         }
         else
         {
+            if (ViewState["COMPUTER_ID"] != null)
+            {
+                iComputerID = (int)ViewState["COMPUTER_ID"];
+                iDays = (int)ViewState["DATE_RANGE"];
+                strActivity = (string)ViewState["ACTIVITY"];
+                strQuality = (string)ViewState["QUALITY"];
+                strPClass = (string)ViewState["P_VALUE"];
+            }
+
             if (ddlDateSelect.SelectedValue != "")
             {
                 if (strQualityName.Text != "Monitor Quality: " )
@@ -485,14 +500,14 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
                     lblSC.Text = dt.Rows[0]["UNIQUE_SOFTWARE"].ToString();
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["FILEHEADER_FILENAME"]) == 0)
+                if (Convert.ToString(dt.Rows[0]["FILEHEADER_FILENAME"]) == "0")
                 {
                      lblFile.ForeColor = Color.Red;
                                    lblFile.Text = dt.Rows[0]["FILEHEADER_FILENAME"].ToString();
                     tblFile.BorderColor = Color.Red;
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["MANUFACTURER_NAME"]) == 0)
+                if (Convert.ToString(dt.Rows[0]["MANUFACTURER_NAME"]) == "0")
                 {
                     lblManufacturer.ForeColor = Color.Red;
                     lblManufacturer.Text = dt.Rows[0]["MANUFACTURER_NAME"].ToString();
@@ -504,7 +519,7 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
                     lblManufacturer.Text = dt.Rows[0]["MANUFACTURER_NAME"].ToString();
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["PRODUCT_NAME"]) == 0)
+                if (Convert.ToString(dt.Rows[0]["PRODUCT_NAME"]) == "0")
                 {
                     lblProduct.ForeColor = Color.Red;
                     lblProduct.Text = dt.Rows[0]["PRODUCT_NAME"].ToString();
@@ -516,7 +531,7 @@ public partial class MonitorParticularsDetails : System.Web.UI.Page
                     lblProduct.Text = dt.Rows[0]["PRODUCT_NAME"].ToString();
                 }
 
-                if (Convert.ToInt32(dt.Rows[0]["COMPUTER_NAME"]) == 0)
+                if (Convert.ToString(dt.Rows[0]["COMPUTER_NAME"]) == "0")
                 {
                     lblTimeSpan.ForeColor = Color.Red;
                     lblTimeSpan.Text = dt.Rows[0]["COMPUTER_NAME"].ToString();
