@@ -248,11 +248,24 @@ public partial class Passports : BasePage
 
     protected void btSign_Click(object sender, EventArgs e)
     {
+        int signShowID = Convert.ToInt32(Request.QueryString["ShowID"]);
+        int signUserRole = Convert.ToInt32(Session["UserRole"]);
+        string allowedSql =
+            "SELECT count(*) FROM TPassport" +
+            " left join TComputer on COMPUTER_ID = PASSPORT_COMPUTER_ID" +
+            " left join TUser on USER_ID = PASSPORT_USER_ID" +
+            " where PASSPORT_ID = " + signShowID +
+            (signUserRole > 1 ? " and " + GLOBAL.editByUserRoleRights(Convert.ToInt32(Session["UserID"]), signUserRole) : "");
+        if (GLOBAL.SqlGetNumber(allowedSql) <= 0)
+        {
+            return;
+        }
+
         //update passport to be marked as signed
         string btSignSql = 
             "Update TPassport set " + 
                 "PASSPORT_USER_ACCEPTED  = 1 " +
-            "where PASSPORT_ID = " + Convert.ToInt32(Request.QueryString["ShowID"]);
+            "where PASSPORT_ID = " + signShowID;
         GLOBAL.SqlExecute(btSignSql);
         btSign.Visible = false;
     }
