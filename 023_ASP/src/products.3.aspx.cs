@@ -55,7 +55,7 @@ public partial class Products : System.Web.UI.Page
 
         sSelect = "SELECT PC.PRODUCT_ID, PC.PRODUCT, PC.MANUFACTURER_NAME " +
                   "FROM SW_PROFILES_PC_PRODUCTS PC " +
-                  "WHERE PC.MANUFACTURER_NAME='" + ddlManufacturer.SelectedValue.ToString().Replace("'", "''") + "' " +
+                  Manufacturer_Filter() +
                   "ORDER BY PC.PRODUCT";
         Session["sqlSWProfilesPCProducts_"] = sSelect;
         sqlSWProfilesPCProducts.SelectCommand = sSelect;
@@ -65,6 +65,12 @@ public partial class Products : System.Web.UI.Page
         { gvSWProfilesPCProducts.Visible = true; }
         else
         { gvSWProfilesPCProducts.Visible = false;  }
+    }
+
+    private string Manufacturer_Filter()
+    {
+        if (ddlManufacturer.SelectedValue.ToString() == Convert.ToString(GetGlobalResourceObject("Resource", "All_Manufacturers"))) { return ""; }
+        return "WHERE PC.MANUFACTURER_NAME='" + ddlManufacturer.SelectedValue.ToString().Replace("'", "''") + "' ";
     }
 
     protected void Populate_Ddl_Manufacturer()
@@ -99,7 +105,7 @@ public partial class Products : System.Web.UI.Page
 
         sSelect = "SELECT PC.PRODUCT_ID, PC.PRODUCT, PC.MANUFACTURER_NAME " +
                   "FROM SW_PROFILES_PC_PRODUCTS PC " +
-                  "WHERE PC.PRODUCT LIKE '" + lbInitials.Text.Replace("'", "''") + "%' " +
+                  Manufacturer_Filter() +
                   "ORDER BY " + SortBy;
         Session["sqlSWProfilesPCProducts_"] = sSelect;
         sqlSWProfilesPCProducts.SelectCommand = sSelect;
@@ -119,7 +125,7 @@ public partial class Products : System.Web.UI.Page
 
         sSelect = "SELECT PC.PRODUCT_ID, PC.PRODUCT, PC.MANUFACTURER_NAME " +
                   "FROM SW_PROFILES_PC_PRODUCTS PC " +
-                  "WHERE PC.PRODUCT LIKE '" + lbInitials.Text.Replace("'", "''") + "%' " +
+                  Manufacturer_Filter() +
                   "ORDER BY " + SortBy;
         Session["sqlSWProfilesPCProducts_"] = sSelect;
         sqlSWProfilesPCProducts.SelectCommand = sSelect;
@@ -165,8 +171,8 @@ public partial class Products : System.Web.UI.Page
                                   "WHERE P.PROGRAM LIKE '%" + sProductId + "%' " +
                                   ")A ON A.USER_ID=F.USER_ID ";
 
-        Session["sqlSWProfilesPCProducts_"] = sSelect;
-        sqlSWProfilesPCProducts.SelectCommand = sSelect;
+        Session["sqlSWProfilesPCProductsCount_"] = sSelect;
+        sqlSWProfilesPCProductsCount.SelectCommand = sSelect;
         
         TreeNode aNode;
         TreeViewDetail.Nodes.Clear();
