@@ -63,11 +63,11 @@ public partial class Settings : Resources.Classes.Page
             case "TRv0":
             case "TRv2":
                 string[] c = this.RvTree.Split('*');
-                // The tree is the asterisk-separated control list. e.Text is taken as a negative
-                // index into it, so any e.Text other than "0" that is not a digit string of 1 to 4
+                // The tree is the asterisk-separated control list. e.Text is taken as a position
+                // counted back from its end, so any e.Text other than "0" that is not a digit string of 1 to 4
                 // characters fails Convert.ToInt16 or throws IndexOutOfRange. The parent state
                 // comes from the raw form post, where an unticked checkbox sends no field.
-                bool IsParent = e.Text != "0" ? Request.Form[FindControl(c[Convert.ToInt16("-" + e.Text)]).UniqueID] != null ? true : false : false;
+                bool IsParent = e.Text != "0" ? Request.Form[FindControl(c[c.Length + Convert.ToInt16("-" + e.Text)]).UniqueID] != null ? true : false : false;
                 // Only "0", "2" or a text ending in '0' cascades to children. Any other event only
                 // computes IsParent.
                 if (((e.Text == "0") || (e.Text == "2")) || e.Text.Substring(e.Text.Length - 1, 1) == "0")
@@ -81,7 +81,7 @@ public partial class Settings : Resources.Classes.Page
                         // A name is a child when its prefix starts with e.Text and differs from
                         // it. Children take the parent's state for both Checked and Enabled, so
                         // clearing the parent also disables them.
-                        if (b != e.Text && b.ToString().IndexOf(e.Text == "2" ? "User" : e.Text) == 0)
+                        if (b != e.Text && b.ToString().IndexOf(e.Text == "2" ? "cbUser" : e.Text) == 0)
                         {
                             ((CheckBox)FindControl(a.ToString())).Checked = IsParent;
                             ((CheckBox)FindControl(a.ToString())).Enabled = IsParent;
