@@ -76,7 +76,7 @@ public partial class User : System.Web.UI.Page
             {
                 FWSelriRoUSerItem row = usr.Item(0);
                 SqlDataSourceUser.SelectCommand = "SELECT USER_ID, USER_USERNAME, USER_NAME, USER_NUMBER, USER_DEPARTMENT, GROUP_NAME, "
-                    + "USER_ITEM1, USER_ITEM2, USER_ITEM3, USER_ITEM4, USER_SURNAME, USER_EMAIL, USER_PHONE FROM AP_USER, S_GROUP  WHERE USER_ID=@USER_ID";
+                    + "USER_ITEM1, USER_ITEM2, USER_ITEM3, USER_ITEM4, USER_SURNAME, USER_EMAIL, USER_PHONE FROM AP_USER LEFT JOIN S_GROUP ON GROUP_ID = USER_GROUP_ID WHERE USER_ID=@USER_ID";
                 SqlDataSourceUser.SelectParameters.Clear();
                 SqlDataSourceUser.SelectParameters.Add("USER_ID", Convert.ToString(row.USER_ID));
 
