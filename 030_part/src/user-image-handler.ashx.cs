@@ -41,6 +41,8 @@ public class UserImageHandler : IHttpHandler {
             context.Response.ContentType = "text/plain";
             context.Response.Write("0");
             context.Response.StatusCode = 404;
+        } finally {
+            con.Close();
         }
     }
 
