@@ -1203,11 +1203,11 @@ public class GLOBAL
         string sUser = GetUser();
 
         XmlDocument xDoc = GetXML();
-        XmlNode nUser = xDoc.SelectSingleNode("//Users/User[@UserName='" + sUser + "']");
+        XmlNode nUser = xDoc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]");
 
         if (nUser != null)
         {
-            XmlNode nHist = xDoc.SelectSingleNode("//Users/User[@UserName='" + sUser + "']/History");
+            XmlNode nHist = xDoc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]/History");
 
             if (nHist != null)
             {

@@ -1712,7 +1712,7 @@ public class Comparison : BasePage
         {
             xmlDoc.Load(Server.MapPath("~/Filters.xml"));
 
-            XmlNode home = xmlDoc.SelectSingleNode("/Users/User[@UserName='" + sUser + "']/Monitoring");
+            XmlNode home = xmlDoc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]/Monitoring");
 
             return home;
         }

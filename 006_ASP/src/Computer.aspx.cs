@@ -77,7 +77,7 @@ public partial class Computer : BasePage
             // supplies a filter. If no element matches, or it is disabled, sFilterComputer stays
             // empty and the software list is not restricted. An element that lacks the Enabled or
             // Filter attribute throws here.
-            XmlNode elem_UserComputer = docFilters.SelectSingleNode("/Users/User[@UserName='" + sUserNameComputer + "']");
+            XmlNode elem_UserComputer = docFilters.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUserNameComputer) + "]");
             string sFilterComputer = "";
             if (elem_UserComputer != null)
             {

@@ -783,7 +783,7 @@ public partial class Costs : BasePage
         try
         {
             xd.Load(Server.MapPath("~/Filters.xml"));
-            xn = xd.SelectSingleNode("/Users/User[@UserName='" + sUser + "']/Monitoring");
+            xn = xd.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]/Monitoring");
         }
         catch (Exception ex)
         {

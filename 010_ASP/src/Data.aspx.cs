@@ -565,7 +565,7 @@ public partial class Data : BasePage
             doc.Load(Server.MapPath("~/Filters.xml"));
             // Returns the Monitoring node of the current user, or null when Filters.xml cannot be
             // loaded or parsed.
-            userNode = doc.SelectSingleNode("/Users/User[@UserName='" + sUser + "']/Monitoring");
+            userNode = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]/Monitoring");
         }
         catch (Exception)
         {

@@ -111,9 +111,9 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
         {
             String lsUser = GLOBAL.GetUser();
             XmlDocument doc = GLOBAL.GetXML();
-            XmlNode nodeUser = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']");
-            XmlNode nodeSettings = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']/Settings");
-            XmlNode nodeMonitoringSettings = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']/Monitoring");
+            XmlNode nodeUser = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]");
+            XmlNode nodeSettings = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Settings");
+            XmlNode nodeMonitoringSettings = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Monitoring");
 
             // All three nodes must exist before any saved value is read. A user with no entry, or
             // with only part of one, gets empty text boxes. In that case the lists, days and times
@@ -209,7 +209,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
     {
         String lsUser = GLOBAL.GetUser();
         XmlDocument doc = GLOBAL.GetXML();
-        XmlNode nodeFilterSettings = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']/Settings");
+        XmlNode nodeFilterSettings = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Settings");
         if (nodeFilterSettings != null)
         {
             String lsLicensing = nodeFilterSettings.Attributes["Licensing"].Value;
@@ -243,7 +243,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
     {
         String lsUser = GLOBAL.GetUser();
         XmlDocument doc = GLOBAL.GetXML();
-        XmlNode nodeFilterSettings = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']/Settings");
+        XmlNode nodeFilterSettings = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Settings");
         if (nodeFilterSettings != null)
         {
             String lsProducts = nodeFilterSettings.Attributes["Products"].Value;
@@ -300,7 +300,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
 
         String lsUser = GLOBAL.GetUser();
         XmlDocument doc = GLOBAL.GetXML();
-        XmlNode nodeFilter = doc.SelectSingleNode("//Users/User[@UserName='" + lsUser + "']");
+        XmlNode nodeFilter = doc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]");
 
         // Builds the same bitmask that Page_Load decodes. Monday, Wednesday and Sunday give 1 + 4
         // + 64 = 69.
@@ -321,7 +321,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
             nodeFilter.Attributes["Enabled"].Value = "1";
             nodeFilter.Attributes["Filter"].Value = MakeFilter();
 
-            XmlNode nodeFilterSettings = doc.SelectSingleNode("//Users/User[@UserName='" + lsUser + "']/Settings");
+            XmlNode nodeFilterSettings = doc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Settings");
             nodeFilterSettings.Attributes["Products"].Value = lsProductTypes;
             nodeFilterSettings.Attributes["Licensing"].Value = lsProductLicensing;
             nodeFilterSettings.Attributes["Product"].Value = tbProduct.Text;
@@ -335,7 +335,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
             nodeFilterSettings.Attributes["Item3"].Value = tbItem3.Text;
             nodeFilterSettings.Attributes["Item4"].Value = tbItem4.Text;
 
-            nodeFilterSettings = doc.SelectSingleNode("//Users/User[@UserName='" + lsUser + "']/Monitoring");
+            nodeFilterSettings = doc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]/Monitoring");
             nodeFilterSettings.Attributes["WorkingHours"].Value = cbWorkingHours.Checked ? "1" : "0";
             nodeFilterSettings.Attributes["Days"].Value = liDays.ToString();
             // The text of the chosen item is stored, and Page_Load later restores it through
@@ -442,7 +442,7 @@ public partial class Filter : BasePage, System.Web.SessionState.IRequiresSession
     {
         String lsUser = GLOBAL.GetUser();
         XmlDocument doc = GLOBAL.GetXML();
-        XmlNode nodeFilter = doc.SelectSingleNode("/Users/User[@UserName='" + lsUser + "']");
+        XmlNode nodeFilter = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(lsUser) + "]");
         if (nodeFilter != null)
             nodeFilter.Attributes["Enabled"].Value = "0";
 

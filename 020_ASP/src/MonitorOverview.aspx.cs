@@ -1655,7 +1655,7 @@ USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' as USER_USERNAME,sum
         try
         {
             doc.Load(Server.MapPath("~/Filters.xml"));
-            XmlNode xnTemp = doc.SelectSingleNode("/Users/User[@UserName=\'" + username + "\']/Monitoring");
+            XmlNode xnTemp = doc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(username) + "]/Monitoring");
             return xnTemp;
         }
         catch (Exception)

@@ -34,7 +34,7 @@ public partial class Products : BasePage
         sUser = sUser.Substring(sUser.IndexOf("\\") + 1);
         XmlDocument xDoc = new XmlDocument();
         xDoc.Load(Server.MapPath("~/Filters.xml"));
-        XmlNode xNode = xDoc.SelectSingleNode("/Users/User[@UserName='" + sUser + "']");
+        XmlNode xNode = xDoc.SelectSingleNode("/Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]");
         if (xNode != null)
         {
             // The per-user filter applies only when Enabled is 1. A missing Enabled or Filter
