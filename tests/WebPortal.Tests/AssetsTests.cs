@@ -17,7 +17,7 @@ namespace WebPortal.Tests
             return Last("TAttributeType", "ATTRIBUTETYPE_ID");
         }
 
-        /// <summary>An asset type whose grid shows the attributes Computer and Serial{tag} (the page hides its first data column, Note{tag}).</summary>
+        /// <summary>An asset type whose grid shows the attributes Note{tag}, Computer and Serial{tag}.</summary>
         static long AssetType(string tag)
         {
             Site.Exec("INSERT INTO TAssetType (ASSETTYPE_NAME, ASSETTYPE_FLAGS) VALUES (@p0, 0)", "Type" + tag);
@@ -55,10 +55,25 @@ namespace WebPortal.Tests
             b.Get("Assets.aspx");
             Assert.Contains("Type" + tag, b.Html);
             Assert.Contains("S" + tag, b.Html);
+            Assert.Contains(">Note" + tag + "<", b.Html);
             Assert.Contains("Computer.aspx?ComputerID=77", b.Html);
             Assert.Contains("User.aspx?UserID=" + me, b.Html);
             b.PostBack(b.Name("btShow").Replace("$btShow", "$gv" + type), null, "Sort$Serial" + tag);
             Assert.Contains("S" + tag, b.Html);
+        }
+
+        [Fact]
+        public void TypeWithoutAttributesShowsItsAssets()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 10);
+            long me = Site.SignIn(1);
+            Site.Exec("INSERT INTO TAssetType (ASSETTYPE_NAME, ASSETTYPE_FLAGS) VALUES (@p0, 0)", "Bare" + tag);
+            long type = Last("TAssetType", "ASSETTYPE_ID");
+            Site.Exec("INSERT INTO TAsset (ASSET_ASSETTYPE_ID, ASSET_STATUS, ASSET_NATIVEASSET_ID) VALUES (@p0, 1, 0)", type);
+            Site.Exec("INSERT INTO TAssetShare (ASSETSHARE_ASSET_ID, ASSETSHARE_USER_ID, ASSETSHARE_FLAGS) VALUES (@p0, @p1, 1)", Last("TAsset", "ASSET_ID"), me);
+            using var b = Site.NewBrowser();
+            b.Get("Assets.aspx");
+            Assert.Matches("id=\"[^\"]*_gv" + type + "\"(.|\\s)*?>No data found<", b.Html);
         }
 
         [Fact]

@@ -164,6 +164,9 @@ namespace WebPortal.Tests
             Assert.Equal(new[] { "1", "1", "0" }, Row(b, "Tool" + p.Tag).Skip(6).Take(3));
             Show(b, "3");
             Assert.Equal(new[] { "00:00:50", "00:00:20", "00:00:30" }, Row(b, "Tool" + p.Tag).Skip(6).Take(3));
+            Assert.Contains("gvProgramsFrontType&#39;,&#39;Sort$RunDurationDiff&#39;", b.Html); // the duration difference sorts on itself
+            b.PostBack(Link(b.Html, "gvProgramsFrontType"), null, "Sort$RunDurationDiff");
+            Assert.Equal(new[] { "00:00:50", "00:00:20", "00:00:30" }, Row(b, "Tool" + p.Tag).Skip(6).Take(3));
             Show(b, "5");
             Assert.Equal(new[] { "50", "20", "30" }, Row(b, "Prn" + p.Tag).Skip(1).Take(3));
             Show(b, "6");

@@ -39,6 +39,36 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void DatesRunNewestFirstAcrossMonths()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int type = NewType();
+            long a = Computer("A" + tag, "PA" + tag);
+            Usage(a, "2024-03-02 10:00:00", type, 41);
+            Usage(a, "2024-04-01 10:00:00", type, 42);
+            using var br = Site.NewBrowser();
+            br.Get("cpu.aspx?HwType=" + type);
+            Assert.Contains("A" + tag + "</td><td>42 %</td><td>41 %</td>", br.Html);
+        }
+
+        [Fact]
+        public void UserWithoutRightsSeesTheWarningAndNoData()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int type = NewType();
+            Usage(Computer("A" + tag, "PA" + tag), "2024-03-01 10:00:00", type, 41);
+            Site.SignIn(8); // role 0
+            try
+            {
+                using var br = Site.NewBrowser();
+                br.Get("cpu.aspx?HwType=" + type);
+                Assert.Contains("Warning unauthorized access", br.Html);
+                Assert.DoesNotContain("A" + tag, br.Html);
+            }
+            finally { Site.SignIn(1); }
+        }
+
+        [Fact]
         public void ChoosesTheComputerByNameProductNumberOrId()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
