@@ -1203,11 +1203,11 @@ public class GLOBAL
         string sUser = GetUser();
 
         XmlDocument xDoc = GetXML();
-        XmlNode nUser = xDoc.SelectSingleNode("//Users/User[@UserName='" + sUser + "']");
+        XmlNode nUser = xDoc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]");
 
         if (nUser != null)
         {
-            XmlNode nHist = xDoc.SelectSingleNode("//Users/User[@UserName='" + sUser + "']/History");
+            XmlNode nHist = xDoc.SelectSingleNode("//Users/User[@UserName=" + GLOBAL.XPathLiteral(sUser) + "]/History");
 
             if (nHist != null)
             {
@@ -2972,6 +2972,16 @@ public class GLOBAL
         if (sValue == null)
             return "";
         return sValue.Replace("'", "''");
+    }
+
+    // Builds an XPath string literal that matches the given text exactly.
+    public static string XPathLiteral(String s)
+    {
+        if (s.IndexOf('\'') < 0)
+            return "'" + s + "'";
+        if (s.IndexOf('"') < 0)
+            return "\"" + s + "\"";
+        return "concat('" + s.Replace("'", "', \"'\", '") + "')";
     }
 
     public static int GetCurrentOrgUnit()
