@@ -1,805 +1,939 @@
 namespace ASP {
     using System;
+    using System.Globalization;
+    using System.Reflection;
+    using System.Resources;
     using System.Web;
+    using System.Web.DynamicData;
     using System.Web.Security;
+    using System.Web.SessionState;
     using System.Web.UI;
+    using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
-    using System.Web.UI.HtmlControls;
     
     
-    public partial class passports_aspx : Passports, IHttpHandler {
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control15(System.Web.UI.WebControls.TableRowCollection __ctrl) {
-            System.Web.UI.WebControls.TableRow @__ctrl1;
-            // Rows are added in this order, so they render top to bottom in the same sequence.
-            @__ctrl1 = this.__BuildControl__control16();
-            __ctrl.Add(@__ctrl1);
-            @__ctrl1 = this.__BuildControl__control19();
-            __ctrl.Add(@__ctrl1);
-            @__ctrl1 = this.__BuildControl__control31();
-            __ctrl.Add(@__ctrl1);
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
+    public partial class passports_aspx : Passports, System.Web.IHttpHandler {
+        
+        private static bool @__initialized;
+
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public passports_aspx() {
+            string[] dependencies;
+            this.AppRelativeVirtualPath = "~/Passports.aspx";
+            // The file dependency list is built once per AppDomain and shared by every later
+            // instance. The flag is set only after the list is stored. Any construction that sees
+            // it false rebuilds the same six paths, so the result does not change.
+            if ((global::ASP.passports_aspx.@__initialized == false)) {
+                dependencies = new string[6];
+                dependencies[0] = "~/Passports.aspx";
+                dependencies[1] = "~/MasterPage.master";
+                dependencies[2] = "~/MasterPage.master.cs";
+                dependencies[3] = "~/Passports.aspx.cs";
+                dependencies[4] = "~/ListHeader.ascx";
+                dependencies[5] = "~/ListHeader.ascx.cs";
+                // If any of these six files changes, the page is rebuilt. A new markup, master or
+                // user control file that this page uses must be added here, and the array size
+                // raised to match.
+                global::ASP.passports_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.passports_aspx.@__initialized = true;
+            }
+            // The value is in seconds, so 30000000 allows roughly 347 days per request. ASP.NET
+            // applies ScriptTimeout only when compilation debug is off, and it is set on every
+            // construction, not only the first.
+            this.Server.ScriptTimeout = 30000000;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Table __BuildControltblFilterViewTypeUserPC() {
-            System.Web.UI.WebControls.Table @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Table();
-            // The page field is assigned before the rows are built, so page code can reach
-            // tblFilterViewTypeUserPC by name.
-            this.tblFilterViewTypeUserPC = @__ctrl;
-            // The theme skin is applied first. The ID and rows set afterwards are the values that
-            // stay in effect.
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "tblFilterViewTypeUserPC";
-            this.__BuildControl__control15(@__ctrl.Rows);
-            #line 67 "Passports.aspx"
-            // Source-mapping data for design tooling. It has no effect on what the page renders.
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1243, 4399, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TableCell __BuildControl__control14() {
-            System.Web.UI.WebControls.TableCell @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TableCell();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
-            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            System.Web.UI.WebControls.Table @__ctrl1;
-            @__ctrl1 = this.__BuildControltblFilterViewTypeUserPC();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            // The nested table becomes a child of the cell, so it renders inside that cell's
-            // markup.
-            @__parser.AddParsedSubObject(@__ctrl1);
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1151, 4554, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control37() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control2() {
             System.Web.UI.LiteralControl @__ctrl;
-            // This markup only adds a line break and whitespace inside the second cell.
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                 \r\n                   \r\n                   <br />\r\n                \r\n               ");
-            #line 39 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5795, 102, true });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TableCell __BuildControl__control36() {
-            System.Web.UI.WebControls.TableCell @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TableCell();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
-            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control37();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            #line 39 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 5737, 176, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control13(System.Web.UI.WebControls.TableCellCollection __ctrl) {
-            System.Web.UI.WebControls.TableCell @__ctrl1;
-            // The first cell holds the nested tblFilterViewTypeUserPC table. The second cell holds
-            // only spacing markup.
-            @__ctrl1 = this.__BuildControl__control14();
-            __ctrl.Add(@__ctrl1);
-            @__ctrl1 = this.__BuildControl__control36();
-            __ctrl.Add(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TableRow __BuildControl__control12() {
-            System.Web.UI.WebControls.TableRow @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TableRow();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
-            // The row is fixed at 30 pixels tall, with its content aligned to the top.
-            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
-            this.__BuildControl__control13(@__ctrl.Cells);
-            #line 36 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 1086, 4857, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control8(System.Web.UI.WebControls.TableRowCollection __ctrl) {
-            System.Web.UI.WebControls.TableRow @__ctrl1;
-            // The first row comes from control9. The row holding the user/PC filter table follows
-            // it.
-            @__ctrl1 = this.__BuildControl__control9();
-            __ctrl.Add(@__ctrl1);
-            @__ctrl1 = this.__BuildControl__control12();
-            __ctrl.Add(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Table __BuildControltblFilterViewType() {
-            System.Web.UI.WebControls.Table @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Table();
-            // The field is stored before rows are added, so page code sees the same instance that
-            // receives the rows.
-            this.tblFilterViewType = @__ctrl;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "tblFilterViewType";
-            this.__BuildControl__control8(@__ctrl.Rows);
-            #line 27 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 684, 5294, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TableCell __BuildControl__control7() {
-            System.Web.UI.WebControls.TableCell @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TableCell();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
-            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
-            System.Web.UI.WebControls.Table @__ctrl1;
-            // This cell wraps the tblFilterViewType table. Building it here also builds the nested
-            // user/PC filter inside it.
-            @__ctrl1 = this.__BuildControltblFilterViewType();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            #line 27 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 610, 5396, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control6(System.Web.UI.WebControls.TableCellCollection __ctrl) {
-            System.Web.UI.WebControls.TableCell @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control7();
-            __ctrl.Add(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TableRow __BuildControl__control5() {
-            System.Web.UI.WebControls.TableRow @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TableRow();
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
-            this.__BuildControl__control6(@__ctrl.Cells);
-            #line 26 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 562, 5467, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control4(System.Web.UI.WebControls.TableRowCollection __ctrl) {
-            System.Web.UI.WebControls.TableRow @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control5();
-            __ctrl.Add(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Table __BuildControltblFilter() {
-            System.Web.UI.WebControls.Table @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Table();
-            // The filter table is exposed through the tblFilter field, which is how page code
-            // reaches the whole filter area.
-            this.tblFilter = @__ctrl;
-            // The table is tied to this page as its template owner, so resource and skin lookups
-            // resolve against this page.
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "tblFilter";
-            this.__BuildControl__control4(@__ctrl.Rows);
-            #line 25 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 511, 5536, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control38() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // This markup adds a line break between the filter table and the error label.
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n   \r\n    <br />\r\n\r\n    ");
-            @__ctrl.TemplateControl = this;
-            #line 49 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6047, 25, true });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControlErrLabel() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            // The ErrLabel field points at this instance, so page code can toggle its visibility.
-            this.ErrLabel = @__ctrl;
-            @__ctrl.TemplateControl = this;
-            // SkinID must be set before the skin is applied. Otherwise the "errorLabel" theme skin
-            // would not be picked up.
-            @__ctrl.SkinID = "errorLabel";
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "ErrLabel";
-            // The label starts hidden. It is only rendered once something sets Visible to true,
-            // for example when there are no records to list.
-            @__ctrl.Visible = false;
-            // The text is read from the global "Resource" file under NoPassportOverview. A missing
-            // entry yields null, which Convert.ToString turns into an empty string.
-            @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "NoPassportOverview"), global::System.Globalization.CultureInfo.CurrentCulture);
-            #line 51 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6072, 141, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control39() {
-            System.Web.UI.LiteralControl @__ctrl;
+            // Whitespace-only literal that keeps spacing between master-page content and
+            // ListHeader1. Removing it changes only the rendered whitespace.
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n    ");
+            // Setting TemplateControl ties the literal to this page. Only some literals here set
+            // it, and the markup they render does not depend on it.
             @__ctrl.TemplateControl = this;
-            #line 52 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6213, 8, true });
-            
-            #line default
-            #line hidden
+   
+        // Slot 1 is left null in every builder on this page. Only slots 0, 2, 3 and 4 are filled,
+        // and the array length stays five.
+        Object[] parameters = new Object[5];
+        parameters[0] = @__ctrl;
+        parameters[2] = 413;
+        parameters[3] = 8;
+        parameters[4] = true;
+        __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control40() {
-            System.Web.UI.LiteralControl @__ctrl;
-            // This markup adds a line break before the grid.
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <br />\r\n      ");
-            #line 62 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6259, 20, true });
-            
-            #line default
-            #line hidden
+        /// <summary>
+        /// Returns null, and does not throw, when the tracing assembly cannot be loaded:
+        /// throwOnError is false. It also returns null when the type has no public method with the
+        /// given name. Callers must accept null.
+        /// </summary>
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName) {
+            // The type is looked up by full assembly-qualified name, so only that exact
+            // strong-named assembly matches. With the middle false, a missing assembly gives null
+            // and no exception. With the last false, the name match is case-sensitive.
+            System.Type type = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=15.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if ((type != null)) {
+                return type.GetMethod(helperName);
+            }
+            return null;
+        }
+        
+        /// <summary>
+        /// Every control builder calls this. When the trace method field is null it does nothing,
+        /// so pages run unchanged on servers without the tracing assembly.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] parameters) {
+            if ((global::ASP.passports_aspx.__PageInspector_SetTraceDataMethod != null)) {
+                // The first argument to Invoke is null because the target is a static method. The
+                // array must keep exactly five slots to match the signature that GetMethod found,
+                // or Invoke throws.
+                global::ASP.passports_aspx.__PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private listheader_ascx @__BuildControlListHeader1() {
+            listheader_ascx @__ctrl;
+            // The instance is stored in the ListHeader1 field before initialization, so the page's
+            // code can reach it. InitializeAsUserControl must run before the control is used, so
+            // that it loads its own markup and child controls.
+            @__ctrl = new listheader_ascx();
+            this.ListHeader1 = @__ctrl;
+            @__ctrl.InitializeAsUserControl(this.Page);
+            // ID is assigned after initialization. The page code and postback data refer to the
+            // control by this ID.
+            @__ctrl.ID = "ListHeader1";
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 421;
+            parameters[3] = 58;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control41(System.Web.UI.WebControls.PagerSettings __ctrl) {
-            // The pager shows numbered page buttons plus first and last links. It sits only below
-            // the grid.
-            __ctrl.Mode = System.Web.UI.WebControls.PagerButtons.NumericFirstLast;
-            // At most 20 page numbers are shown at once. For example, with 45 pages, pages beyond
-            // the current block of 20 are reached through the first/last links or the block
-            // ellipsis.
-            __ctrl.PageButtonCount = 20;
-            __ctrl.Position = System.Web.UI.WebControls.PagerPosition.Bottom;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control45() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control3() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
+            // Two line breaks separate the header control from the filter table.
+            @__ctrl = new System.Web.UI.LiteralControl("<br />\r\n    \r\n    <br />\r\n\r\n    ");
             @__ctrl.TemplateControl = this;
-            #line 68 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6903, 22, true });
-            
-            #line default
-            #line hidden
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 479;
+            parameters[3] = 32;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControl__control46() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label @__BuildControlLabel15() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label1";
-            // The text is filled in during data binding, once per grid row.
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control46);
-            #line 69 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 6925, 84, false });
-            
-            #line default
-            #line hidden
+            this.Label15 = @__ctrl;
+            @__ctrl.SkinID = "filterTitle";
+            // ApplyStyleSheetSkin runs before the other properties are set, so values set in code
+            // override the skin named by SkinID. Moving the call lower would let the skin
+            // overwrite them.
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "Label15";
+            // If the "ViewType" key is missing from the global "Resource" file, the lookup yields
+            // null. Convert.ToString then gives an empty string, so the label renders blank and no
+            // exception is thrown. The same holds for every Text taken from resources on this
+            // page.
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "ViewType"), System.Globalization.CultureInfo.CurrentCulture);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 893;
+            parameters[3] = 115;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        public void __DataBinding__control46(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            // Eval only works while a data item is being bound. Outside a grid row binding the
-            // label keeps whatever text it already had rather than reading a field.
-            if ((this.Page.GetDataItem() != null)) {
-                // The conversion uses the current culture. A database null comes back as DBNull,
-                // which converts to an empty string, so the cell is blank and no exception is
-                // thrown.
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("PASSPORT_ID"), global::System.Globalization.CultureInfo.CurrentCulture);
-            }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control11() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            // Each cell and row applies the page's default skin, since no SkinID is set, before
+            // its alignment is set, so the values set here win.
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+              
+        System.Web.UI.WebControls.Label @__ctrl1;
+        @__ctrl1 = this.@__BuildControlLabel15();
+        // Adding the child through IParserAccessor places it in the cell's Controls collection.
+        // Order of these calls is render order.
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 816;
+            parameters[3] = 225;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control47() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control10(System.Web.UI.WebControls.TableCellCollection @__ctrl) {
+            System.Web.UI.WebControls.TableCell @__ctrl1;
+            // One cell only, which holds the filter title label.
+            @__ctrl1 = this.@__BuildControl__control11();
+            @__ctrl.Add(@__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableRow @__BuildControl__control9() {
+            System.Web.UI.WebControls.TableRow @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableRow();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            // The header row is fixed at 25 pixels. Other rows take their height from their
+            // content.
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(25, System.Web.UI.WebControls.UnitType.Pixel);
+          
+    this.@__BuildControl__control10(@__ctrl.Cells);
+    
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 748;
+            parameters[3] = 323;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbNothing() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            // rbNothing, rbComputer and rbUser share the group name "ViewType", so the browser
+            // lets only one be checked. rbNothing starts checked, which makes "no filter" the
+            // state on first load.
+            this.rbNothing = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbNothing";
+            // Width 90 pixels matches rbComputer and rbUser, so the three radio labels line up in
+            // one column.
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(30, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Checked = true;
+            // AutoPostBack makes each change of selection post back at once, so the CheckedChanged
+            // handler runs on the server. That handler is what can enable the matching drop-down.
+            // Without the postback, the drop-downs would stay disabled until btShow is pressed.
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.GroupName = "ViewType";
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "WithoutSelection"), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rbNothing_CheckedChanged);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1484;
+            parameters[3] = 227;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control18() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+            // ColumnSpan 3 lets the single rbNothing cell span the three cells that the computer
+            // and user rows each have (label radio, drop-down, extra cell).
+            @__ctrl.ColumnSpan = 3;
+              
+        System.Web.UI.WebControls.RadioButton @__ctrl1;
+        @__ctrl1 = this.@__BuildControlrbNothing();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1381;
+            parameters[3] = 370;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control17(System.Web.UI.WebControls.TableCellCollection @__ctrl) {
+            System.Web.UI.WebControls.TableCell @__ctrl1;
+            // One cell only, spanning three columns through the ColumnSpan set on it.
+            @__ctrl1 = this.@__BuildControl__control18();
+            @__ctrl.Add(@__ctrl1);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableRow @__BuildControl__control16() {
+            System.Web.UI.WebControls.TableRow @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableRow();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+          
+    this.@__BuildControl__control17(@__ctrl.Cells);
+    
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1320;
+            parameters[3] = 468;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbComputer() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbComputer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbComputer";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.GroupName = "ViewType";
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Computer"), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rbComputer_CheckedChanged);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1956;
+            parameters[3] = 192;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control21() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+              
+        System.Web.UI.WebControls.RadioButton @__ctrl1;
+        // The radio sits top-aligned in its cell, so it stays level with the first line of the
+        // taller cells beside it.
+        @__ctrl1 = this.@__BuildControlrbComputer();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1871;
+            parameters[3] = 317;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList @__BuildControlddlComputer() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.ddlComputer = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlComputer";
+            // Both drop-downs use 190 pixels so the computer and user rows align.
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(190, System.Web.UI.WebControls.UnitType.Pixel);
+            // The drop-down starts disabled. It has to be enabled elsewhere when rbComputer is
+            // chosen. A disabled control posts no value, so its selection is not read from the
+            // form while it stays disabled.
+            @__ctrl.Enabled = false;
+            // This must equal the ID of the SqlDataSource added to the same cell just after it.
+            // The lookup happens at data-binding time, so the source can follow the list in the
+            // tree. Renaming either one alone breaks binding with an exception.
+            @__ctrl.DataSourceID = "sqlDataSourceComputer";
+            // Each item shows COMPUTER_NAME and carries COMPUTER_ID as its value. Both columns
+            // must be present in the source's result set.
+            @__ctrl.DataTextField = "COMPUTER_NAME";
+            @__ctrl.DataValueField = "COMPUTER_ID";
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2299;
+            parameters[3] = 195;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.SqlDataSource @__BuildControlsqlDataSourceComputer() {
+            System.Web.UI.WebControls.SqlDataSource @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
+            // Only the ID is set here. The connection and select command are not set in this
+            // method, so they must be supplied before the list binds.
+            this.sqlDataSourceComputer = @__ctrl;
+            @__ctrl.ID = "sqlDataSourceComputer";
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2520;
+            parameters[3] = 81;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control22() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+                     
+        System.Web.UI.WebControls.DropDownList @__ctrl1;
+        @__ctrl1 = this.@__BuildControlddlComputer();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+        System.Web.UI.WebControls.SqlDataSource @__ctrl2;
+        // The data source is a non-visual control. It is placed in the same cell so that
+        // DataSourceID lookup within the same naming container finds it.
+        @__ctrl2 = this.@__BuildControlsqlDataSourceComputer();
+        @__parser.AddParsedSubObject(@__ctrl2);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2212;
+            parameters[3] = 429;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control24() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl(" \r\n                 ");
-            @__ctrl.TemplateControl = this;
-            #line 70 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7009, 20, true });
+            // This literal opens a raw HTML table, and the literal from control30 closes it. The
+            // cbSigned/cbPrinted checkboxes and their Yes/No radios sit in cells between them. The
+            // literals and controls must be added in exactly the order below, or the markup nests
+            // wrongly.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        <table>\r\n                          <tr>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2726;
+            parameters[3] = 133;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox @__BuildControlcbSigned() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            // The checkbox switches the signed filter on or off. It starts unchecked and posts
+            // back on change, and its handler decides whether rbSignedYes and rbSignedNo become
+            // usable.
+            this.cbSigned = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbSigned";
+            @__ctrl.Checked = false;
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Signed"), System.Globalization.CultureInfo.CurrentCulture);
+               @__ctrl.CheckedChanged += new System.EventHandler(this.cbSigned_CheckedChanged);
             
-            #line default
-            #line hidden
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2859;
+            parameters[3] = 165;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control44(System.Web.UI.Control __ctrl) {
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control45();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control46();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl1 = this.__BuildControl__control47();
-            @__parser.AddParsedSubObject(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control44(System.Web.UI.Control __container) {
-            System.Web.UI.WebControls.Label @__ctrl;
-            // Each column template uses the same ID, "Label1". The lookup searches from the
-            // container it is given, so it picks up the label created for that template instance.
-            @__ctrl = ((System.Web.UI.WebControls.Label)(__container.FindControl("Label1")));
-            System.Collections.Specialized.OrderedDictionary __values;
-            __values = new System.Collections.Specialized.OrderedDictionary();
-            if ((@__ctrl != null)) {
-                // The key must match the bound field name so two-way binding can hand the value
-                // back under PASSPORT_ID. If the label is absent, the dictionary comes back empty
-                // instead of holding a null entry.
-                __values["PASSPORT_ID"] = @__ctrl.Text;
-            }
-            return __values;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TemplateField __BuildControl__control43() {
-            System.Web.UI.WebControls.TemplateField @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            // The build delegate creates the cell content. The extract delegate reads values back
-            // out of it, which makes the template bindable.
-            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.__BuildControl__control44, this.__ExtractValues__control44);
-            // The column exists to carry PASSPORT_ID and its sort expression, but it is never
-            // shown to the user.
-            @__ctrl.Visible = false;
-            // The header text is the raw field name. It is never seen because the column is
-            // hidden.
-            @__ctrl.HeaderText = "PASSPORT_ID";
-            @__ctrl.SortExpression = "PASSPORT_ID";
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control50() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control25() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                     ");
-            @__ctrl.TemplateControl = this;
-            #line 76 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7223, 23, true });
-            
-            #line default
-            #line hidden
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3024;
+            parameters[3] = 103;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.HyperLink __BuildControl__control51() {
-            System.Web.UI.WebControls.HyperLink @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.HyperLink();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "hlShowPassport";
-            // The link caption comes from the "ShowSign" resource and is the same for every row.
-            // Only the target URL changes per record.
-            @__ctrl.Text = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "ShowSign"), global::System.Globalization.CultureInfo.CurrentCulture);
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control51);
-            #line 77 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7246, 191, false });
-            
-            #line default
-            #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbSignedYes() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbSignedYes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbSignedYes";
+            // "gnSigned" is separate from "gnPrinted" and from "ViewType", so the signed and
+            // printed choices stay independent of each other and of the computer/user choice.
+            @__ctrl.GroupName = "gnSigned";
+            // Yes is pre-checked so that, once the radios are enabled, one value of the pair is
+            // always selected.
+            @__ctrl.Checked = true;
+            // Disabled until cbSigned turns the filter on. While disabled, the radio's state is
+            // not posted back.
+            @__ctrl.Enabled = false;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Yes"), System.Globalization.CultureInfo.CurrentCulture);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3127;
+            parameters[3] = 141;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        public void __DataBinding__control51(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.HyperLink @__ctrl = ((System.Web.UI.WebControls.HyperLink)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            // Every row links back to this same page, with the record's PASSPORT_ID in the ShowID
-            // query value. This binding has no current-data-item check, unlike the label bindings,
-            // so it calls Eval and ToString whenever the link is data-bound.
-            @__ctrl.NavigateUrl = global::System.Convert.ToString(("~/Passports.aspx?ShowID=" 
-                            + this.Eval("PASSPORT_ID").ToString()), global::System.Globalization.CultureInfo.CurrentCulture);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control52() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control26() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                ");
-            @__ctrl.TemplateControl = this;
-            #line 78 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7437, 18, true });
-            
-            #line default
-            #line hidden
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3268;
+            parameters[3] = 103;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control49(System.Web.UI.Control __ctrl) {
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control50();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.WebControls.HyperLink @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control51();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl1 = this.__BuildControl__control52();
-            @__parser.AddParsedSubObject(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TemplateField __BuildControl__control48() {
-            System.Web.UI.WebControls.TemplateField @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            // The link column passes null as its extractor, so it adds nothing to the values read
-            // back from a row.
-            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.__BuildControl__control49, null);
-            // Sorting on the link column orders rows by PASSPORT_ID, the same key the link
-            // carries.
-            @__ctrl.SortExpression = "PASSPORT_ID";
-            // The header text is looked up per culture. A missing resource key leaves the header
-            // empty.
-            @__ctrl.HeaderText = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "Passport"), global::System.Globalization.CultureInfo.CurrentCulture);
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbSignedNo() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbSignedNo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbSignedNo";
+            @__ctrl.GroupName = "gnSigned";
+            @__ctrl.Enabled = false;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "No"), System.Globalization.CultureInfo.CurrentCulture);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3371;
+            parameters[3] = 124;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control55() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control27() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
-            @__ctrl.TemplateControl = this;
-            #line 82 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7648, 22, true });
-            
-            #line default
-            #line hidden
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                          </tr>\r\n                          <tr>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3495;
+            parameters[3] = 168;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControl__control56() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label1";
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control56);
-            #line 83 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7670, 86, false });
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.CheckBox @__BuildControlcbPrinted() {
+            System.Web.UI.WebControls.CheckBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CheckBox();
+            this.cbPrinted = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "cbPrinted";
+            @__ctrl.Checked = false;
+            // Like cbSigned, this posts back on change so the Printed Yes/No radios can be enabled
+            // or disabled on the server.
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Printed"), System.Globalization.CultureInfo.CurrentCulture);
+             @__ctrl.CheckedChanged += new System.EventHandler(this.cbPrinted_CheckedChanged);
             
-            #line default
-            #line hidden
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3663;
+            parameters[3] = 169;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        public void __DataBinding__control56(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            if ((this.Page.GetDataItem() != null)) {
-                // The date text follows the request's current culture. The same stored date can
-                // show as day/month in one culture and month/day in another. Sorting still uses
-                // the PASSPORT_DATE field itself, not this text.
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("PASSPORT_DATE"), global::System.Globalization.CultureInfo.CurrentCulture);
-            }
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control57() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control28() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                ");
-            @__ctrl.TemplateControl = this;
-            #line 84 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7756, 18, true });
-            
-            #line default
-            #line hidden
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3832;
+            parameters[3] = 103;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control54(System.Web.UI.Control __ctrl) {
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control55();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control56();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl1 = this.__BuildControl__control57();
-            @__parser.AddParsedSubObject(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control54(System.Web.UI.Control __container) {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = ((System.Web.UI.WebControls.Label)(__container.FindControl("Label1")));
-            System.Collections.Specialized.OrderedDictionary __values;
-            __values = new System.Collections.Specialized.OrderedDictionary();
-            if ((@__ctrl != null)) {
-                // The PASSPORT_DATE value comes back as the displayed, culture-formatted text, not
-                // as the original date value.
-                __values["PASSPORT_DATE"] = @__ctrl.Text;
-            }
-            return __values;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TemplateField __BuildControl__control53() {
-            System.Web.UI.WebControls.TemplateField @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.__BuildControl__control54, this.__ExtractValues__control54);
-            // Sorting by this column uses the PASSPORT_DATE field, so rows follow date order, not
-            // the order of the displayed text.
-            @__ctrl.SortExpression = "PASSPORT_DATE";
-            @__ctrl.HeaderText = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "Date"), global::System.Globalization.CultureInfo.CurrentCulture);
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbPrintedYes() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbPrintedYes = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbPrintedYes";
+            @__ctrl.GroupName = "gnPrinted";
+            // Yes is the default for the printed pair as well, and it is disabled until cbPrinted
+            // is checked.
+            @__ctrl.Checked = true;
+            @__ctrl.Enabled = false;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Yes"), System.Globalization.CultureInfo.CurrentCulture);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 3935;
+            parameters[3] = 143;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control60() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control29() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
-            @__ctrl.TemplateControl = this;
-            #line 88 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7971, 22, true });
-            
-            #line default
-            #line hidden
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4078;
+            parameters[3] = 103;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControl__control61() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label1";
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control61);
-            #line 89 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 7993, 86, false });
-            
-            #line default
-            #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbPrintedNo() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbPrintedNo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbPrintedNo";
+            @__ctrl.GroupName = "gnPrinted";
+            @__ctrl.Enabled = false;
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "No"), System.Globalization.CultureInfo.CurrentCulture);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4181;
+            parameters[3] = 126;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        public void __DataBinding__control61(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("COMPUTER_NAME"), global::System.Globalization.CultureInfo.CurrentCulture);
-            }
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control62() {
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control30() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                ");
-            @__ctrl.TemplateControl = this;
-            #line 90 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8079, 18, true });
+            // This closes the table opened in control24. It must stay the last child of the cell.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                            </td>\r\n                          </tr>\r\n                        </table>\r\n                      ");
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4307;
+            parameters[3] = 126;
+            parameters[4] = true;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control23() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+             
+        // The cell's children are 13 controls in a fixed sequence: literal, cbSigned, literal,
+        // rbSignedYes, literal, rbSignedNo, literal, cbPrinted, literal, rbPrintedYes, literal,
+        // rbPrintedNo, literal. Inserting a control means adding matching literal markup around
+        // it.
+        System.Web.UI.LiteralControl @__ctrl1;
+        @__ctrl1 = this.@__BuildControl__control24();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+        System.Web.UI.WebControls.CheckBox @__ctrl2;
+        @__ctrl2 = this.@__BuildControlcbSigned();
+        @__parser.AddParsedSubObject(@__ctrl2);
+        
+        System.Web.UI.LiteralControl @__ctrl3;
+        @__ctrl3 = this.@__BuildControl__control25();
+        @__parser.AddParsedSubObject(@__ctrl3);
+        
+        System.Web.UI.WebControls.RadioButton @__ctrl4;
+        @__ctrl4 = this.@__BuildControlrbSignedYes();
+        @__parser.AddParsedSubObject(@__ctrl4);
+        
+        System.Web.UI.LiteralControl @__ctrl5;
+        @__ctrl5 = this.@__BuildControl__control26();
+        @__parser.AddParsedSubObject(@__ctrl5);
+        
+        System.Web.UI.WebControls.RadioButton @__ctrl6;
+        @__ctrl6 = this.@__BuildControlrbSignedNo();
+        @__parser.AddParsedSubObject(@__ctrl6);
+        
+        System.Web.UI.LiteralControl @__ctrl7;
+        @__ctrl7 = this.@__BuildControl__control27();
+        @__parser.AddParsedSubObject(@__ctrl7);
+        
+        System.Web.UI.WebControls.CheckBox @__ctrl8;
+        @__ctrl8 = this.@__BuildControlcbPrinted();
+        @__parser.AddParsedSubObject(@__ctrl8);
+        
+        System.Web.UI.LiteralControl @__ctrl9;
+        @__ctrl9 = this.@__BuildControl__control28();
+        @__parser.AddParsedSubObject(@__ctrl9);
+        
+        System.Web.UI.WebControls.RadioButton @__ctrl10;
+        @__ctrl10 = this.@__BuildControlrbPrintedYes();
+        @__parser.AddParsedSubObject(@__ctrl10);
+        
+        System.Web.UI.LiteralControl @__ctrl11;
+        @__ctrl11 = this.@__BuildControl__control29();
+        @__parser.AddParsedSubObject(@__ctrl11);
+        
+        System.Web.UI.WebControls.RadioButton @__ctrl12;
+        @__ctrl12 = this.@__BuildControlrbPrintedNo();
+        @__parser.AddParsedSubObject(@__ctrl12);
+        
+        System.Web.UI.LiteralControl @__ctrl13;
+        @__ctrl13 = this.@__BuildControl__control30();
+        @__parser.AddParsedSubObject(@__ctrl13);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 2665;
+            parameters[3] = 1784;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control20(System.Web.UI.WebControls.TableCellCollection @__ctrl) {
+            System.Web.UI.WebControls.TableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control21();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.TableCell @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control22();
+            @__ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.TableCell @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control23();
+            @__ctrl.Add(@__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableRow @__BuildControl__control19() {
+            System.Web.UI.WebControls.TableRow @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableRow();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+          
+    this.@__BuildControl__control20(@__ctrl.Cells);
+    
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 1810;
+            parameters[3] = 2676;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.RadioButton @__BuildControlrbUser() {
+            System.Web.UI.WebControls.RadioButton @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.RadioButton();
+            this.rbUser = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "rbUser";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(90, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.GroupName = "ViewType";
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "User"), System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.CheckedChanged += new System.EventHandler(this.rbUser_CheckedChanged);
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4653;
+            parameters[3] = 180;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control33() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+              
+        System.Web.UI.WebControls.RadioButton @__ctrl1;
+        @__ctrl1 = this.@__BuildControlrbUser();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4569;
+            parameters[3] = 304;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList @__BuildControlddlUser() {
+            System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.DropDownList();
+            // Like ddlComputer, this list starts disabled and must be enabled when rbUser is
+            // chosen. Items show USERNAME with USER_ID as their value.
+            this.ddlUser = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlUser";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(190, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Enabled = false;
+            // Must match the ID set in the sqlDataSourceUser builder. Keep both in step when
+            // renaming.
+            @__ctrl.DataSourceID = "sqlDataSourceUser";
+            @__ctrl.DataTextField = "USERNAME";
+            @__ctrl.DataValueField = "USER_ID";
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4984;
+            parameters[3] = 178;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.SqlDataSource @__BuildControlsqlDataSourceUser() {
+            System.Web.UI.WebControls.SqlDataSource @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.SqlDataSource();
+            this.sqlDataSourceUser = @__ctrl;
+            @__ctrl.ID = "sqlDataSourceUser";
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 5188;
+            parameters[3] = 77;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control34() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+                     
+        System.Web.UI.WebControls.DropDownList @__ctrl1;
+        @__ctrl1 = this.@__BuildControlddlUser();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+        System.Web.UI.WebControls.SqlDataSource @__ctrl2;
+        // Same pattern as the computer cell: the user data source sits next to the list that binds
+        // to it.
+        @__ctrl2 = this.@__BuildControlsqlDataSourceUser();
+        @__parser.AddParsedSubObject(@__ctrl2);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4897;
+            parameters[3] = 408;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button @__BuildControlbtShow() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btShow = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "btShow";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(165, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Text = Convert.ToString(base.GetGlobalResourceObject("Resource", "Show"), System.Globalization.CultureInfo.CurrentCulture);
             
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control59(System.Web.UI.Control __ctrl) {
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control60();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control61();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl1 = this.__BuildControl__control62();
-            @__parser.AddParsedSubObject(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control59(System.Web.UI.Control __container) {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = ((System.Web.UI.WebControls.Label)(__container.FindControl("Label1")));
-            System.Collections.Specialized.OrderedDictionary __values;
-            __values = new System.Collections.Specialized.OrderedDictionary();
-            if ((@__ctrl != null)) {
-                // Returns the shown computer name under COMPUTER_NAME. The dictionary is empty
-                // when no "Label1" is found.
-                __values["COMPUTER_NAME"] = @__ctrl.Text;
-            }
-            return __values;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TemplateField __BuildControl__control58() {
-            System.Web.UI.WebControls.TemplateField @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.__BuildControl__control59, this.__ExtractValues__control59);
-            // Sorting by this column orders rows by COMPUTER_NAME.
-            @__ctrl.SortExpression = "COMPUTER_NAME";
-            @__ctrl.HeaderText = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "Computer"), global::System.Globalization.CultureInfo.CurrentCulture);
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control65() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
-            @__ctrl.TemplateControl = this;
-            #line 94 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8306, 22, true });
+            // btShow has no AutoPostBack setting. As a submit button it always posts back, and
+            // btShow_Click runs after the CheckedChanged handlers of that request.
+            @__ctrl.Click += new System.EventHandler(this.btShow_Click);
             
-            #line default
-            #line hidden
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 5416;
+            parameters[3] = 117;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControl__control66() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label1";
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control66);
-            #line 95 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8328, 88, false });
-            
-            #line default
-            #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableCell @__BuildControl__control35() {
+            System.Web.UI.WebControls.TableCell @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableCell();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+            @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Left;
+                     
+        System.Web.UI.WebControls.Button @__ctrl1;
+        @__ctrl1 = this.@__BuildControlbtShow();
+        global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(@__ctrl1);
+        
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 5329;
+            parameters[3] = 244;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
         }
         
-        public void __DataBinding__control66(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            if ((this.Page.GetDataItem() != null)) {
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("COMPUTER_NUMBER"), global::System.Globalization.CultureInfo.CurrentCulture);
-            }
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control32(System.Web.UI.WebControls.TableCellCollection @__ctrl) {
+            System.Web.UI.WebControls.TableCell @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control33();
+            @__ctrl.Add(@__ctrl1);
+            System.Web.UI.WebControls.TableCell @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control34();
+            @__ctrl.Add(@__ctrl2);
+            System.Web.UI.WebControls.TableCell @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control35();
+            @__ctrl.Add(@__ctrl3);
         }
         
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control67() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                ");
-            @__ctrl.TemplateControl = this;
-            #line 96 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8416, 18, true });
-            
-            #line default
-            #line hidden
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TableRow @__BuildControl__control31() {
+            System.Web.UI.WebControls.TableRow @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TableRow();
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
+          
+    this.@__BuildControl__control32(@__ctrl.Cells);
+    
+            Object[] parameters = new Object[5];
+            parameters[0] = @__ctrl;
+            parameters[2] = 4508;
+            parameters[3] = 1102;
+            parameters[4] = false;
+            __PageInspector_SetTraceData(parameters);
             return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private void __BuildControl__control64(System.Web.UI.Control __ctrl) {
-            System.Web.UI.LiteralControl @__ctrl1;
-            @__ctrl1 = this.__BuildControl__control65();
-            System.Web.UI.IParserAccessor @__parser;
-            @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.WebControls.Label @__ctrl2;
-            @__ctrl2 = this.__BuildControl__control66();
-            @__parser.AddParsedSubObject(@__ctrl2);
-            @__ctrl1 = this.__BuildControl__control67();
-            @__parser.AddParsedSubObject(@__ctrl1);
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        public System.Collections.Specialized.IOrderedDictionary __ExtractValues__control64(System.Web.UI.Control __container) {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = ((System.Web.UI.WebControls.Label)(__container.FindControl("Label1")));
-            System.Collections.Specialized.OrderedDictionary __values;
-            __values = new System.Collections.Specialized.OrderedDictionary();
-            if ((@__ctrl != null)) {
-                // Returns the shown registration number under COMPUTER_NUMBER. The dictionary is
-                // empty when no "Label1" is found.
-                __values["COMPUTER_NUMBER"] = @__ctrl.Text;
-            }
-            return __values;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.TemplateField __BuildControl__control63() {
-            System.Web.UI.WebControls.TemplateField @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.TemplateField();
-            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(this.__BuildControl__control64, this.__ExtractValues__control64);
-            // Sorting by this column orders rows by COMPUTER_NUMBER.
-            @__ctrl.SortExpression = "COMPUTER_NUMBER";
-            @__ctrl.HeaderText = global::System.Convert.ToString(GetGlobalResourceObject("Resource", "RegistrationNumber"), global::System.Globalization.CultureInfo.CurrentCulture);
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.LiteralControl __BuildControl__control70() {
-            System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("\r\n                    ");
-            @__ctrl.TemplateControl = this;
-            #line 100 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8618, 22, true });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCode()]
-        private System.Web.UI.WebControls.Label __BuildControl__control71() {
-            System.Web.UI.WebControls.Label @__ctrl;
-            @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = this;
-            @__ctrl.ApplyStyleSheetSkin(this);
-            @__ctrl.ID = "Label1";
-            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control71);
-            #line 101 "Passports.aspx"
-            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 8640, 77, false });
-            
-            #line default
-            #line hidden
-            return @__ctrl;
-        }
-        
-        public void __DataBinding__control71(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label @__ctrl = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            if ((this.Page.GetDataItem() != null)) {
-                // This fills the user column from the USER field. A null value shows as an empty
-                // cell.
-                @__ctrl.Text = global::System.Convert.ToString(this.Eval("USER"), global::System.Globalization.CultureInfo.CurrentCulture);
-            }
         }
     }
 }
