@@ -676,7 +676,7 @@ public class GLOBAL
                     " ( " +
                     " select GROUP_ID, GROUP_PARENT_ID, GROUP_NAME " +
                     " from TGROUP " +
-                    " where GROUP_ID in (select distinct USER_GROUP_ID from TGroup " +
+                    " where GROUP_ID in (select distinct USER_GROUP_ID from TUser " +
                     " where USER_ID = " + iUserID.ToString() + " ) " +
                     " union all " +
                     " select d.GROUP_ID, d.GROUP_PARENT_ID, d.GROUP_NAME " +

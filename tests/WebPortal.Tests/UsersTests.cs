@@ -76,6 +76,28 @@ namespace WebPortal.Tests
             Assert.DoesNotContain("b" + tag + " [", b.Html);
         }
 
+        [Fact]
+        public void GroupTreeOfRole2ListsItsOwnGroupAndParent()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            long me = Site.SignIn(0); // USER_ROLE 0 is role 2
+            long parent = Id("INSERT INTO TGroup (GROUP_NAME) VALUES (@p0)", "Top" + tag);
+            long group = Id("INSERT INTO TGroup (GROUP_NAME, GROUP_PARENT_ID) VALUES (@p0, @p1)", "Grp" + tag, parent);
+            Id("INSERT INTO TGroup (GROUP_NAME) VALUES (@p0)", "Else" + tag);
+            Site.Exec("UPDATE TUser SET USER_GROUP_ID = @p0 WHERE USER_ID = @p1", group, me);
+            using var b = Site.NewBrowser();
+            b.Get("Users.aspx");
+            string arrow = b.Name("downArrowButton");
+            b.PostBack("", new Dictionary<string, string> { [arrow + ".x"] = "1", [arrow + ".y"] = "1" });
+            // the tree holds the user's group under its parent (collapsed), and no other group
+            string parentBox = FindTreeBox(b.Html, "Top" + tag);
+            Assert.NotEqual("", parentBox);
+            Assert.Equal("", FindTreeBox(b.Html, "Else" + tag));
+            b.PostBack("", new Dictionary<string, string> { [parentBox] = "on" });
+            b.Click(b.Name("btnGroupOK"));
+            Assert.Contains("Top" + tag + ";Grp" + tag, b.Html); // OK names both in the group box
+        }
+
         /// <summary>The name of the tree check box whose node shows the given text.</summary>
         internal static string FindTreeBox(string html, string text) =>
             Regex.Match(html, "name=\"([^\"]*_cs_\\d+)\"[^>]*/><a[^>]*>" + Regex.Escape(text) + "</a>").Groups[1].Value;
