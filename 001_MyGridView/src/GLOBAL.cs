@@ -875,6 +875,7 @@ public class GLOBAL
     {
 	    string sViewPrefix = "";
 	    string sResult = "";
+	    string sGroups = "";
     	
         System.Data.OleDb.OleDbConnection sqlCon = new System.Data.OleDb.OleDbConnection(System.Configuration.ConfigurationManager.ConnectionStrings["WebPortal"].ConnectionString);
         try
@@ -1003,11 +1004,11 @@ public class GLOBAL
                                             foreach (int iGroup in array2)
                                             {
                                                 LogMsg("iGroupID: " + iGroup.ToString());
-                                                sResult += getAllGroups(iGroup);
+                                                sGroups += getAllGroups(iGroup);
                                             }
 
-                                            if (sResult.Length > 2)
-                                                sResult = " (" + sResult.Substring(1) + ")";
+                                            if (sGroups.Length > 1)
+                                                sResult = " (" + sGroups.Substring(1) + ")";
                                         }
                                     }
                                 }
@@ -1029,11 +1030,11 @@ public class GLOBAL
                         {
                             foreach (int iGroup in array1)
                             {
-                                sResult += getAllGroups(iGroup);
+                                sGroups += getAllGroups(iGroup);
                             }
 
-                            if (sResult.Length > 2)
-                                sResult = " (" + sResult.Substring(1) + ")";
+                            if (sGroups.Length > 1)
+                                sResult = " (" + sGroups.Substring(1) + ")";
                         }
                     }
                 }

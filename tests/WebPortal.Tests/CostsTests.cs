@@ -67,6 +67,37 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void GroupRightsFromSeveralGroupViewsListTheUsersOfEveryGroup()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int me = Site.SignIn(4); // bit 4: rights by the groups in the user's group views
+            long parent = (long)Site.Scalar("INSERT INTO TGroup (GROUP_NAME) VALUES (@p0); SELECT last_insert_rowid()", "Top" + tag);
+            long child = (long)Site.Scalar("INSERT INTO TGroup (GROUP_NAME, GROUP_PARENT_ID) VALUES (@p0, @p1); SELECT last_insert_rowid()", "Sub" + tag, parent);
+            long other = (long)Site.Scalar("INSERT INTO TGroup (GROUP_NAME) VALUES (@p0); SELECT last_insert_rowid()", "Other" + tag);
+            foreach (var (name, group) in new[] { ("Top", parent), ("Sub", child), ("Oth", other) })
+            {
+                long user = (long)Site.Scalar("INSERT INTO TUser (USER_USERNAME, USER_NAME, USER_SURNAME, USER_GROUP_ID) VALUES (@p0, 'Ann', @p1, @p2); SELECT last_insert_rowid()", name + tag, name + tag, group);
+                Cost((int)user, "2035-04", "CC" + tag, "A" + tag, 100m, 1m);
+            }
+            // the signed-in user's group views (SQL Server's v<uid>_..._Group_E; no LOGON_USER here: uid 0)
+            Site.Exec("CREATE VIEW v0_a" + tag + "_Group_E AS SELECT " + parent + " AS GROUP_ID");
+            Site.Exec("CREATE VIEW v0_b" + tag + "_Group_E AS SELECT " + other + " AS GROUP_ID");
+            try
+            {
+                using var b = Open();
+                b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("ddlDate")] = "4;2035" });
+                Assert.Contains("Top" + tag + " Ann [", b.Html);
+                Assert.Contains("Sub" + tag + " Ann [", b.Html);
+                Assert.Contains("Oth" + tag + " Ann [", b.Html);
+            }
+            finally
+            {
+                Site.Exec("DROP VIEW v0_a" + tag + "_Group_E");
+                Site.Exec("DROP VIEW v0_b" + tag + "_Group_E");
+            }
+        }
+
+        [Fact]
         public void ExpandsARowToItsItems()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
