@@ -99,14 +99,14 @@ public partial class Costs : BasePage
                 }
             }
 
-            // Role 2 only gets the months in which that user has rows. The SQL sorts on the real
-            // date (ORDER_BY), so the newest month comes first, not the alphabetical month name.
+            // Role 2 only gets the months in which that user has rows. The SQL sorts on year and
+            // month (ORDER_BY), so the newest month comes first, not the alphabetical month name.
             if (iUserRole == 2)
             {
                 int iUserID = Convert.ToInt32(Session["UserID"]);
                 sqlDate.SelectCommand = "SELECT distinct convert(varchar,datename(month,convert(date,UVZDUP,104))) + ' ' + convert(varchar,datepart(year,convert(date,UVZDUP,104))) as 'DATE'" +
                                         "  ,convert(varchar,datepart(month,convert(date,UVZDUP,104))) + ';' + convert(varchar,datepart(year,convert(date,UVZDUP,104))) as 'FULLDATE'" +
-                                        "  ,convert(date,UVZDUP,104) as 'ORDER_BY'" +
+                                        "  ,datepart(year,convert(date,UVZDUP,104)) * 100 + datepart(month,convert(date,UVZDUP,104)) as 'ORDER_BY'" +
                                         "  FROM SelriRo_Integration.dbo.OW_F559909" +
                                         "  where UVZDUP is not null" +
                                         "  and UVPID = 2" +
@@ -117,7 +117,7 @@ public partial class Costs : BasePage
             {
                 sqlDate.SelectCommand = "SELECT distinct convert(varchar,datename(month,convert(date,UVZDUP,104))) + ' ' + convert(varchar,datepart(year,convert(date,UVZDUP,104))) as 'DATE'" +
                                         "  ,convert(varchar,datepart(month,convert(date,UVZDUP,104))) + ';' + convert(varchar,datepart(year,convert(date,UVZDUP,104))) as 'FULLDATE'" +
-                                        "  ,convert(date,UVZDUP,104) as 'ORDER_BY'" +
+                                        "  ,datepart(year,convert(date,UVZDUP,104)) * 100 + datepart(month,convert(date,UVZDUP,104)) as 'ORDER_BY'" +
                                         "  FROM SelriRo_Integration.dbo.OW_F559909" +
                                         "  where UVZDUP is not null" +
                                         "  and UVPID = 2" +

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -37,6 +38,18 @@ namespace WebPortal.Tests
             b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("tbCenter")] = "CC" + tag });
             Assert.Contains("CC" + tag, b.Html);
             Assert.Contains("12,50", b.Html);
+        }
+
+        [Fact]
+        public void ListsAMonthOnceWhateverDaysItsRowsFallOn()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int me = Site.SignIn(1);
+            Cost(me, "2035-04", "CC" + tag, "A" + tag, 100m, 1m);
+            Site.Exec("INSERT INTO OW_F559909 (UVPID, UVZDUP, UVZORPMD, UVZCASTKAMD, USER_ID, AP_TypMajetku, AP_Nazev, AP_Cena) VALUES (2, '2035-04-03 00:00:00', @p0, 2, @p1, 'Software', @p2, 200)",
+                "CC" + tag, me, "B" + tag);
+            using var b = Open();
+            Assert.Single(Regex.Matches(b.Html, "value=\"4;2035\""));
         }
 
         [Fact]
