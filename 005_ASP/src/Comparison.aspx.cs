@@ -803,7 +803,7 @@ public class Comparison : BasePage
                         "  from (" +
                         "  select distinct 'Unknown' as PRODUCTCATEGORY_NOTE" + 
                         "  ,COUNT(PRODUCTUSAGE_USAGE_ID) as RUN_COUNT " + 
-                        "  ,COUNT(PRODUCTUSAGE_USAGE_ID) / COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID) as RUN_AVERAGE " +
+                        "  ,COUNT(PRODUCTUSAGE_USAGE_ID) / NULLIF(COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID), 0) as RUN_AVERAGE " +
                         "  ,COUNT(DISTINCT PRODUCTUSAGE_COMPUTER_ID) as PC_COUNT " +
                         "  ,COUNT(DISTINCT PRODUCTUSAGE_USER_ID) as USER_COUNT " +
                         "  from TProductUsage " +
@@ -835,7 +835,7 @@ public class Comparison : BasePage
                         "  full join (" +
                         "  select distinct 'Unknown' as PRODUCTCATEGORY_NOTE" + 
                         "  ,COUNT(PRODUCTUSAGE_USAGE_ID) as RUN_COUNT " + 
-                        "  ,COUNT(PRODUCTUSAGE_USAGE_ID) / COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID) as RUN_AVERAGE " +
+                        "  ,COUNT(PRODUCTUSAGE_USAGE_ID) / NULLIF(COUNT(DISTINCT PRODUCTUSAGE_USAGE_ID), 0) as RUN_AVERAGE " +
                         "  ,COUNT(DISTINCT PRODUCTUSAGE_COMPUTER_ID) as PC_COUNT " +
                         "  ,COUNT(DISTINCT PRODUCTUSAGE_USER_ID) as USER_COUNT " +
                         "  from TProductUsage " +
