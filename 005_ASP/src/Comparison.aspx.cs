@@ -316,7 +316,7 @@ public class Comparison : BasePage
         XmlNode home = GetXML();
 
         //FILTER WORKING HOURS
-        if (cbWorkingHours.Checked)
+        if (cbWorkingHours.Checked && home != null && home.Attributes["WorkingHours"].Value.Length > 0)
         {
             string dateColumn = "";
 

@@ -221,6 +221,30 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void WorkingHoursWithoutAnEntryInFilters()
+        {
+            var p = new Pair();
+            p.Print(p.PcA, p.UserA, "Prn" + p.Tag, 5);
+            using var b = Open();
+            Computers(b, p);
+            // The signed-in user has no entry in the site's Filters.xml.
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
+            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string original = File.ReadAllText(file);
+            var xml = new XmlDocument();
+            xml.Load(file);
+            var user = xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
+            if (user != null) { user.ParentNode.RemoveChild(user); xml.Save(file); }
+            try
+            {
+                Show(b, "5", new Dictionary<string, string> { [P(b) + "cbWorkingHours"] = "on" });
+            }
+            finally { File.WriteAllText(file, original); }
+            Assert.Equal(new[] { "Prn" + p.Tag, "5", "0", "5" }, Row(b, "Prn" + p.Tag).Take(4));
+        }
+
+        [Fact]
         public void DifferenceColumnsPagingAndSorting()
         {
             var p = new Pair();
