@@ -292,7 +292,7 @@ public class Comparison : BasePage
                 return Resources.Resource.ErrorCheckingDate;
 
             dtFrom = Convert.ToInt32(ddlView.SelectedValue) > 5 ? dateFrom.ToString("MM.dd.yyyy") + " 00:00:00" : dateFrom.ToString("MM.dd.yyyy HH:mm:ss");
-            dtTo = Convert.ToInt32(ddlView.SelectedValue) > 5 ? dateTill.ToString("MM.dd.yyyy") + " 23:59:59" : dateTill.ToString("MM.dd.yyyy HH:mm:ss");
+            dtTo = Convert.ToInt32(ddlView.SelectedValue) > 5 || cbWorkingHours.Checked ? dateTill.ToString("MM.dd.yyyy") + " 23:59:59" : dateTill.ToString("MM.dd.yyyy HH:mm:ss");
 
             switch (ddlView.SelectedValue)
             {

@@ -245,6 +245,34 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void WorkingHoursPresetReachesTheEndOfItsLastDay()
+        {
+            var p = new Pair();
+            p.Print(p.PcA, p.UserA, "Today" + p.Tag, 5, DateTime.Today.ToString("yyyy-MM-dd") + " 00:30:00");
+            using var b = Open();
+            Computers(b, p);
+            var dir = new DirectoryInfo(AppContext.BaseDirectory);
+            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
+            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string original = File.ReadAllText(file);
+            var xml = new XmlDocument();
+            xml.Load(file);
+            var user = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
+            if (user == null) { user = xml.CreateElement("User"); user.SetAttribute("UserName", Environment.UserName); xml.DocumentElement.AppendChild(user); }
+            var monitoring = (XmlElement)user.SelectSingleNode("Monitoring") ?? (XmlElement)user.AppendChild(xml.CreateElement("Monitoring"));
+            monitoring.SetAttribute("WorkingHours", "1"); monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "0:00"); monitoring.SetAttribute("Till", "23:00");
+            xml.Save(file);
+            try
+            {
+                // Working hours make the presets whole days: today's date in both boxes.
+                b.PostBack(P(b) + "ddlFilterDate", new Dictionary<string, string> { [P(b) + "ddlFilterDate"] = "1", [P(b) + "cbWorkingHours"] = "on", [P(b) + "ddlView"] = "5" });
+                Show(b, "5");
+            }
+            finally { File.WriteAllText(file, original); }
+            Assert.Equal(new[] { "Today" + p.Tag, "5", "0", "5" }, Row(b, "Today" + p.Tag).Take(4));
+        }
+
+        [Fact]
         public void DifferenceColumnsPagingAndSorting()
         {
             var p = new Pair();
