@@ -653,14 +653,17 @@ public class Comparison : BasePage
                         }
                     }
 
-                    gvWWWUrl.HeaderRow.Cells[3].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 1";
-                    gvWWWUrl.HeaderRow.Cells[4].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 2";
-                    gvWWWUrl.HeaderRow.Cells[6].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvWWWUrl.HeaderRow.Cells[7].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
-                    gvWWWUrl.HeaderRow.Cells[9].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 1";
-                    gvWWWUrl.HeaderRow.Cells[10].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 2";
-                    gvWWWUrl.HeaderRow.Cells[12].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvWWWUrl.HeaderRow.Cells[13].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                    if (gvWWWUrl.Rows.Count > 0)
+                    {
+                        gvWWWUrl.HeaderRow.Cells[3].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 1";
+                        gvWWWUrl.HeaderRow.Cells[4].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 2";
+                        gvWWWUrl.HeaderRow.Cells[6].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvWWWUrl.HeaderRow.Cells[7].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                        gvWWWUrl.HeaderRow.Cells[9].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 1";
+                        gvWWWUrl.HeaderRow.Cells[10].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 2";
+                        gvWWWUrl.HeaderRow.Cells[12].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvWWWUrl.HeaderRow.Cells[13].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                    }
 
                     unvisiblePanels(pGridviewWWWUrl);
 
@@ -770,14 +773,17 @@ public class Comparison : BasePage
                         + " order by ProfileType desc, AvrTotalTimeDiff desc";
                     gvWWWCategory.DataBind();
 
-                    gvWWWCategory.HeaderRow.Cells[3].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 1";
-                    gvWWWCategory.HeaderRow.Cells[4].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 2";
-                    gvWWWCategory.HeaderRow.Cells[6].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvWWWCategory.HeaderRow.Cells[7].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
-                    gvWWWCategory.HeaderRow.Cells[9].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 1";
-                    gvWWWCategory.HeaderRow.Cells[10].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 2";
-                    gvWWWCategory.HeaderRow.Cells[12].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvWWWCategory.HeaderRow.Cells[13].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                    if (gvWWWCategory.Rows.Count > 0)
+                    {
+                        gvWWWCategory.HeaderRow.Cells[3].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 1";
+                        gvWWWCategory.HeaderRow.Cells[4].Text = Resources.Resource.VisitCount + " - " + Resources.Resource.Group + " 2";
+                        gvWWWCategory.HeaderRow.Cells[6].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvWWWCategory.HeaderRow.Cells[7].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                        gvWWWCategory.HeaderRow.Cells[9].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 1";
+                        gvWWWCategory.HeaderRow.Cells[10].Text = Resources.Resource.TotalTime + " - " + Resources.Resource.Group + " 2";
+                        gvWWWCategory.HeaderRow.Cells[12].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvWWWCategory.HeaderRow.Cells[13].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                    }
 
                     unvisiblePanels(pGridViewWWWCategory);
 
@@ -996,14 +1002,17 @@ public class Comparison : BasePage
                         "  order by PRODUCTCATEGORY_NOTE desc,PRODUCT_NAME";
                     gvProgramsRun.DataBind();
 
-                    gvProgramsRun.HeaderRow.Cells[6].Text = Resources.Resource.Run + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsRun.HeaderRow.Cells[7].Text = Resources.Resource.Run + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsRun.HeaderRow.Cells[9].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsRun.HeaderRow.Cells[10].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsRun.HeaderRow.Cells[12].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsRun.HeaderRow.Cells[13].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsRun.HeaderRow.Cells[15].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsRun.HeaderRow.Cells[16].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 2";
+                    if (gvProgramsRun.Rows.Count > 0)
+                    {
+                        gvProgramsRun.HeaderRow.Cells[6].Text = Resources.Resource.Run + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsRun.HeaderRow.Cells[7].Text = Resources.Resource.Run + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsRun.HeaderRow.Cells[9].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsRun.HeaderRow.Cells[10].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsRun.HeaderRow.Cells[12].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsRun.HeaderRow.Cells[13].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsRun.HeaderRow.Cells[15].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsRun.HeaderRow.Cells[16].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 2";
+                    }
 
                     unvisiblePanels(pGridViewProgramsRun);
 
@@ -1216,14 +1225,17 @@ public class Comparison : BasePage
                         "  order by PRODUCT_NAME, MANUFACTURER_NAME";
                     gvProgramsFront.DataBind();
 
-                    gvProgramsFront.HeaderRow.Cells[6].Text = Resources.Resource.Duration + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsFront.HeaderRow.Cells[7].Text = Resources.Resource.Duration + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsFront.HeaderRow.Cells[9].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsFront.HeaderRow.Cells[10].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsFront.HeaderRow.Cells[12].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsFront.HeaderRow.Cells[13].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 2";
-                    gvProgramsFront.HeaderRow.Cells[15].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 1";
-                    gvProgramsFront.HeaderRow.Cells[16].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 2";
+                    if (gvProgramsFront.Rows.Count > 0)
+                    {
+                        gvProgramsFront.HeaderRow.Cells[6].Text = Resources.Resource.Duration + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsFront.HeaderRow.Cells[7].Text = Resources.Resource.Duration + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsFront.HeaderRow.Cells[9].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsFront.HeaderRow.Cells[10].Text = Resources.Resource.AveragePerDay + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsFront.HeaderRow.Cells[12].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsFront.HeaderRow.Cells[13].Text = Resources.Resource.PCCount + " - " + Resources.Resource.Group + " 2";
+                        gvProgramsFront.HeaderRow.Cells[15].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 1";
+                        gvProgramsFront.HeaderRow.Cells[16].Text = Resources.Resource.UserCount + " - " + Resources.Resource.Group + " 2";
+                    }
 
                     unvisiblePanels(pGridViewProgramsFront);
 

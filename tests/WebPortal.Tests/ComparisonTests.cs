@@ -174,6 +174,19 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void ViewsWithoutRowsShowTheirEmptyGrids()
+        {
+            var p = new Pair(); // usages, but no web or program use
+            using var b = Open();
+            Computers(b, p);
+            foreach (var (view, title) in new[] { ("0", "lWWWUrl"), ("1", "lWWWCategory"), ("2", "lProgramsRun"), ("3", "lProgramsFront") })
+            {
+                Show(b, view);
+                Assert.Matches("id=\"[^\"]*_" + title + "\"", b.Html);
+            }
+        }
+
+        [Fact]
         public void PeriodPresetAndCustomRange()
         {
             var p = new Pair();
