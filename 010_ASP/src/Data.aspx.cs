@@ -75,7 +75,9 @@ public partial class Data : BasePage
                         break;
                 }
                 // Runs the same path as the Show button, so the grid built from the restored
-                // values uses the full filter and role rules.
+                // values uses the full filter and role rules. The tree is filled first, with the
+                // restored domains checked, as the Show path rebuilds the domain box from it.
+                GLOBAL.tvDomainsFill(tvDomains, Convert.ToInt32(Session["UserID"]), Convert.ToInt32(Session["UserRole"]), tbDomain, true);
                 btShow_Click(null, null);
             }
             GLOBAL.tvDomainsFill(tvDomains, Convert.ToInt32(Session["UserID"]), Convert.ToInt32(Session["UserRole"]), tbDomain, true); 

@@ -119,6 +119,30 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void ReturnKeepsTheDomainOfTheSavedFilter()
+        {
+            // The filter in Session["UsedFilter"] as MonitorOverview leaves it on its way to a program's details.
+            string tag = Tag();
+            long pc = AddComputer(tag + "a", "2024-05-01 10:00:00", ("e" + tag + "a", 1000000));
+            AddComputer(tag + "b", "2024-05-01 10:00:00", ("e" + tag + "b", 1000000));
+            long usage = Id("INSERT INTO TUsage (USAGE_BEGINDATE, USAGE_COMPUTER_ID) VALUES ('2024-05-10 08:00:00', @p0)", pc);
+            long file = Id("INSERT INTO TFileHeader (FILEHEADER_FILENAME, FILEHEADER_MANUFACTURER, FILEHEADER_PRODUCTNAME, FILEHEADER_PRODUCT_ID) VALUES ('f' || @p0 || '.exe', 'Maker', 'Prog' || @p0, 0)", tag);
+            Site.Exec("INSERT INTO TProductUsageF (PRODUCTUSAGEF_BEGIN, PRODUCTUSAGEF_DURATION, PRODUCTUSAGEF_FILEHEADER_ID, PRODUCTUSAGEF_USAGE_ID, PRODUCTUSAGEF_USER_ID) VALUES (540, 60, @p0, @p1, @p2)", file, usage, Site.SignIn(1));
+            using var b = Site.NewBrowser();
+            b.Get("Default.aspx");
+            b.Get("MonitorOverview.aspx");
+            string arrow = b.Name("downArrowButton");
+            b.PostBack("", new Dictionary<string, string> { [arrow + ".x"] = "1", [arrow + ".y"] = "1" });
+            string box = Regex.Match(b.Html, "name=\"([^\"]*tvDomains_cs_\\d+)\"[^>]*/>\\s*<a[^>]*>Dom" + tag + "a</a>").Groups[1].Value;
+            b.Click(b.Name("btnDomainsOK"), new Dictionary<string, string> { [box] = "on" });
+            b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("ddlView")] = "3" });
+            b.PostBack(Regex.Match(b.Html, "__doPostBack\\(&#39;([^&]*lbProductFront)&#39;[^>]*>Prog" + tag + "<").Groups[1].Value);
+            b.Get("Data.aspx?Return=1");
+            Assert.Contains(">e" + tag + "a<", b.Html);
+            Assert.DoesNotContain(">e" + tag + "b<", b.Html);
+        }
+
+        [Fact]
         public void ExpandsRowPagesAndSorts()
         {
             string tag = Tag();
