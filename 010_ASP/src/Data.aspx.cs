@@ -319,6 +319,12 @@ public partial class Data : BasePage
                 SqlDataSource l_oSource = (SqlDataSource)l_oExpandedLabel.FindControl("sqlDataSourceByComputerDetails");
                 
                 string param = MakeFilter();
+                if (param.Contains(Resources.Resource.Error))
+                {
+                    lError.Text = param;
+                    lError.Visible = true;
+                    return;
+                }
                 // The button's CommandArgument carries the computer id; a non-numeric value makes
                 // Convert throw.
                 int fpar = Convert.ToInt32(l_oExpandedImage.CommandArgument.ToString());
@@ -378,6 +384,12 @@ public partial class Data : BasePage
                 SqlDataSource l_oSource = (SqlDataSource)l_oExpandedLabel.FindControl("sqlDataSourceByExtensionDetails");
                 
                 string param = MakeFilter();
+                if (param.Contains(Resources.Resource.Error))
+                {
+                    lError.Text = param;
+                    lError.Visible = true;
+                    return;
+                }
                 // Here the CommandArgument is the extension text; quotes are doubled before it
                 // goes into the SQL literal.
                 string fpar = l_oExpandedImage.CommandArgument.ToString();

@@ -119,6 +119,22 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void ExpandWithABadDateShowsTheDateError()
+        {
+            string tag = Tag();
+            long sel = AddSelection(tag);
+            AddComputer(tag + "pc", "2024-05-01 10:00:00", ("e" + tag, 2000000));
+            using var b = Open();
+            foreach (string view in new[] { "1", "0" })
+            {
+                Show(b, view, sel, new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "0" });
+                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
+                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1", [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "02.05.2024 00:00", [b.Name("tbFilterDateTo")] = "01.05.2024 00:00" });
+                Assert.Contains(">Error checking date<", b.Html); // the reversed range is refused, as Show refuses it
+            }
+        }
+
+        [Fact]
         public void ReturnKeepsTheDomainOfTheSavedFilter()
         {
             // The filter in Session["UsedFilter"] as MonitorOverview leaves it on its way to a program's details.
