@@ -201,11 +201,11 @@ public partial class Hardware : BasePage
             else whr = whrSel;
         }
 
-        // The field order here must match the indexes 0 to 5 read in setFilterFromString. No field
+        // The field order here must match the indexes 0 to 6 read in setFilterFromString. No field
         // may contain '/', or the split would shift every later field.
         Session.Add("FilterHardware", ddlView.SelectedValue + "/" + ddlFilterDate.SelectedValue + "/"
                                + tbFilterDateFrom.Text + "/" + tbFilterDateTo.Text + "/"
-                               + tbDomain.Text + "/" + ddlFilterSelection.SelectedValue);
+                               + tbDomain.Text + "/" + ddlFilterSelection.SelectedValue + "/" + hfDomain.Value);
 
         // Roles above Admin get an extra rights condition joined with AND.
         if (Convert.ToInt32(Session["UserRole"]) > (int) GLOBAL.UserRole.Admin)
@@ -392,6 +392,7 @@ public partial class Hardware : BasePage
         tbFilterDateTo.Text = Oper[3];
         tbDomain.Text = Oper[4];
         ddlFilterSelection.SelectedValue = Oper[5].Length > 0 ? Oper[5] : "0";
+        hfDomain.Value = Oper[6];
     }
 
     # endregion

@@ -79,7 +79,9 @@ namespace WebPortal.Tests
             Assert.Contains("InDom" + tag, b.Html);
             Assert.DoesNotContain("NoDom" + tag, b.Html);
 
-            b.Get("Hardware.aspx");
+            b.Get("Hardware.aspx"); // the saved filter keeps the domain: cleared in the tree
+            b.PostBack("", new Dictionary<string, string> { [arrow + ".x"] = "1", [arrow + ".y"] = "1" });
+            b.Click(b.Name("btnDomainsOK"), new Dictionary<string, string> { [box] = null });
             f = Show(b, type);
             f[b.Name("ddlFilterDate")] = "6";
             f[b.Name("tbFilterDateFrom")] = "01.01.2021 00:00";
@@ -87,6 +89,26 @@ namespace WebPortal.Tests
             b.Click(b.Name("btShow"), f);
             Assert.Contains("NoDom" + tag, b.Html);
             Assert.DoesNotContain("InDom" + tag, b.Html);
+        }
+
+        [Fact]
+        public void ComingBackKeepsTheDomainFilter()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            long type = DeviceType("Pad" + tag);
+            Site.Exec("INSERT INTO TDomain (DOMAIN_NAME, DOMAIN_PARENT_ID) VALUES (@p0, 0)", "Dom" + tag);
+            Device(type, "InDom" + tag, "M1", Id("SELECT DOMAIN_ID FROM TDomain WHERE DOMAIN_NAME = @p0", "Dom" + tag));
+            Device(type, "NoDom" + tag, "M2");
+            using var b = Open();
+            string arrow = b.Name("downArrowButton");
+            b.PostBack("", new Dictionary<string, string> { [arrow + ".x"] = "1", [arrow + ".y"] = "1" });
+            string box = Regex.Match(b.Html, "name=\"([^\"]*tvDomains_cs_\\d+)\"[^>]*/><a[^>]*>Dom" + tag + "<").Groups[1].Value;
+            b.Click(b.Name("btnDomainsOK"), new Dictionary<string, string> { [box] = "on" });
+            b.Click(b.Name("btShow"), Show(b, type));
+            b.Get("Hardware.aspx"); // the saved filter comes back: the domain box still names the domain
+            b.Click(b.Name("btShow"));
+            Assert.Contains("InDom" + tag, b.Html);
+            Assert.DoesNotContain("NoDom" + tag, b.Html);
         }
 
         [Fact]
