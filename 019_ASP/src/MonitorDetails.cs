@@ -354,7 +354,9 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
         }
         XmlNode xmlNode = GetXML();
         //Filter for work times.
-        if (cbWorkingHours.Checked)
+        // A user without saved working hours (no Monitoring node, or the empty Days that the page
+        // history writes for a new user) gets no working-hours clause.
+        if (cbWorkingHours.Checked && xmlNode != null && xmlNode.Attributes["Days"].Value.Length > 0)
         {
             string filterDateColumn = "";
             switch (ddlView.SelectedValue)
