@@ -341,7 +341,9 @@ public class MonitorOverview : BasePage
             }
         }
         XmlNode filterSection = GetXML();
-        if (cbWorkingHours.Checked)
+        // A user without saved working hours (no Monitoring node, or the empty Days that the page
+        // history writes for a new user) gets no working-hours clause.
+        if (cbWorkingHours.Checked && filterSection != null && ((XmlAttribute) filterSection.Attributes.GetNamedItem("Days")).Value.Length > 0)
         {
             string fieldname = "";
             switch (ddlView.SelectedValue)
