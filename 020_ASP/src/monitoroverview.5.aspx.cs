@@ -58,9 +58,12 @@ public partial class MonitorOverview : clsPageBase
     //Active Time Computer
     protected void gvActiveTimeComputer_Sorting(object sender, GridViewSortEventArgs e)
     {
-        // The SelectCommand is replaced before the grid re-queries for the new sort order. A
-        // missing view-state key gives null.
-        sqlDataSourceActiveTimeComputer.SelectCommand = (string)ViewState["FOR_SORT_BIND_ActiveTimeComputer"];
+        // The grid is bound in code (BindComputerGrids), so the computers table is sorted by the
+        // clicked column and bound again.
+        DataView dvComputers = fillComputerDataSet().Tables[0].DefaultView;
+        dvComputers.Sort = e.SortExpression;
+        gvActiveTimeComputer.DataSource = dvComputers;
+        gvActiveTimeComputer.DataBind();
     }
 
     /// <summary>
@@ -95,9 +98,11 @@ public partial class MonitorOverview : clsPageBase
     //Active Time Users
     protected void gvActiveTimeUser_Sorting(object sender, GridViewSortEventArgs e)
     {
-        // The key matches the one written in fillComputerDataSet, so user sorting reuses the users
-        // table string.
-        sqlDataSourceActiveTimeUser.SelectCommand = (string)ViewState["FOR_SORT_BIND_ActiveTimeUsers"];
+        // As for the computers: the users table is sorted by the clicked column and bound again.
+        DataView dvUsers = fillComputerDataSet().Tables[1].DefaultView;
+        dvUsers.Sort = e.SortExpression;
+        gvActiveTimeUser.DataSource = dvUsers;
+        gvActiveTimeUser.DataBind();
     }
 
     protected void gvActiveTimeUser_PageIndexChanging(Object sender, GridViewPageEventArgs e)
@@ -136,8 +141,8 @@ public partial class MonitorOverview : clsPageBase
         // A result with fewer than two tables throws here and in BindComputerGrids.
         dataSetComputerData = Utils.GetStatsData(ConfigurationManager.AppSettings["MAX_RECORD_DISPLAY"], "1");
 
-        // DataTable.ToString returns the table name, and the Sorting handlers copy that string
-        // into the data source's SelectCommand.
+        // DataTable.ToString returns the table name. The Sorting handlers of these two grids sort
+        // the tables in code and do not read these keys.
         ViewState["FOR_SORT_BIND_ActiveTimeUsers"] = dataSetComputerData.Tables[1].DefaultView.Table.ToString();
         ViewState["FOR_SORT_BIND_ActiveTimeComputer"] = dataSetComputerData.Tables[0].DefaultView.Table.ToString();
 
