@@ -1534,7 +1534,7 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
             doc.Load(Server.MapPath("~/Filters.xml"));
             // The user name is matched against the UserName attribute of a User element in
             // Filters.xml. Any load or XPath failure gives null.
-            XmlNode node = doc.SelectSingleNode("/" + "Users" + "/" + "User" + "[@" + "UserName" + "='" + User + "']/" + "Monitoring");
+            XmlNode node = doc.SelectSingleNode("/" + "Users" + "/" + "User" + "[@" + "UserName" + "=" + GLOBAL.XPathLiteral(User) + "]/" + "Monitoring");
             return node;
         }
         catch (Exception)
