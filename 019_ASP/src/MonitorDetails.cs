@@ -309,10 +309,11 @@ public class MonitorDetails : BasePage, System.Web.SessionState.IRequiresSession
                 return Resources.Resource.ErrorCheckingDate;
 
             // Hardware views (above 5) compare whole days, from 00:00:00 of the first day to
-            // 23:59:59 of the last. Other views keep the entered time. Month-first format is used
-            // in the SQL literal.
+            // 23:59:59 of the last. Other views keep the entered time; with working hours on, the
+            // boxes hold dates only, so their last day also runs to 23:59:59. Month-first format
+            // is used in the SQL literal.
             string DateFrom = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? filterDateFrom.ToString("MM.dd.yyyy") + " 00:00:00" : filterDateFrom.ToString("MM.dd.yyyy HH:mm:ss");
-            string DateTo = (Convert.ToInt32(ddlView.SelectedValue) > 5) ? filterDateTo.ToString("MM.dd.yyyy") + " 23:59:59" : filterDateTo.ToString("MM.dd.yyyy HH:mm:ss");
+            string DateTo = (Convert.ToInt32(ddlView.SelectedValue) > 5 || cbWorkingHours.Checked) ? filterDateTo.ToString("MM.dd.yyyy") + " 23:59:59" : filterDateTo.ToString("MM.dd.yyyy HH:mm:ss");
             switch (ddlView.SelectedValue) 
             { 
                 // Web source

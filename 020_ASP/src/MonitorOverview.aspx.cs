@@ -301,7 +301,7 @@ public class MonitorOverview : BasePage
             from = Convert.ToInt32(ddlView.SelectedValue) > 5
                 ? fromTemp.ToString("MM.dd.yyyy") + " 00:00:00"
                 : fromTemp.ToString("MM.dd.yyyy HH:mm:ss");
-            till = Convert.ToInt32(ddlView.SelectedValue) > 5
+            till = Convert.ToInt32(ddlView.SelectedValue) > 5 || cbWorkingHours.Checked
                 ? tillTemp.ToString("MM.dd.yyyy") + " 23:59:59"
                 : tillTemp.ToString("MM.dd.yyyy HH:mm:ss");
             switch (ddlView.SelectedValue)

@@ -210,8 +210,14 @@ namespace WebPortal.Tests
             string[] saved = { monitoring.GetAttribute("Days"), monitoring.GetAttribute("From"), monitoring.GetAttribute("Till") };
             monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "8:00"); monitoring.SetAttribute("Till", "10:00");
             xml.Save(file);
+            string shown;
             try
             {
+                b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" });
+                shown = b.Html;
+                // The Today preset with working hours on fills dates only: today runs to its end.
+                Title(usage, u, DateTime.Today.ToString("yyyy-MM-dd") + " 09:10:00", "Today" + tag);
+                b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "1", [b.Name("cbWorkingHours")] = "on" });
                 b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" });
             }
             finally
@@ -219,8 +225,9 @@ namespace WebPortal.Tests
                 monitoring.SetAttribute("Days", saved[0]); monitoring.SetAttribute("From", saved[1]); monitoring.SetAttribute("Till", saved[2]);
                 xml.Save(file);
             }
-            Assert.Contains("Inside" + tag, b.Html);
-            Assert.DoesNotContain("Outside" + tag, b.Html);
+            Assert.Contains("Inside" + tag, shown);
+            Assert.DoesNotContain("Outside" + tag, shown);
+            Assert.Contains("Today" + tag, b.Html);
         }
 
         [Fact]

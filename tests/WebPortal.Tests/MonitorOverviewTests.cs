@@ -172,6 +172,10 @@ namespace WebPortal.Tests
                 var hours = new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" };
                 Assert.Contains("Prn" + tag, Show(b, "5", sel, hours));
                 Assert.DoesNotContain("Title" + tag, Show(b, "0", sel, hours));
+                // the Today preset with working hours on fills dates only: today runs to its end
+                Site.Exec("UPDATE TPrintJob SET PRINTJOB_DATE = @p0 WHERE PRINTJOB_PRINTER = 'Prn' || @p1", DateTime.Today.ToString("yyyy-MM-dd") + " 11:00:00", tag);
+                b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlView")] = "5", [b.Name("ddlFilterDate")] = "1", [b.Name("cbWorkingHours")] = "on" });
+                Assert.Contains("Prn" + tag, Show(b, "5", sel, hours));
             }
             finally
             {
