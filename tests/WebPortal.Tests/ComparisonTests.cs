@@ -213,9 +213,7 @@ namespace WebPortal.Tests
             using var b = Open();
             Computers(b, p);
             // The signed-in user's working hours in the site's Filters.xml.
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string file = Site.FiltersXml;
             string original = File.ReadAllText(file);
             var xml = new XmlDocument();
             xml.Load(file);
@@ -241,19 +239,12 @@ namespace WebPortal.Tests
             using var b = Open();
             Computers(b, p);
             // The signed-in user has no entry in the site's Filters.xml.
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
-            string original = File.ReadAllText(file);
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var user = xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
-            if (user != null) { user.ParentNode.RemoveChild(user); xml.Save(file); }
+            string original = Site.DropFiltersEntry();
             try
             {
                 Show(b, "5", new Dictionary<string, string> { [P(b) + "cbWorkingHours"] = "on" });
             }
-            finally { File.WriteAllText(file, original); }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
             Assert.Equal(new[] { "Prn" + p.Tag, "5", "0", "5" }, Row(b, "Prn" + p.Tag).Take(4));
         }
 
@@ -264,9 +255,7 @@ namespace WebPortal.Tests
             p.Print(p.PcA, p.UserA, "Today" + p.Tag, 5, DateTime.Today.ToString("yyyy-MM-dd") + " 00:30:00");
             using var b = Open();
             Computers(b, p);
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string file = Site.FiltersXml;
             string original = File.ReadAllText(file);
             var xml = new XmlDocument();
             xml.Load(file);

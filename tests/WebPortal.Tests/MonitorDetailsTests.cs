@@ -201,9 +201,7 @@ namespace WebPortal.Tests
             Title(usage, u, "2024-03-05 10:20:00", "Outside" + tag);
             using var b = Open("ComputerID=" + c);
             // The signed-in user's working hours in the site's Filters.xml (written by the page's first visit), as the Filter page saves them.
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string file = Site.FiltersXml;
             var xml = new XmlDocument();
             xml.Load(file);
             var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
@@ -238,20 +236,12 @@ namespace WebPortal.Tests
             Title(usage, u, "2024-03-05 20:10:00", "Evening" + tag);
             using var b = Open("ComputerID=" + c);
             // The signed-in user's entry taken out of the site's Filters.xml: no working hours saved, as for a new user.
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
-            string original = File.ReadAllText(file);
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var user = xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
-            user.ParentNode.RemoveChild(user);
-            xml.Save(file);
+            string original = Site.DropFiltersEntry();
             try
             {
                 b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" });
             }
-            finally { File.WriteAllText(file, original); }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
             // No working hours to keep to: the day's pages all show.
             Assert.Contains("Morning" + tag, b.Html);
             Assert.Contains("Evening" + tag, b.Html);

@@ -158,9 +158,7 @@ namespace WebPortal.Tests
             var (c, u, sel, tag) = Setup();
             using var b = Open();
             // the signed-in user's working hours in the site's Filters.xml (written by the page's first visit)
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
+            string file = Site.FiltersXml;
             var xml = new XmlDocument();
             xml.Load(file);
             var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
@@ -190,15 +188,7 @@ namespace WebPortal.Tests
             var (c, u, sel, tag) = Setup();
             using var b = Open();
             // the signed-in user's entry taken out of the site's Filters.xml: no working hours saved, as for a new user
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (dir != null && !File.Exists(Path.Combine(dir.FullName, "WebPortal.csproj"))) dir = dir.Parent;
-            string file = Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(dir.FullName, "site"), "Filters.xml");
-            string original = File.ReadAllText(file);
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var user = xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
-            user.ParentNode.RemoveChild(user);
-            xml.Save(file);
+            string original = Site.DropFiltersEntry();
             try
             {
                 // no working hours to keep to: the print job (11:00) and the page (09:10) both show
@@ -206,7 +196,7 @@ namespace WebPortal.Tests
                 Assert.Contains("Prn" + tag, Show(b, "5", sel, hours));
                 Assert.Contains("Title" + tag, Show(b, "0", sel, hours));
             }
-            finally { File.WriteAllText(file, original); }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
         }
 
         [Fact]

@@ -33,6 +33,20 @@ namespace WebPortal.Tests
         /// <summary>The running site's web.config: start.sh's SITE_DIR, else test.sh's ./site.</summary>
         public static string WebConfig => Path.Combine(Environment.GetEnvironmentVariable("SITE_DIR") ?? Path.Combine(RepoRoot(), "site"), "web.config");
 
+        /// <summary>The running site's Filters.xml (saved filters and working hours), beside its web.config.</summary>
+        public static string FiltersXml => Path.Combine(Path.GetDirectoryName(WebConfig), "Filters.xml");
+
+        /// <summary>Takes the signed-in user's entry out of the site's Filters.xml, as for a new user; returns the text to put back.</summary>
+        public static string DropFiltersEntry()
+        {
+            string original = File.ReadAllText(FiltersXml);
+            var xml = new System.Xml.XmlDocument();
+            xml.Load(FiltersXml);
+            var user = xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
+            if (user != null) { user.ParentNode.RemoveChild(user); xml.Save(FiltersXml); }
+            return original;
+        }
+
         /// <summary>
         /// Writes the site's web.config (again every few seconds: Mono ignores edits right after its
         /// own save) until the restarted site shows the change; each look waits a moment, since a
