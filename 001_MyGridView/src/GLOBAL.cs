@@ -2156,7 +2156,7 @@ public class GLOBAL
                 sWhere += " or A5.ATTRIBUTE_STRING like '" + SqlEscape(sSearchText) + "' ";
             }
 
-        string sQuery = "SELECT ASSET_ID, ASSETTYPE_NAME as TYPE1, (select top 1 ATTRIBUTE_STRING from TAttribute, TAsset where ASSET_ID = ASSET_PARENT_ID and ASSET_ID = ATTRIBUTE_ASSET_ID and ATTRIBUTE_ATTRIBUTETYPE_ID = 17) as PARENT1, A1.ATTRIBUTE_STRING as NAME1, A2.ATTRIBUTE_STRING as MODEL1, A3.ATTRIBUTE_DATE as DATE1, A4.ATTRIBUTE_STRING as NUMBER1, A5.ATTRIBUTE_STRING as SERIAL1, (select top 1 USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' from TUser, TAssetShare where ASSETSHARE_USER_ID = USER_ID and ASSETSHARE_ASSET_ID = ASSET_ID) as USER1 FROM TAsset inner join TAssetType on ASSETTYPE_ID = ASSET_ASSETTYPE_ID left join TAttribute as A1 on A1.ATTRIBUTE_ASSET_ID = ASSET_ID and A1.ATTRIBUTE_ATTRIBUTETYPE_ID = 17 left join TAttribute as A2 on A2.ATTRIBUTE_ASSET_ID = ASSET_ID and A2.ATTRIBUTE_ATTRIBUTETYPE_ID = 16 left join TAttribute as A3 on A3.ATTRIBUTE_ASSET_ID = ASSET_ID and A3.ATTRIBUTE_ATTRIBUTETYPE_ID = 6 left join TAttribute as A4 on A4.ATTRIBUTE_ASSET_ID = ASSET_ID and A4.ATTRIBUTE_ATTRIBUTETYPE_ID = 13 left join TAttribute as A5 on A5.ATTRIBUTE_ASSET_ID = ASSET_ID and A5.ATTRIBUTE_ATTRIBUTETYPE_ID = 37";
+        string sQuery = "SELECT ASSET_ID, ASSETTYPE_NAME as TYPE1, (select top 1 ATTRIBUTE_STRING from TAttribute where ATTRIBUTE_ASSET_ID = ASSET_PARENT_ID and ATTRIBUTE_ATTRIBUTETYPE_ID = 17) as PARENT1, A1.ATTRIBUTE_STRING as NAME1, A2.ATTRIBUTE_STRING as MODEL1, A3.ATTRIBUTE_DATE as DATE1, A4.ATTRIBUTE_STRING as NUMBER1, A5.ATTRIBUTE_STRING as SERIAL1, (select top 1 USER_USERNAME + ' [' + USER_NAME + ' ' + USER_SURNAME + ']' from TUser, TAssetShare where ASSETSHARE_USER_ID = USER_ID and ASSETSHARE_ASSET_ID = ASSET_ID) as USER1 FROM TAsset inner join TAssetType on ASSETTYPE_ID = ASSET_ASSETTYPE_ID left join TAttribute as A1 on A1.ATTRIBUTE_ASSET_ID = ASSET_ID and A1.ATTRIBUTE_ATTRIBUTETYPE_ID = 17 left join TAttribute as A2 on A2.ATTRIBUTE_ASSET_ID = ASSET_ID and A2.ATTRIBUTE_ATTRIBUTETYPE_ID = 16 left join TAttribute as A3 on A3.ATTRIBUTE_ASSET_ID = ASSET_ID and A3.ATTRIBUTE_ATTRIBUTETYPE_ID = 6 left join TAttribute as A4 on A4.ATTRIBUTE_ASSET_ID = ASSET_ID and A4.ATTRIBUTE_ATTRIBUTETYPE_ID = 13 left join TAttribute as A5 on A5.ATTRIBUTE_ASSET_ID = ASSET_ID and A5.ATTRIBUTE_ATTRIBUTETYPE_ID = 37";
         sQuery = editByUserViewsRights(sQuery);
 
         System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(System.Configuration.ConfigurationManager.ConnectionStrings["WebPortal"].ConnectionString);
@@ -2739,7 +2739,7 @@ public class GLOBAL
 
         while (true)
         {
-            idxPattern = original.IndexOf(pattern, idxPattern + 1, comparisonType);
+            idxPattern = original.IndexOf(pattern, idxLast, comparisonType);
             if (idxPattern < 0)
             {
                 result.Append(original, idxLast, original.Length - idxLast);
@@ -3447,7 +3447,8 @@ public class GLOBAL
             System.Data.OleDb.OleDbDataReader sqlDr = sqlCom.ExecuteReader();
             while (sqlDr.Read())
             {
-                if (bAddOP)
+                // An int column other than the domain adds no condition, so it gets no OR either.
+                if (bAddOP && (GetObjectString(sqlDr[0]) == "varchar" || GetObjectString(sqlDr[1]) == "COMPUTER_DOMAIN_ID"))
                     sReturn += " OR ";
                 if (GetObjectString(sqlDr[0]) == "varchar")
                 {
@@ -3459,7 +3460,6 @@ public class GLOBAL
                 }
                 else
                 {
-                    bAddOP = false;
                     switch (GetObjectString(sqlDr[1]))
                     {
                         case "COMPUTER_DOMAIN_ID":
