@@ -329,13 +329,13 @@ public partial class Data : BasePage
                 // Convert throw.
                 int fpar = Convert.ToInt32(l_oExpandedImage.CommandArgument.ToString());
                 l_oSource.ConnectionString = GLOBAL.getConnStringWeb();
-                // This detail query sums raw sizes with integer division and no unsigned
-                // correction, so its MB figures can differ from the rounded totals in the main
-                // grid.
+                // This detail query reads negative sizes as unsigned 32-bit, as the main grid does,
+                // but sums them with integer division, so its MB figures can differ from the
+                // rounded totals in the main grid.
                 l_oSource.SelectCommand = GLOBAL.editByUserViewsRights(
                     @"select distinct FILEINSTOTHER_EXTENSION
   ,COUNT(FILEINSTOTHER_ID) as FILEINSTOTHER_FILESCOUNT
-  ,CONVERT(varchar,SUM(FILEINSTOTHER_FILESIZE /1000) /1000 ) + ' MB' as FILEINSTOTHER_EXTENTMB
+  ,CONVERT(varchar,SUM(cast(CASE WHEN FILEINSTOTHER_FILESIZE < 0 THEN 4294967295+FILEINSTOTHER_FILESIZE+1 ELSE FILEINSTOTHER_FILESIZE END as bigint) /1000) /1000 ) + ' MB' as FILEINSTOTHER_EXTENTMB
   from TFileInstOther
   left join TScan on FILEINSTOTHER_SCAN_ID = SCAN_ID
   left join TComputer on COMPUTER_ID = FILEINSTOTHER_COMPUTER_ID
