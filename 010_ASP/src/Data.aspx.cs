@@ -404,7 +404,7 @@ public partial class Data : BasePage
                     @"                    from TUser where USER_ID in (select COMPUTERSHARE_USER_ID from TComputerShare where COMPUTERSHARE_COMPUTER_ID = COMPUTER_ID ) order by USER_USERNAME for xml path('')))
               , 3, 8000))) as USERS
       ,COUNT(FILEINSTOTHER_ID) as FILEINSTOTHER_FILESCOUNT
-      ,CONVERT(varchar,SUM(FILEINSTOTHER_FILESIZE /1000) /1000 ) + ' MB' as FILEINSTOTHER_EXTENTMB
+      ,CONVERT(varchar,SUM(cast(CASE WHEN FILEINSTOTHER_FILESIZE < 0 THEN 4294967295+FILEINSTOTHER_FILESIZE+1 ELSE FILEINSTOTHER_FILESIZE END as bigint) /1000) /1000 ) + ' MB' as FILEINSTOTHER_EXTENTMB
       from TFileInstOther
       left join TScan on SCAN_ID = FILEINSTOTHER_SCAN_ID
       left join TComputer on COMPUTER_ID = FILEINSTOTHER_COMPUTER_ID

@@ -119,6 +119,22 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void ExpandedRowsReadANegativeSizeAsUnsigned()
+        {
+            string tag = Tag();
+            long sel = AddSelection(tag);
+            AddComputer(tag + "pc", "2024-05-01 10:00:00", ("e" + tag, -1294967296)); // 3,000,000,000 bytes stored as signed 32-bit
+            using var b = Open();
+            foreach (var (view, row, detail) in new[] { ("0", "e" + tag, tag + "pc"), ("1", tag + "pc", "e" + tag) })
+            {
+                Show(b, view, sel);
+                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
+                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1" });
+                AssertRow(b.Html, row, "1", "3000 MB", detail, "1", "3000 MB");
+            }
+        }
+
+        [Fact]
         public void ExpandWithABadDateShowsTheDateError()
         {
             string tag = Tag();
