@@ -520,9 +520,9 @@ public partial class Data : BasePage
                     tbFilterDateTo.Text = "";
                     break;
                 }
-            case "1": // Yesterday
+            case "1": // Today
                 {
-                    // "Yesterday" starts at 00:00 today, not yesterday.
+                    // "Today" starts at midnight today.
                     tbFilterDateFrom.Text = (DateTime.Today).ToString("dd.MM.yyyy") + " 00:00";
                     tbFilterDateTo.Text = DateTime.Now.ToString(sFormat);
                     break;
