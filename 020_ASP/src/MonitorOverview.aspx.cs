@@ -202,6 +202,8 @@ public class MonitorOverview : BasePage
                 default:
                     break;
             }
+            // The tree is filled first, with the restored domains checked, as the Show path rebuilds the domain box from it.
+            GLOBAL.tvDomainsFill(tvDomains, Convert.ToInt32(Session["UserID"]), Convert.ToInt32(Session["UserRole"]), tbDomain, rbComputer.Checked);
             btShow_Click(null, null);
         }
         // Naplni se strom computeru nebo uzivatelu dle aktualni selekce

@@ -244,5 +244,20 @@ namespace WebPortal.Tests
             Assert.Contains("Prog" + tag, b.Html);
             Assert.Contains("selected=\"selected\" value=\"3\"", b.Html);
         }
+
+        [Fact]
+        public void ReturnKeepsTheDomainOfTheSavedFilter()
+        {
+            var (c, u, sel, tag) = Setup();
+            var other = Setup();
+            using var b = Open();
+            // no saved selection: only the ticked domain keeps the other computer's program off
+            ClickImage(b, b.Name("downArrowButton"));
+            Show(b, "3", "0", new Dictionary<string, string> { [Box(b, "Dom" + tag)] = "on" });
+            b.PostBack(Target(b, "Prog" + tag, "lbProductFront"));
+            b.Get("MonitorOverview.aspx?Return=1");
+            Assert.Contains("Prog" + tag, b.Html);
+            Assert.DoesNotContain("Prog" + other.tag, b.Html);
+        }
     }
 }
