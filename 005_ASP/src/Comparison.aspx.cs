@@ -1025,10 +1025,12 @@ public class Comparison : BasePage
                     sqlDataSourceProgramsFrontType.SelectCommand = "select isnull(tbl1.PRODUCTCATEGORY_NOTE,tbl2.PRODUCTCATEGORY_NOTE) as PRODUCTCATEGORY_NOTE" +
                         "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_DURATION,0), ''), 108) as RUN_DURATION1 " +
                         "  ,convert(char(8), dateadd(second,isnull(tbl2.RUN_DURATION,0), ''), 108) as RUN_DURATION2 " +
-                        "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_DURATION,0) - isnull(tbl2.RUN_DURATION,0), ''), 108) as RunDurationDiff" +
+                        "  ,case when isnull(tbl1.RUN_DURATION,0) < isnull(tbl2.RUN_DURATION,0) then '- ' else '' end + " +
+                        " convert(char(8),dateadd(second, abs(isnull(tbl1.RUN_DURATION,0) - isnull(tbl2.RUN_DURATION,0)), ''), 108) as RunDurationDiff" +
                         "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_AVERAGE,0), ''), 108) as RUN_AVERAGE1 " +
                         "  ,convert(char(8), dateadd(second,isnull(tbl2.RUN_AVERAGE,0), ''), 108) as RUN_AVERAGE2 " +
-                        "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_AVERAGE,0) - isnull(tbl2.RUN_AVERAGE,0), ''), 108) as RunAverageDiff" +
+                        "  ,case when isnull(tbl1.RUN_AVERAGE,0) < isnull(tbl2.RUN_AVERAGE,0) then '- ' else '' end + " +
+                        " convert(char(8),dateadd(second, abs(isnull(tbl1.RUN_AVERAGE,0) - isnull(tbl2.RUN_AVERAGE,0)), ''), 108) as RunAverageDiff" +
                         "  ,isnull(tbl1.PC_COUNT,0) as PC_COUNT1" +    
                         "  ,isnull(tbl2.PC_COUNT,0) as PC_COUNT2" +
                         "  ,isnull(tbl1.PC_COUNT,0) - isnull(tbl2.PC_COUNT,0) as PCCountDiff" +
@@ -1123,10 +1125,12 @@ public class Comparison : BasePage
                         "  ,isnull(tbl1.FILEHEADER_FILENAME,tbl2.FILEHEADER_FILENAME) as FILEHEADER_FILENAME" + 
                         "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_DURATION,0), ''), 108) as RUN_DURATION1 " +
                         "  ,convert(char(8), dateadd(second,isnull(tbl2.RUN_DURATION,0), ''), 108) as RUN_DURATION2 " +
-                        "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_DURATION,0) - isnull(tbl2.RUN_DURATION,0), ''), 108) as RunDurationDiff" +
+                        "  ,case when isnull(tbl1.RUN_DURATION,0) < isnull(tbl2.RUN_DURATION,0) then '- ' else '' end + " +
+                        " convert(char(8),dateadd(second, abs(isnull(tbl1.RUN_DURATION,0) - isnull(tbl2.RUN_DURATION,0)), ''), 108) as RunDurationDiff" +
                         "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_AVERAGE,0), ''), 108) as RUN_AVERAGE1 " +
                         "  ,convert(char(8), dateadd(second,isnull(tbl2.RUN_AVERAGE,0), ''), 108) as RUN_AVERAGE2 " +
-                        "  ,convert(char(8), dateadd(second,isnull(tbl1.RUN_AVERAGE,0) - isnull(tbl2.RUN_AVERAGE,0), ''), 108) as RunAverageDiff" +
+                        "  ,case when isnull(tbl1.RUN_AVERAGE,0) < isnull(tbl2.RUN_AVERAGE,0) then '- ' else '' end + " +
+                        " convert(char(8),dateadd(second, abs(isnull(tbl1.RUN_AVERAGE,0) - isnull(tbl2.RUN_AVERAGE,0)), ''), 108) as RunAverageDiff" +
                         "  ,isnull(tbl1.PC_COUNT,0) as PC_COUNT1" +    
                         "  ,isnull(tbl2.PC_COUNT,0) as PC_COUNT2" +
                         "  ,isnull(tbl1.PC_COUNT,0) - isnull(tbl2.PC_COUNT,0) as PCCountDiff" +

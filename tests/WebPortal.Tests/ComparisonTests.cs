@@ -171,6 +171,10 @@ namespace WebPortal.Tests
             Assert.Equal(new[] { "50", "20", "30" }, Row(b, "Prn" + p.Tag).Skip(1).Take(3));
             Show(b, "6");
             Assert.Equal(new[] { "CPU", "50 %", "20 %", "30 %" }, Row(b, ">CPU<").Take(4));
+            // Group 2 ran the program longer: the front differences are negative, signed.
+            b.PostBack("", new Dictionary<string, string> { [P(b) + "ddlComputer1"] = p.PcB.ToString(), [P(b) + "ddlComputer2"] = p.PcA.ToString() });
+            Show(b, "3");
+            Assert.Equal(new[] { "00:00:20", "00:00:50", "- 00:00:30", "00:00:20", "00:00:50", "- 00:00:30" }, Row(b, "Tool" + p.Tag).Skip(6).Take(6));
         }
 
         [Fact]
