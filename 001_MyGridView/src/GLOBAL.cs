@@ -186,6 +186,7 @@ public class GLOBAL
 
     protected static bool m_bRegistered = false;
     public static string m_sLogPath = null;
+    private static object m_oLogLock = new object();
     public static string m_sBlowFishDll = "";
     public static string m_sHdDllDate = "";
     public static string m_sDatabase = "";
@@ -361,9 +362,9 @@ public class GLOBAL
         
         sText = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss") + " - " + System.Web.HttpContext.Current.Request.Url.ToString() + " - " + sText + " - [" + strFile2 + ": " + iLineNumber.ToString() + "]";
 
-        TextWriter tw = new StreamWriter(m_sLogPath, true);
-        tw.WriteLine(sText);
-        tw.Close();
+        lock (m_oLogLock)
+            using (TextWriter tw = new StreamWriter(m_sLogPath, true))
+                tw.WriteLine(sText);
     }
 
     public static string[] GetSearchWords(string text)
