@@ -2328,6 +2328,7 @@ public class GLOBAL
 
             System.Data.OleDb.OleDbCommand sqlCom = new System.Data.OleDb.OleDbCommand(sCmd, conn);
             System.Data.OleDb.OleDbDataReader sqlDr = sqlCom.ExecuteReader();
+            Dictionary<int, string> fresh = new Dictionary<int, string>();
             while (sqlDr.Read())
             {
                 int iKey = 0;
@@ -2336,12 +2337,13 @@ public class GLOBAL
                 string sValue = "";
                 if (sKeyColumn.Length > 0)
                     sValue = GetObjectString(sqlDr[sValueColumn]);
-                if (!map.ContainsKey(iKey))
+                if (!fresh.ContainsKey(iKey))
                 {
-                    map.Add(iKey, sValue);
+                    fresh.Add(iKey, sValue);
                 }
             }
             sqlDr.Close();
+            map = fresh;
         }
         catch (System.Exception e)
         {
@@ -2438,6 +2440,7 @@ public class GLOBAL
 
             System.Data.OleDb.OleDbCommand sqlCom = new System.Data.OleDb.OleDbCommand(sCmd, conn);
             System.Data.OleDb.OleDbDataReader sqlDr = sqlCom.ExecuteReader();
+            Dictionary<int, int> fresh = new Dictionary<int, int>();
             while (sqlDr.Read())
             {
                 int iKey = 0;
@@ -2446,12 +2449,13 @@ public class GLOBAL
                 int iValue = 0;
                 if (sKeyColumn.Length > 0)
                     iValue = GetObjectInt(sqlDr[sValueColumn]);
-                if (!map.ContainsKey(iKey))
+                if (!fresh.ContainsKey(iKey))
                 {
-                    map.Add(iKey, iValue);
+                    fresh.Add(iKey, iValue);
                 }
             }
             sqlDr.Close();
+            map = fresh;
         }
         catch (System.Exception e)
         {
