@@ -1177,6 +1177,8 @@ public class GLOBAL
         }
         catch (Exception ex)
         {
+            if (File.Exists(System.Web.HttpContext.Current.Server.MapPath("~/Filters.xml")))
+                throw;
             xDoc.LoadXml("<Users></Users>");
             string path = string.Format("{0}\\Filters.xml", System.AppDomain.CurrentDomain.BaseDirectory);
             XmlTextWriter xtWriter = new XmlTextWriter(path, System.Text.Encoding.UTF8);

@@ -200,6 +200,19 @@ namespace WebPortal.Tests
         }
 
         [Fact]
+        public void HalfWrittenFiltersIsNotSavedOver()
+        {
+            // the site's Filters.xml as another request's save in progress leaves it: its first half only
+            string original = File.ReadAllText(Site.FiltersXml), half = original.Substring(0, original.Length / 2);
+            File.WriteAllText(Site.FiltersXml, half);
+            try
+            {
+                using (Open()) Assert.Equal(half, File.ReadAllText(Site.FiltersXml));
+            }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
+        }
+
+        [Fact]
         public void CategoriesExpandVisitCountsChartsAndMonthPivot()
         {
             var (c, u, sel, tag) = Setup();
