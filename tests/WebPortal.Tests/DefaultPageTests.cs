@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -18,6 +19,16 @@ namespace WebPortal.Tests
             Assert.Matches("<span id=\"[^\"]*lWelcome\" class=\"SelriRoViewTitles\">Welcome</span>", html);
             Assert.Contains(Environment.UserName + " [Test Admin]", html);
             Assert.Contains("Rights: Administrator", html);
+        }
+
+        [Fact]
+        public void PagesAskedForAtOnceAllAnswer()
+        {
+            // each page load writes the one log file; requests at the same moment take turns
+            Site.SignIn(1);
+            var codes = ParallelEnumerable.Range(0, 90).WithDegreeOfParallelism(30)
+                .Select(i => { using var b = Site.NewBrowser(); b.Get("/Default.aspx"); return (int)b.Response.StatusCode; }).ToArray();
+            Assert.All(codes, c => Assert.Equal(200, c));
         }
     }
 }
