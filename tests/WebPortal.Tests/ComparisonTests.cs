@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Xml;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -217,20 +216,12 @@ namespace WebPortal.Tests
             using var b = Open();
             Computers(b, p);
             // The signed-in user's working hours in the site's Filters.xml.
-            string file = Site.FiltersXml;
-            string original = File.ReadAllText(file);
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var user = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
-            if (user == null) { user = xml.CreateElement("User"); user.SetAttribute("UserName", Environment.UserName); xml.DocumentElement.AppendChild(user); }
-            var monitoring = (XmlElement)user.SelectSingleNode("Monitoring") ?? (XmlElement)user.AppendChild(xml.CreateElement("Monitoring"));
-            monitoring.SetAttribute("WorkingHours", "0"); monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "8:00"); monitoring.SetAttribute("Till", "17:00");
-            xml.Save(file);
+            string original = Site.SetWorkingHours("127", "8:00", "17:00", "0");
             try
             {
                 Show(b, "5", new Dictionary<string, string> { [P(b) + "cbWorkingHours"] = "on" });
             }
-            finally { File.WriteAllText(file, original); }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
             Assert.Contains("In" + p.Tag, b.Html);
             Assert.DoesNotContain("Out" + p.Tag, b.Html);
         }
@@ -259,22 +250,14 @@ namespace WebPortal.Tests
             p.Print(p.PcA, p.UserA, "Today" + p.Tag, 5, DateTime.Today.ToString("yyyy-MM-dd") + " 00:30:00");
             using var b = Open();
             Computers(b, p);
-            string file = Site.FiltersXml;
-            string original = File.ReadAllText(file);
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var user = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
-            if (user == null) { user = xml.CreateElement("User"); user.SetAttribute("UserName", Environment.UserName); xml.DocumentElement.AppendChild(user); }
-            var monitoring = (XmlElement)user.SelectSingleNode("Monitoring") ?? (XmlElement)user.AppendChild(xml.CreateElement("Monitoring"));
-            monitoring.SetAttribute("WorkingHours", "1"); monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "0:00"); monitoring.SetAttribute("Till", "23:00");
-            xml.Save(file);
+            string original = Site.SetWorkingHours("127", "0:00", "23:00", "1");
             try
             {
                 // Working hours make the presets whole days: today's date in both boxes.
                 b.PostBack(P(b) + "ddlFilterDate", new Dictionary<string, string> { [P(b) + "ddlFilterDate"] = "1", [P(b) + "cbWorkingHours"] = "on", [P(b) + "ddlView"] = "5" });
                 Show(b, "5");
             }
-            finally { File.WriteAllText(file, original); }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
             Assert.Equal(new[] { "Today" + p.Tag, "5", "0", "5" }, Row(b, "Today" + p.Tag).Take(4));
         }
 

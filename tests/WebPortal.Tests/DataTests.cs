@@ -49,6 +49,13 @@ namespace WebPortal.Tests
             return b.Click(b.Name("btShow"), f);
         }
 
+        /// <summary>Opens the first row's detail (its image button), with the given fields posted too.</summary>
+        static void Expand(Browser b, Dictionary<string, string> more = null)
+        {
+            string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
+            b.PostBack("", new Dictionary<string, string>(more ?? new Dictionary<string, string>()) { [expand + ".x"] = "1", [expand + ".y"] = "1" });
+        }
+
         static void AssertRow(string html, params string[] cells) =>
             Assert.Matches(string.Join("[\\s\\S]*?", Array.ConvertAll(cells, c => ">" + Regex.Escape(c) + "<")), html);
 
@@ -104,17 +111,12 @@ namespace WebPortal.Tests
             long sel = AddSelection(tag);
             AddComputer(tag + "pc", "2024-05-01 10:00:00", ("e" + tag, 2000000));
             using var b = Open();
-            void Expand()
-            {
-                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
-                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1" });
-            }
             Show(b, "1", sel);
             Show(b, "0", sel);
-            Expand();
+            Expand(b);
             AssertRow(b.Html, "e" + tag, "1", "2 MB", tag + "pc", "1", "2 MB");
             Show(b, "1", sel);
-            Expand();
+            Expand(b);
             AssertRow(b.Html, tag + "pc", "1", "2 MB", "e" + tag, "1", "2 MB");
         }
 
@@ -128,8 +130,7 @@ namespace WebPortal.Tests
             foreach (var (view, row, detail) in new[] { ("0", "e" + tag, tag + "pc"), ("1", tag + "pc", "e" + tag) })
             {
                 Show(b, view, sel);
-                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
-                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1" });
+                Expand(b);
                 AssertRow(b.Html, row, "1", "3000 MB", detail, "1", "3000 MB");
             }
         }
@@ -144,8 +145,7 @@ namespace WebPortal.Tests
             foreach (string view in new[] { "1", "0" })
             {
                 Show(b, view, sel, new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "0" });
-                string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value;
-                b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1", [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "02.05.2024 00:00", [b.Name("tbFilterDateTo")] = "01.05.2024 00:00" });
+                Expand(b, new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "6", [b.Name("tbFilterDateFrom")] = "02.05.2024 00:00", [b.Name("tbFilterDateTo")] = "01.05.2024 00:00" });
                 Assert.Contains(">Error checking date<", b.Html); // the reversed range is refused, as Show refuses it
             }
         }
@@ -185,8 +185,7 @@ namespace WebPortal.Tests
             AddComputer(tag + "pc2", "2024-05-01 10:00:00", (tag + "00", 3000000));
             using var b = Open();
             Show(b, "0", sel);
-            string expand = Regex.Match(b.Html, "name=\"([^\"]*ButtonExpand)\"").Groups[1].Value; // first row: tag + "00"
-            b.PostBack("", new Dictionary<string, string> { [expand + ".x"] = "1", [expand + ".y"] = "1" });
+            Expand(b); // first row: tag + "00"
             AssertRow(b.Html, tag + "00", "2", "4 MB", tag + "pc", "1", "1 MB", tag + "pc2", "1", "3 MB", tag + "01");
 
             string grid = b.Name("btShow").Replace("$btShow", "$gvByExtension");

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
-using System.Xml;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -201,13 +200,7 @@ namespace WebPortal.Tests
             Title(usage, u, "2024-03-05 10:20:00", "Outside" + tag);
             using var b = Open("ComputerID=" + c);
             // The signed-in user's working hours in the site's Filters.xml (written by the page's first visit), as the Filter page saves them.
-            string file = Site.FiltersXml;
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
-            string[] saved = { monitoring.GetAttribute("Days"), monitoring.GetAttribute("From"), monitoring.GetAttribute("Till") };
-            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "8:00"); monitoring.SetAttribute("Till", "10:00");
-            xml.Save(file);
+            string original = Site.SetWorkingHours("127", "8:00", "10:00");
             string shown;
             try
             {
@@ -218,11 +211,7 @@ namespace WebPortal.Tests
                 b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlFilterDate")] = "1", [b.Name("cbWorkingHours")] = "on" });
                 b.Click(b.Name("btShow"), new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" });
             }
-            finally
-            {
-                monitoring.SetAttribute("Days", saved[0]); monitoring.SetAttribute("From", saved[1]); monitoring.SetAttribute("Till", saved[2]);
-                xml.Save(file);
-            }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
             Assert.Contains("Inside" + tag, shown);
             Assert.DoesNotContain("Outside" + tag, shown);
             Assert.Contains("Today" + tag, b.Html);

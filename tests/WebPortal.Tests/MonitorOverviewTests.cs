@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Xml;
 using Xunit;
 
 namespace WebPortal.Tests
@@ -158,13 +157,7 @@ namespace WebPortal.Tests
             var (c, u, sel, tag) = Setup();
             using var b = Open();
             // the signed-in user's working hours in the site's Filters.xml (written by the page's first visit)
-            string file = Site.FiltersXml;
-            var xml = new XmlDocument();
-            xml.Load(file);
-            var monitoring = (XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']/Monitoring");
-            string[] saved = { monitoring.GetAttribute("Days"), monitoring.GetAttribute("From"), monitoring.GetAttribute("Till") };
-            monitoring.SetAttribute("Days", "127"); monitoring.SetAttribute("From", "10:00"); monitoring.SetAttribute("Till", "12:00");
-            xml.Save(file);
+            string original = Site.SetWorkingHours("127", "10:00", "12:00");
             try
             {
                 var hours = new Dictionary<string, string> { [b.Name("cbWorkingHours")] = "on" };
@@ -175,11 +168,7 @@ namespace WebPortal.Tests
                 b.PostBack(b.Name("ddlFilterDate"), new Dictionary<string, string> { [b.Name("ddlView")] = "5", [b.Name("ddlFilterDate")] = "1", [b.Name("cbWorkingHours")] = "on" });
                 Assert.Contains("Prn" + tag, Show(b, "5", sel, hours));
             }
-            finally
-            {
-                monitoring.SetAttribute("Days", saved[0]); monitoring.SetAttribute("From", saved[1]); monitoring.SetAttribute("Till", saved[2]);
-                xml.Save(file);
-            }
+            finally { File.WriteAllText(Site.FiltersXml, original); }
         }
 
         [Fact]

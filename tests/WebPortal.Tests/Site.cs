@@ -48,6 +48,24 @@ namespace WebPortal.Tests
         }
 
         /// <summary>
+        /// Sets the signed-in user's working hours in the site's Filters.xml, adding the entry if it
+        /// has none, as the Filter page saves them; returns the text to put back.
+        /// </summary>
+        public static string SetWorkingHours(string days, string from, string till, string workingHours = null)
+        {
+            string original = File.ReadAllText(FiltersXml);
+            var xml = new System.Xml.XmlDocument();
+            xml.Load(FiltersXml);
+            var user = (System.Xml.XmlElement)xml.SelectSingleNode("/Users/User[@UserName='" + Environment.UserName + "']");
+            if (user == null) { user = xml.CreateElement("User"); user.SetAttribute("UserName", Environment.UserName); xml.DocumentElement.AppendChild(user); }
+            var monitoring = (System.Xml.XmlElement)user.SelectSingleNode("Monitoring") ?? (System.Xml.XmlElement)user.AppendChild(xml.CreateElement("Monitoring"));
+            if (workingHours != null) monitoring.SetAttribute("WorkingHours", workingHours);
+            monitoring.SetAttribute("Days", days); monitoring.SetAttribute("From", from); monitoring.SetAttribute("Till", till);
+            xml.Save(FiltersXml);
+            return original;
+        }
+
+        /// <summary>
         /// Writes the site's web.config (again every few seconds: Mono ignores edits right after its
         /// own save) until the restarted site shows the change; each look waits a moment, since a
         /// request that reaches the application while it unloads is never answered.
